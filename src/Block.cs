@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component. It carries no data or behaviour.
+/// </summary>
+public class Block : MonoBehaviour {
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component. It carries no data or behaviour.
+/// </summary>
+public class BlockPositionSetter : MonoBehaviour
+{
+
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class Button_Id : MonoBehaviour
+{
+
+    // Use this for initialization
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// Only plays the click sound.
+    /// </summary>
+    public void Click_Button()
+    {
+        GameStart.Instance.gameSoundManager.PlayClick();
+    }
+}

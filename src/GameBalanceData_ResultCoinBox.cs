@@ -1,0 +1,7 @@
+/// <summary>
+/// Each entry is kept as a string.
+/// </summary>
+public class GameBalanceData_ResultCoinBox
+{
+	public string[] ResultCoinBox;
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using DG.Tweening;
+
+public class IdleTouchArea : MonoBehaviour
+{
+
+
+    private void OnEnable()
+    {
+    }
+
+
+    private void OnDisable()
+    {
+
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Main_InAppInduce_6 : MonoBehaviour, IPopupShowHide
+{
+    public Text TextCost;
+
+    public void Show()
+    {
+        this.TextCost.text = GameStart.Instance.inAppManager.GetPrice("period_item_004");
+
+        gameObject.SetActive(true);
+    }
+
+    public void Hide()
+    {
+        gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// Logs the click, then hands off to the seven-day handler. The popup closes as soon as that
+    /// call returns.
+    /// </summary>
+    public void Click_Buy()
+    {
+        GameStart.Instance.firebaseAnalyticsManager.LogEvent("Main_InAppInduce_6_Click");
+
+        Main.Instance.main_Bottom_Panel.main_Shop_Panel.main_Shop_Ticket.Click_Cash_Day7();
+        Hide();
+    }
+}

@@ -1,0 +1,5 @@
+[UnityEngine.SerializeField]
+public class RES_FreeBox
+{
+    public int RewardCount;
+}

@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[UnityEngine.SerializeField]
+public class RES_FreeBox_Data
+{
+    public DateTime ReqTime;
+}
