@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using TMPro;
-using CA106;
 
 /// <summary>
 /// Routes the hardware back key (Escape in Unity) to a single handler that closes at most one thing

@@ -1,5 +1,4 @@
 using CodeStage.AntiCheat.ObscuredTypes;
-using DefineType.Balance;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using JsonFx.Json;
 using CodeStage.AntiCheat.ObscuredTypes;
-using DefineType;
+using static DefineType;
 using MiniGame;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using JsonFx.Json;
 using UnityEngine;
-using DefineType;
+using static DefineType;
 using MiniGame;
 
 public class Button_GiftMail : MonoBehaviour
@@ -16,7 +16,7 @@ public class Button_GiftMail : MonoBehaviour
     /// </summary>
     public void Protocol_Gift_Complete(ResponseCode rCode, string rDataStr)
     {
-        if (rCode == ResponseCode.SUCCESS)
+        if (rCode == ResponseCode.Success)
         {
             RES_Gift dataGift = JsonReader.Deserialize<RES_Gift>(rDataStr);
             // Only one currency is shown and credited per gift, checked in the order coin, jewel,

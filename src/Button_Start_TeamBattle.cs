@@ -10,7 +10,7 @@ public class Button_Start_TeamBattle : MonoBehaviour
         GamePlay.Instance.gamePlayManager.PlayLevel = GameStart.Instance.gameLocalDataManager.CurrentLevel;
         // Find type is set to Join before the 3vs3 start, and play level is copied from saved
         // progress first.
-        GamePlay.Instance.tordalio_NetworkManager.CurrentFindType = TORDALIO_NetworkManager.FindType.Join;
+        GamePlay.Instance.ca106_NetworkManager.CurrentFindType = CA106_NetworkManager.FindType.Join;
         GamePlay.Instance.gameStartManager.GameStart_TeamBattle3vs3();
     }
 }

@@ -125,14 +125,14 @@ public class CharacterBalanceDataManager : MonoBehaviour
         return _inGameRewardGoldData;
     }
 
-    public BalanceData_PlayerCount GetPlayerCount()
+    public GameBalanceData_PlayerCount GetPlayerCount()
     {
-        BalanceData_PlayerCount _PlayerCount = null;
+        GameBalanceData_PlayerCount _PlayerCount = null;
         string _Data = GameStart.Instance.balanceDataManager.GetData("PlayerCount");
 
         if (_Data != null)
         {
-            _PlayerCount = JsonFx.Json.JsonReader.Deserialize<BalanceData_PlayerCount>(_Data);
+            _PlayerCount = JsonFx.Json.JsonReader.Deserialize<GameBalanceData_PlayerCount>(_Data);
         }
 
         return _PlayerCount;

@@ -40,7 +40,7 @@ public class ChestBox : Photon.PunBehaviour
         isDestroy = false;
         isGet = false;
 
-        if(GamePlay.Instance.tordalio_NetworkManager.JoinRoomType == TORDALIO_NetworkManager.RoomType.MatchMaking)
+        if(GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             this.transform.SetParent(GamePlay.Instance.groundItemManager.ChestBoxPos);
             // instantiationData[0] must be a Vector3 local position relative to ChestBoxPos.
@@ -50,7 +50,7 @@ public class ChestBox : Photon.PunBehaviour
 
             ShowAnim();
         }
-        else if (GamePlay.Instance.tordalio_NetworkManager.JoinRoomType == TORDALIO_NetworkManager.RoomType.Team10v10)
+        else if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Team10v10)
         {
             isDestroy = false;
 

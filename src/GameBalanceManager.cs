@@ -9,6 +9,24 @@ using UnityEngine;
 /// </summary>
 public class GameBalanceManager : MonoBehaviour
 {
+    /// <summary>
+    /// Out-game upgrades by their index in outGameUpgradeStatus (Status_0..11).
+    /// </summary>
+    public class OutGameUpgrade
+    {
+        public enum UpgradeType
+        {
+            AttackUp = 0,
+            LifeUP = 1,
+            MoveUp = 2,
+            GoldUP = 3,
+            DefUp = 5,
+            DashTimeUp = 7,
+            HealingPlus = 8,
+            DashAttackPlus = 9,
+        }
+    }
+
     [System.NonSerialized]
     public CodeStage.AntiCheat.ObscuredTypes.ObscuredBool Ads_Banner = (CodeStage.AntiCheat.ObscuredTypes.ObscuredBool)false;
     [System.NonSerialized]

@@ -234,7 +234,7 @@ public class GameCharacter : Photon.PunBehaviour
 
         GetComponent<SphereCollider>().enabled = true;
 
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vsN--
             currentStateType = StateType.None;
@@ -1408,7 +1408,7 @@ public class GameCharacter : Photon.PunBehaviour
 
     private void OnTriggerStay(Collider other)
     {
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vs N--
             GameCharacter o = other.gameObject.GetComponent<GameCharacter>();
@@ -1819,7 +1819,7 @@ public class GameCharacter : Photon.PunBehaviour
                             }
                         }
 
-                        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+                        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
                         {
                             #region --버즈 배틀 1vsN--
                             if (GamePlay.Instance.gameController.button_Action.isRun)
@@ -2396,7 +2396,7 @@ public class GameCharacter : Photon.PunBehaviour
 
         _exp = (int)(_exp * GoldUpUpgrade); //Gold UP Up-Gradation
 
-        if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStart.GameStartType.Worldmap)
+        if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Worldmap)
         {
             _exp = (int)((_exp / 100f) * float.Parse(GamePlay.Instance.gamePlayDatas.InGameGoldRate.ToString()));
         }
@@ -2406,7 +2406,7 @@ public class GameCharacter : Photon.PunBehaviour
 
     public void AddDamage(string enemyName, int d)
     {
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vsN--
             Play_Spark();
@@ -2635,7 +2635,7 @@ public class GameCharacter : Photon.PunBehaviour
     {
         GameUtils.Log("DeadProcess ()");
 
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vsN--
             if (isDead == false)
@@ -2933,7 +2933,7 @@ public class GameCharacter : Photon.PunBehaviour
 
     public void AddDeadCount()
     {
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vsN--
             if (photonView.isMine)
@@ -3039,7 +3039,7 @@ public class GameCharacter : Photon.PunBehaviour
     /// </summary>
     public void AddStarPoint()
     {
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Free)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             #region --버즈 배틀 1vsN--
             if (photonView.isMine && currentPlayerType == PlayerType.Player)

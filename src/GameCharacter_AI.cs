@@ -477,7 +477,7 @@ public class GameCharacter_AI : MonoBehaviour
             GameCharacter component = collider.GetComponent<GameCharacter>();
             if (component != null && !component.Equals(gameCharacter))
             {
-                if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.All)
+                if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
                 {
                     enemy = collider.gameObject;
                 }
@@ -550,7 +550,7 @@ public class GameCharacter_AI : MonoBehaviour
     {
         GameObject gameObject = null;
         float num = float.MaxValue;
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.All)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
             {

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class GameController : MonoBehaviour
 {
-    public Button_Action button_Action;
+    public DashButton button_Action;
     public InControl.TouchStickControl touchStickControl;
 
     public void Enable_InControl()

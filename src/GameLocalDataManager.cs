@@ -49,6 +49,27 @@ public class GameLocalDataManager : MonoBehaviour
         }
     }
     
+    /// <summary>
+    /// The stat upgrades summed by LocalDataManager.SumStatusLevel. Inferred: the letters count
+    /// upgrade indices from A = 0, which leaves out gold (3) and offline income (4).
+    /// </summary>
+    public enum UpgradeStatsType
+    {
+        Property_AA = 0,
+        Property_BB = 1,
+        Property_CC = 2,
+        Property_FF = 5,
+        Property_GG = 6,
+        Property_HH = 7,
+        Property_II = 8,
+        Property_JJ = 9,
+    }
+
+    public int GetUpgradeLevel(UpgradeStatsType type)
+    {
+        return GetUpgradeLevel((int)type);
+    }
+
     public int GetUpgradeLevel(int index)
     {
         // A missing key comes back as the string "NoData", so an upgrade starts at level 1; a

@@ -42,7 +42,7 @@ public class GameModeUI : MonoBehaviour
 		TeamBattle.SetActive (false);
 
 
-		if( GameStart.Instance.localDataManager.GetLastPlayGameMode() == LocalDataManager.LastGameMode.FreeForAll)
+		if( GameStart.Instance.localDataManager.GetLastPlayGameMode() == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GamePlay.Instance.ca106_NetworkManager.JoinRoomType = CA106_NetworkManager.RoomType.FFA;
 		}

@@ -1,11 +1,10 @@
 using System;
-using DefineType;
+using static DefineType;
 using System.Collections.Generic;
 using UnityEngine;
 using MiniGame;
 using RapidGUI;
 using Gpm.Ui;
-using UIPopup;
 using PathologicalGames;
 using UnityEngine.UI;
 using TMPro;
@@ -23,6 +22,11 @@ public class GameStartManager : MonoBehaviour
     {
         Online = 0,
         Offline = 1,
+        // Compared with by callers but never set in src.
+        Solo = 2,
+        Lucky = 3,
+        With_UFO = 4,
+        Worldmap = 5,
     }
     public RES_GetGhostPlay ghostData;
     public TextMeshProUGUI WaitPlayerText;
@@ -78,6 +82,49 @@ public class GameStartManager : MonoBehaviour
         {
             CallGameStart();
         }
+    }
+
+    /// <summary>
+    /// Spawns the 3v3 map named by loadMapName from the game-play pool, as MapLoadPosition does
+    /// for the other modes, hands it to the team battle manager and then connects to the room
+    /// server; CA106_NetworkManager finds or creates the 3v3 room.
+    /// </summary>
+    System.Collections.IEnumerator AsynchronousMapLoad_TeamBattle3vs3()
+    {
+        yield return AsynchronousMapUnLoad();
+
+        Transform map = PoolManager.Pools["GamePlayPoolManager"].Spawn(loadMapName);
+        map.name = loadMapName;
+        map.SetParent(GamePlay.Instance.mapLoadPosition.transform);
+        map.localPosition = Vector3.zero;
+        map.localEulerAngles = new Vector3(0f, 45f, 0f);
+        map.localScale = new Vector3(1f, 1f, 1f);
+
+        GamePlay.Instance.MapPos = map;
+        GamePlay.Instance.teamBattleManager.map_TeamBattle3vs3 = map.GetComponent<Map_TeamBattle3vs3>();
+
+        yield return new WaitForEndOfFrame();
+
+        GamePlay.Instance.ca106_NetworkManager.JoinRoomType = CA106_NetworkManager.RoomType.Team3v3;
+        PhotonNetwork.offlineMode = false;
+        GamePlay.Instance.ca106_NetworkManager.ConnectServer();
+    }
+
+    /// <summary>
+    /// Returns the loaded 3v3 map (loadMapName) to the pool, if one is spawned.
+    /// </summary>
+    System.Collections.IEnumerator AsynchronousMapUnLoad()
+    {
+        Transform parent = GamePlay.Instance.mapLoadPosition.transform;
+        for (int i = parent.childCount - 1; i >= 0; i--)
+        {
+            Transform child = parent.GetChild(i);
+            if (child.name == loadMapName && PoolManager.Pools["GamePlayPoolManager"].IsSpawned(child))
+            {
+                PoolManager.Pools["GamePlayPoolManager"].Despawn(child);
+            }
+        }
+        yield return null;
     }
 
     /// <summary>

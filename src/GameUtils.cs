@@ -1,6 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
 using UnityEngine.UI;
 

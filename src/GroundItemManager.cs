@@ -163,7 +163,7 @@ public class GroundItemManager : MonoBehaviour
     /// </summary>
     private IEnumerator SetChestBox_Timer()
     {
-        if (PhotonNetwork.isMasterClient && PhotonNetwork.connected && GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Normal && PhotonNetwork.room != null)
+        if (PhotonNetwork.isMasterClient && PhotonNetwork.connected && GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Online && PhotonNetwork.room != null)
         {
             ExitGames.Client.Photon.Hashtable roomProperties = PhotonNetwork.room.CustomProperties;
             if(roomProperties != null && roomProperties.ContainsKey("makedChestCount"))

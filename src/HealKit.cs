@@ -46,7 +46,7 @@ public class HealKit : Photon.PunBehaviour {
     {
         isDestroy = false;
         isGet = false;
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.PVE)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             transform.SetParent(GamePlay.Instance.groundItemManager.HealKitPos);
             // In PVE the first instantiation value is a Vector3 local to HealKitPos, and the heal

@@ -83,7 +83,7 @@ public class Item_FriendHistory : EnhancedScrollerCellView
 	IEnumerator Click_GameJoin_Coroutine()
 	{
 		// Room types other than these two start without a map load.
-		if((int)roomType == (int)CA106_NetworkManager.RoomType.FreeForAll){
+		if((int)roomType == (int)CA106_NetworkManager.RoomType.FFA){
 			yield return StartCoroutine(GamePlay.Instance.mapLoadPosition.MapLoad_Coroutine(MapLoadPosition.MapType.FFA));
 		} else if(roomType == CA106_NetworkManager.RoomType.Team10v10){
 			yield return StartCoroutine(GamePlay.Instance.mapLoadPosition.MapLoad_Coroutine(MapLoadPosition.MapType.Team10vs10));

@@ -131,7 +131,7 @@ public class Item_FriendModeCreate : EnhancedScrollerCellView {
 
     IEnumerator Click_GameJoin_Coroutine()
     {
-        if ((int)roomType == (int)CA106_NetworkManager.RoomType.FreeForAll)
+        if ((int)roomType == (int)CA106_NetworkManager.RoomType.FFA)
         {
             yield return StartCoroutine(GamePlay.Instance.mapLoadPosition.MapLoad_Coroutine(MapLoadPosition.MapType.FFA));
         }

@@ -79,7 +79,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		RES_UserDatas_CharacterA itemData = Main.Instance.uiPopUpManager.main_SelectEquipment.scrollList[index].itemDataList[0];
 		// Each of the six branches pairs one item type with one game mode. Any other combination
 		// stores nothing, but SetSelectItem below still runs.
-		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdSpinner(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -103,7 +103,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 				grade = int.Parse(itemData.Datas[1])
 			});
 		}
-		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			// Characters are stored through SetSelectdCharacter but reuse the
 			// LocalData_SelectdSpinner shape, so a selection is always the pair of ID and grade.
@@ -140,7 +140,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 	{
 		GameStart.Instance.gameSoundManager.PlayClick();
 		RES_UserDatas_CharacterA itemData = Main.Instance.uiPopUpManager.main_SelectEquipment.scrollList[index].itemDataList[1];
-		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdSpinner(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -164,7 +164,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 				grade = int.Parse(itemData.Datas[1])
 			});
 		}
-		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdCharacter(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -198,7 +198,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 	{
 		GameStart.Instance.gameSoundManager.PlayClick();
 		RES_UserDatas_CharacterA itemData = Main.Instance.uiPopUpManager.main_SelectEquipment.scrollList[index].itemDataList[2];
-		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdSpinner(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -222,7 +222,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 				grade = int.Parse(itemData.Datas[1])
 			});
 		}
-		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdCharacter(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -256,7 +256,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 	{
 		GameStart.Instance.gameSoundManager.PlayClick();
 		RES_UserDatas_CharacterA itemData = Main.Instance.uiPopUpManager.main_SelectEquipment.scrollList[index].itemDataList[3];
-		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Spinner && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdSpinner(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -280,7 +280,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 				grade = int.Parse(itemData.Datas[1])
 			});
 		}
-		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+		else if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentItemType == Main_SelectEquipment.ItemType.Character && Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			GameStart.Instance.localDataManager.SetSelectdCharacter(LocalDataManager.SelectItemMode.FFA_Type_1, new LocalData_SelectdSpinner
 			{
@@ -577,7 +577,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 						LvMaxs[i].gameObject.SetActive(false);
 						Lv[i].gameObject.SetActive(true);
 					}
-					if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA)
+					if (Main.Instance.uiPopUpManager.main_SelectEquipment.CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 					{
 						LocalData_SelectdSpinner selectdSpinner = GameStart.Instance.localDataManager.GetSelectdSpinner(LocalDataManager.SelectItemMode.FFA_Type_1);
 						// A slot counts as selected only when both the ID and the grade match the

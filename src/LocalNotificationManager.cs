@@ -54,7 +54,7 @@ public class LocalNotificationManager : MonoBehaviour
                 {
                     for (int i = 0; i < msgMainMenuSlotData.ItemList.Count; i++)
                     {
-                        if (msgMainMenuSlotData.ItemList[i].State == MainMenuSlotManager.SlotState.SlotLocked_CAN_OPEN_TIME)
+                        if (msgMainMenuSlotData.ItemList[i].State == (int)MainMenuSlotManager.SlotState.SlotLocked_CAN_OPEN_TIME)
                         {
                             // OpenTime is compared against UtcNow, so it has to be stored as UTC
                             // or the delay shifts by the local offset.

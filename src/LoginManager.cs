@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using JsonFx.Json;
-using DefineType;
+using static DefineType;
 using MiniGame;
 using UniRx;
 

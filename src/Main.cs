@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System;
 using Random = UnityEngine.Random;
-using Photon.Pun;
 using DG.Tweening;
 using Bolt.Flow;
 using DarkTonic.MasterAudio;

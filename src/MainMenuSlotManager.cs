@@ -1,4 +1,4 @@
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
 using System;
 using System.Collections.Generic;
@@ -10,6 +10,14 @@ using UnityEngine;
 /// </summary>
 public class MainMenuSlotManager : MonoBehaviour
 {
+    /// <summary>
+    /// MainMenuSlotData_Item.State numbers (see MainChest_X.SetItem): 2 is counting down to OpenTime.
+    /// </summary>
+    public enum SlotState
+    {
+        SlotLocked_CAN_OPEN_TIME = 2,
+    }
+
     public MainChest_X[] MainChestList;
 
     private string registerSlotID;

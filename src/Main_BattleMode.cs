@@ -2,8 +2,6 @@ using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Com.MyCompany.MyGame;
-using Com.QuaviMex.UnityProject;
 
 /// <summary>
 /// Popup listing battle and dungeon modes. GameStart buttons open a mode popup; Create and Join

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Com.MyCompany.MyGame;
-using Com.QuaviMex.UnityProject;
 
 /// <summary>
 /// Bottom tab bar. Each button shows one panel and hides the other four, so only one of the five is

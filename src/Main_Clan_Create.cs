@@ -122,7 +122,7 @@ public class Main_Clan_Create : MonoBehaviour , IPopupShowHide
             case DefineType.ResponseCode.Pass:
                 MiniGame.RES_Clan response = JsonFx.Json.JsonReader.Deserialize<MiniGame.RES_Clan>(rDataStr);
 
-                if (response.CallType == MiniGame.RES_Clan_CallType.Create)
+                if (response.CallType == MiniGame.REQ_Clan_CallType.Create)
                 {
                     if (response.JSON != null)
                     {
@@ -160,7 +160,7 @@ public class Main_Clan_Create : MonoBehaviour , IPopupShowHide
             case DefineType.ResponseCode.AlreadyUser:
                 MiniGame.RES_Clan response2 = JsonFx.Json.JsonReader.Deserialize<MiniGame.RES_Clan>(rDataStr);
 
-                if (response2.CallType == MiniGame.RES_Clan_CallType.Create)
+                if (response2.CallType == MiniGame.REQ_Clan_CallType.Create)
                 {
                     ClanName.text = string.Empty;
                     Text_DuplicateClanName.SetActive(true);

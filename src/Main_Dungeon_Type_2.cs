@@ -8,7 +8,6 @@ using Ludiq;
 
 using CodeStage.AntiCheat.ObscuredTypes;
 
-using LorvaTor;
 using JsonFx.Json;
 using DG.Tweening;
 using Game021.GamePlay;
@@ -261,7 +260,7 @@ public class Main_Dungeon_Type_2 : MonoBehaviour, IPopupShowHide
 	/// </summary>
 	public void Protocol_Heart_Complete(DefineType.ResponseCode rCode, string rDataStr)
 	{
-		if(rCode == DefineType.ResponseCode.success)
+		if(rCode == DefineType.ResponseCode.Success)
 		{
 			RES_Heart result = JsonReader.Deserialize <RES_Heart>(rDataStr);
 			

@@ -2,7 +2,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using TMPro;
-using CA106;
 
 public class Main_Exit_Panel : MonoBehaviour
 {

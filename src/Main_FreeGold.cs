@@ -107,7 +107,7 @@ public class Main_FreeGold : MonoBehaviour {
     }
     public void Protocol_GetVideoReward_Complete(DefineType.ResponseCode rCode, string rDataStr)
     {
-        if (rCode == DefineType.ResponseCode.OK)
+        if (rCode == DefineType.ResponseCode.Success)
         {
             var protocol_res = JsonReader.Deserialize<RES_GetVideoReward>(rDataStr);
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Text.RegularExpressions;
 using UnityEngine.UI;
-using DefineType;
+using static DefineType;
 using MiniGame;
 using JsonFx.Json;
 

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using TMPro;
 using JsonFx.Json;
-using DefineType;
+using static DefineType;
 using MiniGame;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using TMPro;
 using JsonFx.Json;
-using DefineType;
+using static DefineType;
 using MiniGame;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EnhancedUI.EnhancedScroller;
 using JsonFx.Json;
-using RenewalScrollView;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;

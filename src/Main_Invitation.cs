@@ -1,6 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine;
-using DefineType;
+using static DefineType;
 
 public class Main_Invitation : MonoBehaviour, IPopupShowHide
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using DefineType;
+using static DefineType;
 using UnityEngine.UI;
 using JsonFx.Json;
 

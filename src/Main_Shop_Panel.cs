@@ -1,10 +1,8 @@
 using System;
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
-using LocalDataStructure;
-using LocalizationData;
 using MiniGame;
-using Protocol_UserDatas;
+using static Protocol_UserDatas;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -870,7 +868,7 @@ public class Main_Shop_Panel : MonoBehaviour
 	/// </summary>
 	public void Protocol_GetGreenChestCount_Complete_1(ResponseCode rCode, string rDataStr)
 	{
-		if (rCode == ResponseCode.OK)
+		if (rCode == ResponseCode.Success)
 		{
 			RES_GetGreenChestCount rES_GetGreenChestCount = JsonReader.Deserialize<RES_GetGreenChestCount>(rDataStr);
 			GameStart.Instance.localDataManager.SetGreenBoxCount(0, rES_GetGreenChestCount.remainCount_A);
@@ -941,7 +939,7 @@ public class Main_Shop_Panel : MonoBehaviour
 
 	public void Protocol_GetGreenChestCount_Complete_2(ResponseCode rCode, string rDataStr)
 	{
-		if (rCode == ResponseCode.OK)
+		if (rCode == ResponseCode.Success)
 		{
 			RES_GetGreenChestCount rES_GetGreenChestCount = JsonReader.Deserialize<RES_GetGreenChestCount>(rDataStr);
 			GameStart.Instance.localDataManager.SetGreenBoxCount(0, rES_GetGreenChestCount.remainCount_A);
@@ -1009,7 +1007,7 @@ public class Main_Shop_Panel : MonoBehaviour
 
 	public void Protocol_GetGreenChestCount_Complete_3(ResponseCode rCode, string rDataStr)
 	{
-		if (rCode == ResponseCode.OK)
+		if (rCode == ResponseCode.Success)
 		{
 			RES_GetGreenChestCount rES_GetGreenChestCount = JsonReader.Deserialize<RES_GetGreenChestCount>(rDataStr);
 			GameStart.Instance.localDataManager.SetGreenBoxCount(0, rES_GetGreenChestCount.remainCount_A);

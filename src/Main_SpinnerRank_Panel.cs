@@ -1,11 +1,8 @@
-using DefineType;
+using static DefineType;
 using MiniGame;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using Framework.Stage;
-using Framework.WebRequest;
-using TooltipSystem;
 using JsonFx.Json;
 using System;
 using EnhancedUI.EnhancedScroller;

@@ -55,7 +55,7 @@ public class Main_StatusRank_Panel : MonoBehaviour, IPopupShowHide
     public void Protocol_GameRank_Complete(DefineType.ResponseCode rCode, string rDataStr)
     {
         // On any other code the list and the player's row keep their reset values.
-        if (rCode == DefineType.ResponseCode.OK)
+        if (rCode == DefineType.ResponseCode.Success)
         {
             MiniGame.RES_GameRank res_GameRank = JsonFx.Json.JsonReader.Deserialize<MiniGame.RES_GameRank>(rDataStr);
             MiniGame.GameRankData gameRankData = JsonReader.Deserialize<MiniGame.GameRankData>(res_GameRank.JSON);

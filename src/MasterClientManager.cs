@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using JacobGames.SuperInvoke;
-using Photon.Pun;
 using UnityEngine.UI;
 using System.Linq;
 using System.Collections.Generic;
@@ -249,7 +248,7 @@ public class MasterClientManager : Photon.PunBehaviour
                             List<object> pArr = new List<object>();
                             pArr.Add(1);
                             pArr.Add(pos);
-                        if ((int)GamePlay.Instance.gameStartManager.CurrentGameStartType == (int)GameStartManager.GameStartType.Normal)
+                        if ((int)GamePlay.Instance.gameStartManager.CurrentGameStartType == (int)GameStartManager.GameStartType.Online)
                         {
                             try
                             {
@@ -481,7 +480,7 @@ public class MasterClientManager : Photon.PunBehaviour
     /// </summary>
     public void ChangeMasterClient()
     {
-        if (GamePlay.Instance.gameTimelineManager.rxPropertyState.Value == GameTimelineManager.State.GamePlay && (int)GamePlay.Instance.gameStartManager.CurrentGameStartType == (int)GameStartManager.GameStartType.Normal)
+        if (GamePlay.Instance.gameTimelineManager.rxPropertyState.Value == GameTimelineManager.State.GamePlay && (int)GamePlay.Instance.gameStartManager.CurrentGameStartType == (int)GameStartManager.GameStartType.Online)
         {
             if (PhotonNetwork.isMasterClient)
             {

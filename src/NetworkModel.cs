@@ -84,6 +84,16 @@ public class DefineType
         AlreadyItem = 10,
         NotFindItem = 11,
     }
+
+    /// <summary>
+    /// How a duration item's count refills; sent as Protocol_DurationItem_Data.RefreshType.
+    /// </summary>
+    public enum DurationItem_ResetPeriodType
+    {
+        Life,
+        Day,
+        Infinity,
+    }
 }
 public class Protocol_Request_Root
 {

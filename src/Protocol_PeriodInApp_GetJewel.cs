@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
 using MiniGame;
 

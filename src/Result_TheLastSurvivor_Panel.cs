@@ -39,7 +39,7 @@ public class Result_TheLastSurvivor_Panel : MonoBehaviour {
 
         //개인전에서 MVP를 하면 서버로 점수 등록
         if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.With_UFO &&
-            GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.None)
+            GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
 
             // The score depends on where the selected item's ID falls in the rank list. Index 0

@@ -1,5 +1,4 @@
 using UnityEngine;
-using easy.localization;
 
 public class ScreenShot : MonoBehaviour {
 

@@ -38,7 +38,7 @@ public class StarPoint : MonoBehaviour
     {
         // Only Normal rooms keep the ground item star point count; the team branches despawn
         // without calling SubCount_StarPoint.
-        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Normal)
+        if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             GameCharacter gameCharacter = other.gameObject.GetComponent<GameCharacter>();
             if (gameCharacter != null)

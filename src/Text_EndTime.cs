@@ -11,7 +11,7 @@ using UniRx;
 /// Round clock. The full round runs base plus boost seconds; the last boost seconds are Boost mode,
 /// then a tie leads to one overtime period.
 /// </summary>
-public class Text_EndTime : MonoBehaviour {
+public class Text_EndTime : UnityEngine.MonoBehaviour {
 
 	public Text endTimeText;
 

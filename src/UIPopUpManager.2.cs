@@ -5,7 +5,7 @@ using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class UIPopUpManager : MonoBehaviour
+public partial class UIPopUpManager : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Shows the popup for pType and returns its component as object, or null if pType matches no

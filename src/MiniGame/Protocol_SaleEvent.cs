@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Networking;
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
 
 namespace MiniGame

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using DefineType;
+using static DefineType;
 using JsonFx.Json;
 
 namespace MiniGame

@@ -1,5 +1,4 @@
 using UnityEngine;
-using FG;
 using Sirenix.OdinInspector;
 
 namespace Game021.Dungeon

@@ -15,7 +15,7 @@ namespace Ludiq.Generated.Aot
 	/// does not allow. Removing a method, or changing a type argument, removes that instantiation
 	/// from the build.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This method stands for the truth test that graphs apply to a MaterialMovableFab value.

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// source somewhere. Removing a method can leave the matching graph node without compiled code
 	/// on those builds.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The operator is declared on UnityEngine.Object and inherited by the scene types. This

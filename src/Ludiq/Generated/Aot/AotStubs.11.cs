@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
     /// leave the matching graph node without compiled code on platforms that cannot generate code
     /// at runtime, even though the editor still runs it.
     /// </summary>
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub. The operator that runs is the one declared on UnityEngine.Object, so the

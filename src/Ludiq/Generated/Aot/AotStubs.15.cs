@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot {
 	/// combination. Without this, a visual script could reach a method or generic instance that was
 	/// never generated.
 	/// </summary>
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// The screen or panel name is part of the method name only. Every stub of one kind has the
 		/// same body, so the same operator is referenced once per name.

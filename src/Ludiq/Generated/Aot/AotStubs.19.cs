@@ -5,7 +5,7 @@ namespace Ludiq.Generated.Aot
 	/// equality, inequality and bool operators are declared on UnityEngine.Object and inherited by
 	/// every component. That is why all the bodies below are identical apart from the local names.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This is the equality stub for DialogRadioList. The values are never inspected. The

@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 /// method names follow the type names of the visual scripting units that call them. The bodies are
 /// not written to produce results: every argument is null and every result is discarded.
 /// </summary>
-public class AotStubs
+public partial class AotStubs
 {
 
 /// <summary>

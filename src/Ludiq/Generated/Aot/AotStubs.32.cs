@@ -19,7 +19,7 @@ namespace Ludiq.Generated.Aot
 	/// invoker.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub has one of two shapes. One is a comparison of two UnityEngine.Object operands

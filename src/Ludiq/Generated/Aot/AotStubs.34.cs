@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 /// reflection. The results are discarded; only the references matter. Removing a stub can leave a
 /// comparison that works in the editor but may fail on an ahead-of-time device.
 /// </summary>
-public class AotStubs
+public partial class AotStubs
 {
 	/// <summary>
 	/// Covers the implicit bool conversion of CrownPoint, which graphs use as an "is alive" test.
@@ -23,7 +23,7 @@ public class AotStubs
 	public static void TeamBattle_CrownPoint_op_Implicit() {
 		// A null local is enough, because only its static type matters. No instance is created or
 		// needed.
-		TeamBattle.CrownPoint value = null;
+		TeamBattle_CrownPoint value = null;
 		// The cast binds to the operator declared on UnityEngine.Object, and CrownPoint inherits
 		// it. Writing the cast in code is what makes the build keep it.
 		System.Boolean result = (System.Boolean)value;
@@ -42,8 +42,8 @@ public class AotStubs
 	/// missing objects compare as equal.
 	/// </summary>
 	public static void TeamBattle_CrownPoint_op_Inequality() {
-		TeamBattle.CrownPoint left = null;
-		TeamBattle.CrownPoint right = null;
+		TeamBattle_CrownPoint left = null;
+		TeamBattle_CrownPoint right = null;
 		System.Boolean result = left != right;
 		// Two object parameters and a bool return match the binary operator's signature. The
 		// conversion above uses a one-parameter invoker, so the two are distinct instantiations,
@@ -58,8 +58,8 @@ public class AotStubs
 	/// overload.
 	/// </summary>
 	public static void TeamBattle_DashPoint_op_Equality() {
-		TeamBattle.DashPoint left = null;
-		TeamBattle.DashPoint right = null;
+		TeamBattle_DashPoint left = null;
+		TeamBattle_DashPoint right = null;
 		// Both sides are null, so the result is true. The value is never read.
 		System.Boolean result = left == right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
@@ -71,7 +71,7 @@ public class AotStubs
 	/// CrownPoint.
 	/// </summary>
 	public static void TeamBattle_DashPoint_op_Implicit() {
-		TeamBattle.DashPoint value = null;
+		TeamBattle_DashPoint value = null;
 		System.Boolean result = (System.Boolean)value;
 		StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, value);
@@ -82,8 +82,8 @@ public class AotStubs
 	/// null and null gives false.
 	/// </summary>
 	public static void TeamBattle_DashPoint_op_Inequality() {
-		TeamBattle.DashPoint left = null;
-		TeamBattle.DashPoint right = null;
+		TeamBattle_DashPoint left = null;
+		TeamBattle_DashPoint right = null;
 		System.Boolean result = left != right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -94,8 +94,8 @@ public class AotStubs
 	/// is exactly the same as for the other component types.
 	/// </summary>
 	public static void TeamBattle_HealPoint_op_Equality() {
-		TeamBattle.HealPoint left = null;
-		TeamBattle.HealPoint right = null;
+		TeamBattle_HealPoint left = null;
+		TeamBattle_HealPoint right = null;
 		System.Boolean result = left == right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -106,7 +106,7 @@ public class AotStubs
 	/// destroyed still converts to false.
 	/// </summary>
 	public static void TeamBattle_HealPoint_op_Implicit() {
-		TeamBattle.HealPoint value = null;
+		TeamBattle_HealPoint value = null;
 		System.Boolean result = (System.Boolean)value;
 		StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, value);
@@ -116,8 +116,8 @@ public class AotStubs
 	/// Covers inequality for HealPoint.
 	/// </summary>
 	public static void TeamBattle_HealPoint_op_Inequality() {
-		TeamBattle.HealPoint left = null;
-		TeamBattle.HealPoint right = null;
+		TeamBattle_HealPoint left = null;
+		TeamBattle_HealPoint right = null;
 		System.Boolean result = left != right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -128,8 +128,8 @@ public class AotStubs
 	/// Unity's ==.
 	/// </summary>
 	public static void TeamBattle_JewelPoint_op_Equality() {
-		TeamBattle.JewelPoint left = null;
-		TeamBattle.JewelPoint right = null;
+		TeamBattle_JewelPoint left = null;
+		TeamBattle_JewelPoint right = null;
 		System.Boolean result = left == right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -139,7 +139,7 @@ public class AotStubs
 	/// Covers the bool conversion for JewelPoint.
 	/// </summary>
 	public static void TeamBattle_JewelPoint_op_Implicit() {
-		TeamBattle.JewelPoint value = null;
+		TeamBattle_JewelPoint value = null;
 		System.Boolean result = (System.Boolean)value;
 		StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, value);
@@ -149,8 +149,8 @@ public class AotStubs
 	/// Covers inequality for JewelPoint.
 	/// </summary>
 	public static void TeamBattle_JewelPoint_op_Inequality() {
-		TeamBattle.JewelPoint left = null;
-		TeamBattle.JewelPoint right = null;
+		TeamBattle_JewelPoint left = null;
+		TeamBattle_JewelPoint right = null;
 		System.Boolean result = left != right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -160,8 +160,8 @@ public class AotStubs
 	/// Covers equality for StarPoint.
 	/// </summary>
 	public static void TeamBattle_StarPoint_op_Equality() {
-		TeamBattle.StarPoint left = null;
-		TeamBattle.StarPoint right = null;
+		TeamBattle_StarPoint left = null;
+		TeamBattle_StarPoint right = null;
 		System.Boolean result = left == right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);
@@ -171,7 +171,7 @@ public class AotStubs
 	/// Covers the bool conversion for StarPoint.
 	/// </summary>
 	public static void TeamBattle_StarPoint_op_Implicit() {
-		TeamBattle.StarPoint value = null;
+		TeamBattle_StarPoint value = null;
 		System.Boolean result = (System.Boolean)value;
 		StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, value);
@@ -181,8 +181,8 @@ public class AotStubs
 	/// Covers inequality for StarPoint.
 	/// </summary>
 	public static void TeamBattle_StarPoint_op_Inequality() {
-		TeamBattle.StarPoint left = null;
-		TeamBattle.StarPoint right = null;
+		TeamBattle_StarPoint left = null;
+		TeamBattle_StarPoint right = null;
 		System.Boolean result = left != right;
 		StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 		invoker.Invoke(null, left, right);

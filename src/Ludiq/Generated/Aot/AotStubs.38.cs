@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// graphs can call them at runtime. No method takes input or returns anything, and every result
 	/// is discarded.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
         
         /// <summary>

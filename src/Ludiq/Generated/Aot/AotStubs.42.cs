@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
     /// operators, and the generic invoker types needed to call them, are referenced in code the
     /// ahead-of-time compiler can see. That keeps them from being stripped from the build.
     /// </summary>
-    public class AotStubs
+    public partial class AotStubs
     {
 #pragma warning disable 0219, 0618, 0168
 

@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 	/// both are kept by ahead-of-time compilation and code stripping. The null operands only give
 	/// each call its static types.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Inequality stub listed under ScreenSpaceAmbientOcclusion. Unlike the names below, this

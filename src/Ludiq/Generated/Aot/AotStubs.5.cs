@@ -16,7 +16,7 @@ namespace Ludiq.Generated.Aot {
 	/// the matching graph call fail on an IL2CPP device while still working in the editor, where
 	/// Mono compiles code on demand.
 	/// </summary>
-	public class AotStubs { 
+	public partial class AotStubs { 
 		/// <summary>
 		/// The comparison is written against UnityEngine.Object because that is where the ==
 		/// operator is declared; the component in the name only labels the stub. With both sides

@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// UnityEngine.Object and inherited, which is why every stub works on that type whatever its
 	/// name says. Method names must stay unique, one per type and operator.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for the implicit bool conversion. Every _op_Implicit method below repeats this

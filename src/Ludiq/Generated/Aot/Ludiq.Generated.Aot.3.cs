@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
     /// the native code that a visual graph reaches by reflection. Every result is discarded, so
     /// running these methods has no effect worth keeping.
     /// </summary>
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The parameters are typed UnityEngine.Object, not ComboBox, because the equality operator

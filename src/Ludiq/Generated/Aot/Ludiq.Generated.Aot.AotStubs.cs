@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// type, so both are compiled ahead of time for platforms that cannot generate code at runtime.
 	/// Nothing here keeps state; the stubs are static and independent of one another.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		public AotStubs()
 		{

@@ -1,0 +1,7 @@
+/// <summary>
+/// Balance data "inGameRewardGold" read by CharacterBalanceDataManager; no field of it is read yet.
+/// </summary>
+[System.Serializable]
+public class BalanceData_InGameRewardGold
+{
+}

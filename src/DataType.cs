@@ -1,0 +1,7 @@
+/// <summary>
+/// Local data names; the name goes into PlayerPrefs keys.
+/// </summary>
+public enum DataType
+{
+    DataAdsTick,
+}
