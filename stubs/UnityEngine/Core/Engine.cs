@@ -115,6 +115,8 @@ namespace UnityEngine
             suspend = 0;
             SceneManagement.SceneManager.ResetAll();
             Resources.ClearCache();
+            Resources.folderScripts.Clear();
+            arraySizes.Clear();
             Time.ResetTime();
             PlayerPrefs.ClearCache();
             Exceptions.Clear();
@@ -147,6 +149,21 @@ namespace UnityEngine
                     CallMessage(mb, name, new object[] { value });
                 }
             }
+        }
+
+        // Arrays of engine objects that a scene sets in the inspector stay empty, except those the
+        // host sizes here ("<Type>.<field>"): they get that many placeholders.
+        static readonly Dictionary<string, int> arraySizes = new Dictionary<string, int>();
+
+        public static void RegisterArraySize(Type owner, string field, int count)
+        {
+            arraySizes[owner.Name + "." + field] = count;
+        }
+
+        // The blank prefabs that Resources.Load gives for "<folder>/<name>" carry these game scripts.
+        public static void RegisterPrefabScripts(string folder, params Type[] scripts)
+        {
+            Resources.folderScripts[folder] = scripts;
         }
 
         public static void RegisterScene(string sceneName, Type[] rootScripts, Type[] startInactive = null)
@@ -905,7 +922,7 @@ namespace UnityEngine
                 List<Component> created = new List<Component>();
                 foreach (Type t in roots)
                 {
-                    GameObject go = new GameObject(t.Name);
+                    GameObject go = new GameObject(t.Name) { blank = true };
                     if (inactive != null && inactive.Contains(t))
                     {
                         go.activeSelfFlag = false;
@@ -955,7 +972,13 @@ namespace UnityEngine
                     {
                         if (typeof(Object).IsAssignableFrom(ft.GetElementType()))
                         {
-                            f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
+                            arraySizes.TryGetValue(t.Name + "." + f.Name, out int size);
+                            Array a = Array.CreateInstance(ft.GetElementType(), size);
+                            for (int i = 0; i < size; i++)
+                            {
+                                a.SetValue(MakePlaceholder(ft.GetElementType(), f.Name + "_" + i, c.gameObject, depth), i);
+                            }
+                            f.SetValue(c, a);
                         }
                     }
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
@@ -993,7 +1016,7 @@ namespace UnityEngine
             }
             if (ft == typeof(GameObject) || typeof(Component).IsAssignableFrom(ft))
             {
-                GameObject go = new GameObject(name);
+                GameObject go = new GameObject(name) { blank = true };
                 go.transform.SetParent(owner.transform, false);
                 pendingActivation.Add(go);
                 if (ft == typeof(GameObject))
@@ -1018,7 +1041,7 @@ namespace UnityEngine
             {
                 return (Component)existing;
             }
-            GameObject go = new GameObject(ft.Name);
+            GameObject go = new GameObject(ft.Name) { blank = true };
             if (SceneManagement.SceneManager.StartsInactive(ft))
             {
                 go.activeSelfFlag = false;
@@ -1097,7 +1120,7 @@ namespace UnityEngine
 
         static GameObject CopyTree(GameObject src, Dictionary<Object, Object> map, List<KeyValuePair<Component, Component>> pairs)
         {
-            GameObject dst = new GameObject(src.name);
+            GameObject dst = new GameObject(src.name) { blank = src.blank };
             dst.tag = src.tag;
             dst.layer = src.layer;
             dst.activeSelfFlag = src.activeSelfFlag;

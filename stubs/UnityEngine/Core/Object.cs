@@ -202,6 +202,10 @@ namespace UnityEngine
         [NoCopy] internal readonly List<Component> components = new List<Component>();
         [NoCopy] internal bool activeSelfFlag = true;
         [NoCopy] internal bool isAsset;
+        // Built blank by the engine (scene root, field placeholder, Resources prefab, or a copy of one).
+        // The scene or prefab would have carried the engine components its scripts look up, so
+        // GetComponent adds a blank one on demand; game scripts are never added this way.
+        [NoCopy] internal bool blank;
         [NoCopy] internal bool dontDestroyOnLoad;
         [NoCopy] internal bool registered;
         [NoCopy] internal int sceneHandle;
@@ -307,7 +311,7 @@ namespace UnityEngine
                     return t;
                 }
             }
-            return default(T);
+            return (T)(object)BlankComponent(typeof(T));
         }
 
         public Component GetComponent(Type type)
@@ -319,7 +323,16 @@ namespace UnityEngine
                     return c;
                 }
             }
-            return null;
+            return BlankComponent(type);
+        }
+
+        Component BlankComponent(Type type)
+        {
+            if (!blank || !typeof(Component).IsAssignableFrom(type) || type.IsAbstract || type.Assembly.GetName().Name == "Assembly-CSharp")
+            {
+                return null;
+            }
+            return AddComponent(type);
         }
 
         public Component GetComponent(string type)

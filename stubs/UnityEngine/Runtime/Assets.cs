@@ -77,7 +77,7 @@ namespace UnityEngine
             }
             if (type == typeof(GameObject) || type == typeof(Object) || typeof(Component).IsAssignableFrom(type))
             {
-                GameObject prefab = CreatePrefab(name);
+                GameObject prefab = CreatePrefab(path, name);
                 if (type == typeof(GameObject) || type == typeof(Object))
                 {
                     return prefab;
@@ -92,18 +92,30 @@ namespace UnityEngine
             return CreateBlankAsset(type, name);
         }
 
-        // A blank prefab asset: not in the scene; carries the game script named like it, if any.
-        internal static GameObject CreatePrefab(string name)
+        // Resources folders whose prefabs carry game scripts not named like the prefab (the host says which).
+        internal static readonly Dictionary<string, Type[]> folderScripts = new Dictionary<string, Type[]>();
+
+        // A blank prefab asset: not in the scene; carries the game script named like it, if any,
+        // and the scripts registered for its folder.
+        internal static GameObject CreatePrefab(string path, string name)
         {
             bool was = Engine.creatingAsset;
             Engine.creatingAsset = true;
             try
             {
-                GameObject go = new GameObject(name);
+                GameObject go = new GameObject(name) { blank = true };
                 Type script = FindGameScript(name);
                 if (script != null)
                 {
                     go.AddComponent(script);
+                }
+                int slash = path.LastIndexOf('/');
+                if (slash > 0 && folderScripts.TryGetValue(path.Substring(0, slash), out Type[] scripts))
+                {
+                    foreach (Type t in scripts)
+                    {
+                        go.AddComponent(t);
+                    }
                 }
                 return go;
             }

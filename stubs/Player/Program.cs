@@ -1,0 +1,143 @@
+// Stand-in for the Unity player: registers the scenes, loads the first one and steps the player loop;
+// commands typed on standard input stand in for touches (see Commands.cs).
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.Threading;
+using UnityEngine;
+using Debug = UnityEngine.Debug;
+
+namespace Player
+{
+    public static class Program
+    {
+        // Piped input: frames stepped after each command so the game's callbacks can run.
+        const int FramesBetweenCommands = 10;
+
+        static int Main(string[] args)
+        {
+            try
+            {
+                Scenes.Register();
+                StartGameServer();
+                Scenes.LoadFirst();
+                Console.Out.WriteLine("[Player] started; commands: " + Commands.Help);
+                if (Console.IsInputRedirected)
+                {
+                    RunPiped();
+                }
+                else
+                {
+                    RunInteractive();
+                }
+                if (!Engine.QuitRequested)
+                {
+                    // Closing the player sends OnApplicationQuit, as Unity does.
+                    Engine.Quit();
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("[Player] host failure: " + ex);
+                return 1;
+            }
+            Console.Out.WriteLine("[Player] ended at " + Time.time.ToString("0.00") + " s game time; " + Engine.ErrorCount + " error(s) logged");
+            return 0;
+        }
+
+        // ---- issue 9: the game server stand-in ----
+        // Here the Player starts the game server stand-in (stubs/GameServer) on 127.0.0.1 and puts
+        // its URL in the environment setting that the server issue names, before the first scene
+        // loads. Until that lands nothing is started and the game's own default URLs stay.
+        static void StartGameServer()
+        {
+        }
+
+        static void RunPiped()
+        {
+            string line;
+            while (!Engine.QuitRequested && (line = Console.In.ReadLine()) != null)
+            {
+                if (!Commands.Execute(line))
+                {
+                    return;
+                }
+                StepFrames(FramesBetweenCommands);
+            }
+        }
+
+        // A frame every Engine.FrameSeconds of real time; lines are read on another thread and run
+        // between frames, so every call into the game stays on this thread.
+        static void RunInteractive()
+        {
+            BlockingCollection<string> lines = new BlockingCollection<string>();
+            Thread reader = new Thread(() =>
+            {
+                string l;
+                while ((l = Console.In.ReadLine()) != null)
+                {
+                    lines.Add(l);
+                }
+                lines.CompleteAdding();
+            });
+            reader.IsBackground = true;
+            reader.Start();
+
+            Stopwatch clock = Stopwatch.StartNew();
+            double next = 0;
+            while (!Engine.QuitRequested)
+            {
+                while (lines.TryTake(out string line))
+                {
+                    if (!Commands.Execute(line))
+                    {
+                        return;
+                    }
+                    next = clock.Elapsed.TotalSeconds;
+                }
+                if (lines.IsCompleted)
+                {
+                    return;
+                }
+                double now = clock.Elapsed.TotalSeconds;
+                if (now >= next)
+                {
+                    StepFrames(1);
+                    next += Engine.FrameSeconds;
+                    if (now - next > 0.5)
+                    {
+                        // Too far behind (a long command or a slow frame): do not race to catch up.
+                        next = now;
+                    }
+                }
+                else
+                {
+                    lines.TryTake(out string early, Math.Max(1, (int)((next - now) * 1000)));
+                    if (early != null)
+                    {
+                        if (!Commands.Execute(early))
+                        {
+                            return;
+                        }
+                    }
+                }
+            }
+        }
+
+        // Steps the loop; an exception escaping a frame is logged as Unity logs it, and play goes on.
+        internal static void StepFrames(int n)
+        {
+            for (int i = 0; i < n && !Engine.QuitRequested; i++)
+            {
+                try
+                {
+                    Engine.Step();
+                }
+                catch (Exception ex)
+                {
+                    Debug.LogException(ex);
+                }
+            }
+        }
+    }
+}

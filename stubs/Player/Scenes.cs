@@ -1,0 +1,127 @@
+// Stand-in for the Unity player's build settings: the scenes, the root scripts each one holds and the panels it keeps inactive.
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Object = UnityEngine.Object;
+
+namespace Player
+{
+    public static class Scenes
+    {
+        // Build index 0: the splash scene (SlashScreen.Start loads GameStart_Game_021).
+        public const string FirstScene = "SlashScreen";
+        // Loaded by name: "GameStart" + staticSet.SceneName, and MGSceneManager.LoadScene("Main") + SceneName.
+        public const string GameStartScene = "GameStart_Game_021";
+        public const string MainScene = "Main_Game_021";
+
+        // Roots of GameStart_Game_021: GameStart.Awake and CA106ErrorManager.Awake find their own
+        // objects by these names. The managers GameStart holds are built with it (filled fields).
+        static readonly Type[] GameStartRoots =
+        {
+            typeof(GameStart),
+            typeof(CA106ErrorManager),
+        };
+
+        // Roots of Main_Game_021: Main, GamePlay and GameScripts find themselves by name, and
+        // MGSceneManager finds "Main" to call Main.ManagedStart; GameCenterManager and
+        // FirebaseGoogleLoginManager find the two login buttons by name. Then the menu and HUD
+        // buttons whose scripts no code holds: the scene wires their handlers (Button_Shop.Click_Button
+        // ...), so they exist only as scene objects.
+        static readonly Type[] MainRoots =
+        {
+            typeof(Main),
+            typeof(GamePlay),
+            typeof(GameScripts),
+            typeof(Button_GameCenter),
+            typeof(Button_GoogleLogin),
+            typeof(Button_Shop), typeof(Button_Battle), typeof(Button_FreeGold), typeof(Button_GiftMail),
+            typeof(Button_Start_Offline), typeof(Button_Start_CreateRoom), typeof(Main_Shop_Panel_Spinner),
+            typeof(Button_Credits), typeof(Button_Id), typeof(Button_Help), typeof(Button_MoreGames), typeof(Button_Rate),
+            typeof(Button_QandA), typeof(Button_Bus), typeof(Button_ClanPromotion), typeof(Button_Event),
+            typeof(Button_NaverCafe), typeof(Button_Notice), typeof(Button_SendFacebook), typeof(SmallGuide),
+            typeof(ButtonPause), typeof(ExitButton), typeof(Button_GameChat_Chat), typeof(Button_GameChat_Up),
+            typeof(Button_GameChat_Down),
+        };
+
+        // Panels and popups a scene holds inactive: each one's Show (SetEnable for the in-game HUDs,
+        // Show_* for GameMessageText) turns its own object on, and its Hide turns it off again.
+        // Managers stay active.
+        static readonly Type[] Panels =
+        {
+            typeof(ChatMessageUI), typeof(GameMessageText), typeof(GamePauseUI), typeof(Game_Pause), typeof(InGameMsg),
+            typeof(InGameUI_Dungeon), typeof(InGameUI_FreeForAll), typeof(InGameUI_Resurrection), typeof(InGameUI_TeamBattle),
+            typeof(Main_AttendanceCheck), typeof(Main_AuraInformation), typeof(Main_AuraRankUp), typeof(Main_BanUser),
+            typeof(Main_BattleMode), typeof(Main_ChangeItem), typeof(Main_ChangeItemLvDown), typeof(Main_ChangeItemRemove),
+            typeof(Main_ChangeItemResult), typeof(Main_CharacterRank_Panel), typeof(Main_ChestBoxBuy),
+            typeof(Main_ClanForcedExpulsion), typeof(Main_ClanLeave_Master), typeof(Main_ClanLeave_Panel),
+            typeof(Main_Clan_Create), typeof(Main_Clan_Help), typeof(Main_Clan_Info_Master), typeof(Main_Clan_Info_Member),
+            typeof(Main_DisassembleAura_Select), typeof(Main_DisassembleHelp), typeof(Main_DisassembleInformation),
+            typeof(Main_DisassembleSpinner_Select), typeof(Main_DropItem), typeof(Main_Dungeon_Type_2),
+            typeof(Main_Dungeon_Type_2_CreateRoom), typeof(Main_Dungeon_Type_2_JoinRoom), typeof(Main_Dungeon_Type_2_NoHeart),
+            typeof(Main_Dungeon_Type_2_NoRoom), typeof(Main_EntryLimitReset), typeof(Main_EntryLimitResetEnd),
+            typeof(Main_Exit_Panel), typeof(Main_Friend_Panel), typeof(Main_GameMode_Battle), typeof(Main_GameMode_CreateRoom),
+            typeof(Main_GameMode_Dungeon), typeof(Main_GameMode_LowStatus), typeof(Main_GameMode_LowStatus_CanNotPlay),
+            typeof(Main_GameMode_Penalty), typeof(Main_GameStart), typeof(Main_Get_MagicEssence), typeof(Main_Help_Panel),
+            typeof(Main_InAppBuyError), typeof(Main_InAppInduce_0), typeof(Main_InAppInduce_1), typeof(Main_InAppInduce_2),
+            typeof(Main_InAppInduce_3), typeof(Main_InAppInduce_4), typeof(Main_InAppInduce_5), typeof(Main_InAppInduce_6),
+            typeof(Main_InAppInduce_7), typeof(Main_InAppInduce_8), typeof(Main_InAppInduce_9),
+            typeof(Main_InGameFriendHistory), typeof(Main_InfoMakeRoom), typeof(Main_Invitation), typeof(Main_LevelRank_Panel),
+            typeof(Main_LogOut), typeof(Main_LoginError), typeof(Main_LoginReward), typeof(Main_Mail_RewardGold),
+            typeof(Main_MaterialInformation), typeof(Main_ModeCreate), typeof(Main_ModeJoin), typeof(Main_Notice),
+            typeof(Main_OfflineGameOut), typeof(Main_PassiveRank_Panel), typeof(Main_QuestionBuy_ShopItem),
+            typeof(Main_RankUp_ProtectionBookLow), typeof(Main_RankUp_ProtectionBookOk), typeof(Main_Rank_Panel),
+            typeof(Main_RelicGet), typeof(Main_RelicRank_Panel), typeof(Main_Relics), typeof(Main_RewardBox),
+            typeof(Main_RewardGold), typeof(Main_RoomLimits_Panel), typeof(Main_SearchingForPlayers),
+            typeof(Main_SearchingForPlayers_Not), typeof(Main_Sell), typeof(Main_Sell_Select), typeof(Main_ServerError_Kill),
+            typeof(Main_SetNickName), typeof(Main_Settings_Out_Panel), typeof(Main_Settings_Panel), typeof(Main_ShopConnect),
+            typeof(Main_Shop_ChestBox_AType), typeof(Main_Shop_ChestBox_MainMenuType), typeof(Main_Shop_Panel),
+            typeof(Main_Social), typeof(Main_SpinnerBuy), typeof(Main_SpinnerInformation), typeof(Main_SpinnerRankUp),
+            typeof(Main_SpinnerRank_Panel), typeof(Main_Stage_Panel), typeof(Main_StatusRank_Panel), typeof(Main_TicketHelp),
+            typeof(Main_UpGrade_Panel), typeof(Main_Upgrade_Character), typeof(Main_Upgrade_Gear),
+            typeof(Main_Upgrade_Material), typeof(Main_Upgrade_Spinner), typeof(Main_Upgrade_Status),
+            typeof(Main_UserInformation), typeof(Main_UserInformation_Clan), typeof(MakingRoomWaiting),
+            typeof(PopUp_CrossPromotion_Normal), typeof(Result_Chest), typeof(Result_Comment_1_Panel),
+            typeof(Result_Comment_2_Panel), typeof(Result_Panel), typeof(Result_SetNickName_Panel),
+            typeof(Result_TeamBattle_Panel), typeof(Result_TheLastSurvivor_Panel), typeof(Share_PanelPopUp),
+        };
+
+        // Registers the scenes in build order. Safe to call again after Engine.Reset.
+        public static void Register()
+        {
+            Engine.RegisterScene(FirstScene, new[] { typeof(SlashScreen) });
+            Engine.RegisterScene(GameStartScene, GameStartRoots, Panels);
+            Engine.RegisterScene(MainScene, MainRoots, Panels);
+            // Every Resources/Spinner3D prefab carries SpinnerInfo (the aura parts hang under it).
+            Engine.RegisterPrefabScripts("Spinner3D", typeof(SpinnerInfo));
+            // The shop's three green chest slots (Main_Shop_Panel.SetGreenBox: "at least three entries each").
+            foreach (string field in new[] { "GreenChestBoxs", "GreenChestBoxs_NeedCount", "ChestBox_BuyCounts", "ChestBox_BuyCounts_NeedCount" })
+            {
+                Engine.RegisterArraySize(typeof(Main_Shop_Panel), field, 3);
+            }
+            SceneManager.sceneLoaded -= OnSceneLoaded;
+            SceneManager.sceneLoaded += OnSceneLoaded;
+        }
+
+        public static void LoadFirst()
+        {
+            SceneManager.LoadScene(FirstScene);
+        }
+
+        // GameStart_Game_021 lives on under Main_Game_021: Main.ManagedStart and every later script
+        // reach its managers through GameStart.Instance, and MGSceneManager's loading coroutine must
+        // outlive the load to call Main.ManagedStart. In the built scene its root carries the game's
+        // DontDestroyOnLoadGO; the blank scene spreads those objects over several roots, so each
+        // root of it is kept.
+        static void OnSceneLoaded(Scene scene, LoadSceneMode mode)
+        {
+            if (scene.name != GameStartScene)
+            {
+                return;
+            }
+            foreach (GameObject root in scene.GetRootGameObjects())
+            {
+                Object.DontDestroyOnLoad(root);
+            }
+        }
+    }
+}
