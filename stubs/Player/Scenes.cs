@@ -94,6 +94,11 @@ namespace Player
             // Every Resources/Spinner3D prefab carries SpinnerInfo (the aura parts hang under it).
             Engine.RegisterPrefabScripts("Spinner3D", typeof(SpinnerInfo));
             // The shop's three green chest slots (Main_Shop_Panel.SetGreenBox: "at least three entries each").
+            // One font each: every localized text uses font index 0.
+            Engine.RegisterArraySize(typeof(LocalizationDataManager), "fonts", 1);
+            Engine.RegisterArraySize(typeof(LocalizationDataManager), "tmProFonts", 1);
+            // The clan chat's cell prefab carries the note row script.
+            Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab_Note", typeof(ItemClanNote));
             foreach (string field in new[] { "GreenChestBoxs", "GreenChestBoxs_NeedCount", "ChestBox_BuyCounts", "ChestBox_BuyCounts_NeedCount" })
             {
                 Engine.RegisterArraySize(typeof(Main_Shop_Panel), field, 3);

@@ -57,8 +57,14 @@ namespace ExitGames.Client.Photon.Chat
         int status = ChatUserStatus.Offline;
         object statusMessage;
 
+        static ChatClient()
+        {
+            global::Hosts.HostDriver.EngineReset += () => online.Clear();
+        }
+
         public ChatClient(IChatClientListener listener, ConnectionProtocol protocol = ConnectionProtocol.Udp)
         {
+            global::Hosts.HostDriver.CheckReset();
             this.listener = listener;
             TransportProtocol = protocol;
             State = ChatState.Uninitialized;

@@ -117,6 +117,7 @@ namespace UnityEngine
             Resources.ClearCache();
             Resources.folderScripts.Clear();
             arraySizes.Clear();
+            fieldTypes.Clear();
             Time.ResetTime();
             PlayerPrefs.ClearCache();
             Exceptions.Clear();
@@ -154,6 +155,14 @@ namespace UnityEngine
         // Arrays of engine objects that a scene sets in the inspector stay empty, except those the
         // host sizes here ("<Type>.<field>"): they get that many placeholders.
         static readonly Dictionary<string, int> arraySizes = new Dictionary<string, int>();
+
+        // A field declared with a base type whose scene object carries a subclass ("<Type>.<field>").
+        static readonly Dictionary<string, Type> fieldTypes = new Dictionary<string, Type>();
+
+        public static void RegisterFieldType(Type owner, string field, Type type)
+        {
+            fieldTypes[owner.Name + "." + field] = type;
+        }
 
         public static void RegisterArraySize(Type owner, string field, int count)
         {
@@ -963,6 +972,10 @@ namespace UnityEngine
                         continue;
                     }
                     Type ft = f.FieldType;
+                    if (fieldTypes.TryGetValue(t.Name + "." + f.Name, out Type registered))
+                    {
+                        ft = registered;
+                    }
                     object value = f.GetValue(c);
                     if (value != null)
                     {

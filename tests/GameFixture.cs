@@ -1,0 +1,42 @@
+// Shared setup: a fresh engine and data folder, and the GameStart scene built as the game builds it.
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public static class GameFixture
+{
+    public const string SceneName = "GameStart_Game_021";
+
+    // A new empty folder for GAME_DATA_PATH (PlayerPrefs and ES2 files).
+    public static string NewDataPath()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(path);
+        return path;
+    }
+
+    // Resets the engine, points GAME_DATA_PATH at dataPath (a fresh folder when null) and loads
+    // a scene whose roots are GameStart plus extraRoots: every Awake has run, no frame has been
+    // stepped (GameStart.Start has not run). Pass the same dataPath again to model a fresh launch
+    // over the saved data.
+    public static GameStart Boot(string dataPath = null, params Type[] extraRoots)
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath ?? NewDataPath());
+        Engine.RegisterScene(SceneName, new[] { typeof(GameStart) }.Concat(extraRoots).ToArray());
+        SceneManager.LoadScene(SceneName);
+        return GameStart.Instance;
+    }
+
+    // Resets the engine with a fresh data folder and loads a scene of the given roots only, for
+    // tests that step frames without GameStart (whose Start goes on to load the Main scene).
+    public static void Scene(params Type[] roots)
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", NewDataPath());
+        Engine.RegisterScene("Test", roots);
+        SceneManager.LoadScene("Test");
+    }
+}

@@ -1,0 +1,111 @@
+// Plugin stand-ins (issue 4) checked through the game's own callers: UniRx timers, Easy Save 2
+// files, DOTween tweens and JsonFx on the protocol classes.
+using JsonFx.Json;
+using MiniGame;
+using UnityEngine;
+using Xunit;
+
+public class PluginTests
+{
+    // J70: an in-match message hides 3 s after the latest Show; a new Show restarts the UniRx timer.
+    [Fact]
+    public void InGameMessageHidesThreeSecondsAfterTheLatestShow()
+    {
+        GameFixture.Scene(typeof(InGameMsg));
+        InGameMsg msg = Object.FindObjectOfType<InGameMsg>();
+
+        msg.Show("First");
+        Engine.StepSeconds(2f);
+        Assert.True(msg.gameObject.activeSelf);
+
+        msg.Show("Second");
+        Engine.StepSeconds(2f);
+        // 4 s after the first Show, 2 s after the second: the first timer was disposed.
+        Assert.True(msg.gameObject.activeSelf);
+        Assert.Equal("Second", msg.Text_Msg.text);
+
+        Engine.StepSeconds(1.2f);
+        Assert.False(msg.gameObject.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J3/J6: device id, coins and nickname written through ES2 are read back by a fresh launch over
+    // the same data folder, and the start-up grant of default gold does not run twice.
+    // (slips.md "check": values are saved with &encrypt=true and loaded without it; the ES2
+    // stand-in decrypts either way, so this test does not judge that slip.)
+    [Fact]
+    public void SavedPlayerDataSurvivesAFreshLaunch()
+    {
+        string path = GameFixture.NewDataPath();
+        GameStart first = GameFixture.Boot(path);
+        first.localDataManager.ReadyGameStart();
+        string deviceID = first.instantDeviceID.GetDeviceID();
+        Assert.False(string.IsNullOrEmpty(deviceID));
+        first.localDataManager.SetCoin(1234);
+        first.instantDeviceID.SetNickName("Ace");
+
+        GameStart second = GameFixture.Boot(path);
+        Assert.NotSame(first, second);
+        second.localDataManager.ReadyGameStart();
+        Assert.Equal(deviceID, second.instantDeviceID.GetDeviceID());
+        Assert.Equal(1234, second.localDataManager.GetCoin());
+        Assert.Equal("Ace", second.instantDeviceID.GetNickName());
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J66: the dash ring fills over the cooldown (DOTween.To with OnUpdate) and the button unlocks
+    // only on the tween's OnComplete; a press during the cooldown does nothing.
+    [Fact]
+    public void DashButtonUnlocksWhenTheCooldownTweenCompletes()
+    {
+        GameFixture.Scene(typeof(GamePlay), typeof(DashButton));
+        DashButton dash = Object.FindObjectOfType<DashButton>();
+        GameCharacter character = GamePlay.Instance.gameCharacterManager.gameCharacter;
+        character.dashTime = 0.5f;
+        character.dashDelayTime = 1f;
+
+        dash.ClickButton();
+        Assert.True(dash.isRun);
+        Engine.StepSeconds(0.6f);
+        Assert.False(dash.isRun);
+        // Part-way: the ring has filled some but not all (DOTween's default ease, OutQuad).
+        Assert.InRange(dash.circleImg.fillAmount, 0.1f, 0.99f);
+
+        // Still cooling down: the press is ignored and the ring keeps filling.
+        dash.ClickButton();
+        Assert.False(dash.isRun);
+
+        Engine.StepSeconds(0.5f);
+        Assert.Equal(1f, dash.circleImg.fillAmount);
+        dash.ClickButton();
+        Assert.True(dash.isRun);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J11/J12: the login request is written with JsonFx (inner request and root), queued through
+    // ES2, and parsed back the way NetworkManager.ChangeNewDatas parses it; an unsent request is
+    // still at the head of the queue after a fresh launch.
+    [Fact]
+    public void LoginRequestRoundTripsThroughJsonFxAndTheQueue()
+    {
+        string path = GameFixture.NewDataPath();
+        GameStart gs = GameFixture.Boot(path);
+        gs.localDataManager.ReadyGameStart();
+        Protocol_Login.Request((code, data) => { });
+
+        NetworkData queued = gs.networkDataQueue.Get();
+        Assert.Equal("Protocol_Login", queued.ProtocolName);
+        Protocol_Request_Root root = JsonReader.Deserialize<Protocol_Request_Root>(queued.JSONString);
+        Assert.Equal(DefineType.Protocol.Login_v4, root.ProtocolType);
+        REQ_Login req = JsonReader.Deserialize<REQ_Login>(root.JSONProtocol);
+        Assert.Equal(gs.instantDeviceID.GetDeviceID(), req.DeviceID);
+        Assert.Equal((int)gs.staticSet.AppVersionCode, req.AppVersionCode);
+        // The nested per-key version list of the v2 balance table survives the round trip.
+        Assert.Equal(gs.balanceDataManager_v2.GetVersionForProtocolLogin().KeyVersionList.Count,
+            req.BalanceData_v2_Version.KeyVersionList.Count);
+        Assert.NotEmpty(req.BalanceData_v2_Version.KeyVersionList);
+
+        GameStart relaunched = GameFixture.Boot(path);
+        Assert.Equal(queued.JSONString, relaunched.networkDataQueue.Get().JSONString);
+    }
+}
