@@ -418,8 +418,8 @@ public class InAppManager : MonoBehaviour, IStoreListener
 
     public void OnPurchaseFailed(Product product, PurchaseFailureReason failureReason)
     {
-        // A product purchase attempt did not succeed. Check failureReason for more detail. Consider sharing 
-        // this reason with the user.
+        // A product purchase attempt did not succeed: tell the user, as a refused receipt does.
+        Main.Instance.uiPopUpManager.Show(UIPopUpManager.PopUpType.Main_InAppBuyError);
     }
 }
 

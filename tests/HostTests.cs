@@ -118,7 +118,7 @@ public class HostTests : IDisposable
     }
 
     [Fact]
-    public void InAppStoreInitialisesAndAPurchaseGrantsNothing()
+    public void InAppPurchaseIsUnpaidAndShowsTheBuyError()
     {
         StartGame();
         InAppManager inApp = GameStart.Instance.inAppManager;
@@ -127,12 +127,13 @@ public class HostTests : IDisposable
 
         // The store answered InitializePurchasing with the products: prices come from it.
         Assert.NotEqual("Error", inApp.GetPrice(InAppManager.productId1));
-        // The engine reports LinuxPlayer: BuyProductID only goes to the store on Android/iPhone and
-        // only asks the server to grant on an editor, so here nothing may be granted.
+        // BuyProductID goes to the store only on a phone; the store answers unpaid.
+        Engine.Platform = RuntimePlatform.Android;
         inApp.BuyProductID(InAppManager.productId1, _ => completed = true);
         Engine.StepFrames(3);
 
         Assert.False(completed);
+        Assert.True(UnityEngine.Object.FindObjectOfType<Main_InAppBuyError>().gameObject.activeSelf);
         Assert.Equal(jewels, GameStart.Instance.localDataManager.GetJewel());
         Assert.Equal(0, GameStart.Instance.localDataManager.GetInappUser());
         Assert.Empty(Engine.Exceptions);

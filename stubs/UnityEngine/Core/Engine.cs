@@ -11,6 +11,9 @@ namespace UnityEngine
     public static class Engine
     {
         public static float FrameSeconds = 1f / 30f;
+        // What Application.platform reports: neither Android nor iPhone, so the mobile-only branches
+        // stay off; a test may set another platform (Reset puts it back).
+        public static RuntimePlatform Platform = RuntimePlatform.LinuxPlayer;
         public static bool QuitRequested { get; private set; }
         public static readonly List<Exception> Exceptions = new List<Exception>();
         public static int ErrorCount { get; internal set; }
@@ -123,6 +126,7 @@ namespace UnityEngine
             Exceptions.Clear();
             ErrorCount = 0;
             QuitRequested = false;
+            Platform = RuntimePlatform.LinuxPlayer;
         }
 
         public static void Quit()

@@ -177,7 +177,7 @@ namespace UnityEngine
         public static event LogCallback logMessageReceivedThreaded;
         public static event Action quitting;
 
-        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
+        public static RuntimePlatform platform => Engine.Platform;
         public static bool isEditor => false;
         public static bool isMobilePlatform => false;
         public static bool isConsolePlatform => false;
