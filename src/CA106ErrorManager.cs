@@ -74,7 +74,7 @@ public class CA106ErrorManager : MonoBehaviour
             _errorHint.Add(GameStart.Instance.localizationDataManager.language.ToString());
 
             StringBuilder sb = new StringBuilder();
-            sb.Append("http://minigame.example/Utils/clientErrorlog.aspx?password=YOUR_PASSWORD&errorlog=");
+            sb.Append((Environment.GetEnvironmentVariable("GAME_SERVER_URL") ?? "http://minigame.example/") + "Utils/clientErrorlog.aspx?password=YOUR_PASSWORD&errorlog=");
             // The serialized array is escaped because it travels as a query string value.
             sb.Append(WWW.EscapeURL(JsonFx.Json.JsonWriter.Serialize(_errorHint)));
 

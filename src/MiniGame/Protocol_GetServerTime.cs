@@ -16,8 +16,7 @@ namespace MiniGame
             network_data.ProtocolName = "Protocol_GetServerTime";
 
             Protocol_Request_Root root = new Protocol_Request_Root();
-            // The root is tagged with the same protocol value that Protocol_Gift uses.
-            root.ProtocolType = DefineType.Protocol.Gift_v2;
+            root.ProtocolType = DefineType.Protocol.GetServerTime_v2;
 
             // The request has no fields, so it carries no device or app identity.
             REQ_GetServerTime req = new REQ_GetServerTime();

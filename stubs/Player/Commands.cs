@@ -303,6 +303,10 @@ namespace Player
                     {
                         shown = easy.Text;
                     }
+                    else if (c is UnityEngine.UI.InputField input && input.enabled)
+                    {
+                        shown = input.text;
+                    }
                     if (!string.IsNullOrWhiteSpace(shown))
                     {
                         Console.Out.WriteLine(PathOf(go) + ": " + shown.Replace("\r", "").Replace("\n", "\\n"));

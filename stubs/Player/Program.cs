@@ -46,11 +46,13 @@ namespace Player
         }
 
         // ---- issue 9: the game server stand-in ----
-        // Here the Player starts the game server stand-in (stubs/GameServer) on 127.0.0.1 and puts
-        // its URL in the environment setting that the server issue names, before the first scene
-        // loads. Until that lands nothing is started and the game's own default URLs stay.
+        // The game server stand-in (stubs/GameServer) on 127.0.0.1, keeping its accounts beside the save
+        // data; GAME_SERVER_URL points the game's ServerURL and error-log URL at it before the first
+        // scene loads.
         static void StartGameServer()
         {
+            GameServer.Server server = new GameServer.Server(0, System.IO.Path.Combine(Application.persistentDataPath, "GameServer.json")).Start();
+            Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
         }
 
         static void RunPiped()

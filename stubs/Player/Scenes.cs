@@ -99,6 +99,8 @@ namespace Player
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "tmProFonts", 1);
             // The clan chat's cell prefab carries the note row script.
             Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab_Note", typeof(ItemClanNote));
+            // The shop's twelve crystal (jewel) items, switched by Main_Shop_Panel.CheckSaleEvent.
+            Engine.RegisterArraySize(typeof(Main_Shop_Panel), "Shop_Crystal_Items", 12);
             foreach (string field in new[] { "GreenChestBoxs", "GreenChestBoxs_NeedCount", "ChestBox_BuyCounts", "ChestBox_BuyCounts_NeedCount" })
             {
                 Engine.RegisterArraySize(typeof(Main_Shop_Panel), field, 3);

@@ -1,0 +1,181 @@
+// Tests of the server link (issue 9): the game, started as the Player starts it, talks through its
+// own Protocol_* classes and NetworkManager to the game server stand-in (stubs/GameServer).
+using System;
+using System.Diagnostics;
+using System.Linq;
+using GameServer;
+using JsonFx.Json;
+using MiniGame;
+using UnityEngine;
+using Xunit;
+
+public class ServerProtocolTests : IDisposable
+{
+    readonly Server server;
+
+    public ServerProtocolTests()
+    {
+        server = new Server().Start();
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
+    }
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
+        server.Stop();
+    }
+
+    // Starts the game over an install (splash → GameStart → Main.ManagedStart → LoginManager.FirstCheck)
+    // and steps until the login reply is applied and nothing is left to send.
+    static GameStart Launch(string dataPath)
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath);
+        Player.Scenes.Register();
+        Player.Scenes.LoadFirst();
+        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
+        return GameStart.Instance;
+    }
+
+    // Steps the loop until the condition holds and every queued request has been answered.
+    static void StepUntil(Func<bool> done)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
+        {
+            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
+            Engine.Step();
+            System.Threading.Thread.Sleep(1);
+        }
+    }
+
+    // Sends a request the way the game does and steps until its callback has run.
+    static (DefineType.ResponseCode code, string data) Call(Action<Action<DefineType.ResponseCode, string>> send)
+    {
+        (DefineType.ResponseCode, string)? reply = null;
+        send((c, d) => reply = (c, d));
+        StepUntil(() => reply != null);
+        return reply.Value;
+    }
+
+    [Fact]
+    public void FirstLaunchCreatesTheAccountAndTheNextLaunchLogsTheSameOneIn()
+    {
+        string install = GameFixture.NewDataPath();
+        int created = Launch(install).instantDeviceID.GetUniqueID();
+        Assert.True(server.State.Users.ContainsKey(created), "the login reply did not set the created account's id");
+
+        GameStart again = Launch(install);
+
+        Assert.Equal(created, again.instantDeviceID.GetUniqueID());
+        Assert.Single(server.State.Users);
+        Assert.Equal("User_" + created, Main.Instance.main_SetNickName.InputField_SetNickName_Out.text);
+    }
+
+    [Fact]
+    public void NicknameTypedInIsRegisteredAndATakenOneIsRefused()
+    {
+        GameStart first = Launch(GameFixture.NewDataPath());
+        Main.Instance.main_SetNickName.InputField_SetNickName.text = "Alpha1";
+        Main.Instance.main_SetNickName.Click_OK();
+        StepUntil(() => true);
+        Assert.Equal("Alpha1", first.instantDeviceID.GetNickName());
+
+        GameStart second = Launch(GameFixture.NewDataPath());
+        Main.Instance.main_SetNickName.InputField_SetNickName.text = "Alpha1";
+        Main.Instance.main_SetNickName.Click_OK();
+        StepUntil(() => true);
+
+        Assert.Equal("User_" + second.instantDeviceID.GetUniqueID(), second.instantDeviceID.GetNickName());
+        Assert.True(Main.Instance.main_SetNickName.Text_DuplicateNickname.activeSelf, "the taken name was not reported as a duplicate");
+    }
+
+    [Fact]
+    public void SavedUserDataIsRestoredByTheNextLogin()
+    {
+        string install = GameFixture.NewDataPath();
+        GameStart game = Launch(install);
+        game.localDataManager.SetCoin(12345);
+        game.userDatasManager.Update_FreeGold();
+        StepUntil(() => true);
+        // The local copy is lost; the server's copy comes back with the login reply.
+        game.localDataManager.SetCoin(1);
+
+        game = Launch(install);
+
+        Assert.Equal(12345d, game.localDataManager.GetCoin());
+    }
+
+    [Fact]
+    public void UserDataFromADeviceTheAccountLeftIsRefusedWithTheLoginError()
+    {
+        GameStart game = Launch(GameFixture.NewDataPath());
+        // The account has since logged in on another device.
+        server.State.Users[game.instantDeviceID.GetUniqueID()].DeviceID = "another-device";
+
+        game.localDataManager.SetCoin(777);
+        game.userDatasManager.Update_FreeGold();
+        StepUntil(() => true);
+
+        Assert.True(Main.Instance.uiPopUpManager.main_LoginError.gameObject.activeSelf, "SessionFail did not show Main_LoginError");
+        Assert.DoesNotContain("777", server.State.Users.Values.Single().Data(REQ_UserDatas_DataType.Goods) ?? string.Empty);
+    }
+
+    [Fact]
+    public void ServerTimeReachesStaticSet()
+    {
+        GameStart game = Launch(GameFixture.NewDataPath());
+
+        game.staticSet.ServerDateTime = default(DateTime);
+
+        var reply = Call(cb => Protocol_GetServerTime.Request((code, data) =>
+        {
+            game.loginManager.Protocol_GetServerTime_Complete(code, data);
+            cb(code, data);
+        }));
+
+        Assert.Equal(DefineType.ResponseCode.Success, reply.code);
+        Assert.InRange(game.staticSet.ServerDateTime, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
+    }
+
+    [Fact]
+    public void FriendRequestAcceptedMakesBothFriends()
+    {
+        string installB = GameFixture.NewDataPath();
+        GameStart b = Launch(installB);
+        string nameB = b.instantDeviceID.GetNickName();
+
+        GameStart a = Launch(GameFixture.NewDataPath());
+        int idA = a.instantDeviceID.GetUniqueID();
+        Assert.Equal(DefineType.ResponseCode.Success, Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.AddRequest, JsonWriter.Serialize(new[] { nameB }))).code);
+        Assert.Equal(DefineType.ResponseCode.AlreadyUser, Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.AddRequest, JsonWriter.Serialize(new[] { nameB }))).code);
+
+        Launch(installB);
+        Main.Instance.main_Bottom_Panel.main_Social.main_Friend_Panel.main_Friend_Panel_ScrollViewFriendRequest.Click_Accept(0, idA.ToString());
+        StepUntil(() => true);
+        var friends = Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.GetInfo, string.Empty));
+
+        RES_Friend_Note[] list = JsonReader.Deserialize<RES_Friend_Note[]>(JsonReader.Deserialize<RES_Friend>(friends.data).JSON);
+        Assert.Equal(new[] { idA.ToString() }, list.Select(f => f.UserID).ToArray());
+    }
+
+    [Fact]
+    public void RegisteredMvpScoresAddUpToTheWeeklyRank()
+    {
+        GameStart game = Launch(GameFixture.NewDataPath());
+        string nick = game.instantDeviceID.GetNickName();
+        foreach (string score in new[] { "10", "5" })
+        {
+            Protocol_GameRank.Request(null, REQ_GameRank_CallType.Register_GameScore, JsonWriter.Serialize(new[] { "FFA_MVP", score, "[]", nick }));
+            StepUntil(() => true);
+        }
+
+        var reply = Call(cb => Protocol_GameRank.Request(cb, REQ_GameRank_CallType.GetRank, JsonWriter.Serialize(new[] { "FFA_MVP" })));
+
+        GameRankData rank = JsonReader.Deserialize<GameRankData>(JsonReader.Deserialize<RES_GameRank>(reply.data).JSON);
+        Assert.Equal("15", rank.MyRank.Score);
+        Assert.Equal("1", rank.MyRank.Rank);
+    }
+}
