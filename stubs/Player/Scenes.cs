@@ -92,13 +92,17 @@ namespace Player
             Engine.RegisterScene(GameStartScene, GameStartRoots, Panels);
             Engine.RegisterScene(MainScene, MainRoots, Panels);
             // Every Resources/Spinner3D prefab carries SpinnerInfo (the aura parts hang under it).
-            Engine.RegisterPrefabScripts("Spinner3D", typeof(SpinnerInfo));
+            Engine.RegisterPrefabScripts("Spinner3D/", typeof(SpinnerInfo));
+            // The pooled jewels "Jewel_0".."Jewel_5" (GroundItemManager.Make_Jewel).
+            Engine.RegisterPrefabScripts("Jewel_", typeof(GroundItem_Jewel));
             // The shop's three green chest slots (Main_Shop_Panel.SetGreenBox: "at least three entries each").
             // One font each: every localized text uses font index 0.
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "fonts", 1);
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "tmProFonts", 1);
             // The clan chat's cell prefab carries the note row script.
             Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab_Note", typeof(ItemClanNote));
+            // The six jewel spawn groups of the map (GroundItemManager counts six jewel kinds).
+            Engine.RegisterArraySize(typeof(GroundItemManager), "JewelPos", 6);
             // The shop's twelve crystal (jewel) items, switched by Main_Shop_Panel.CheckSaleEvent.
             Engine.RegisterArraySize(typeof(Main_Shop_Panel), "Shop_Crystal_Items", 12);
             foreach (string field in new[] { "GreenChestBoxs", "GreenChestBoxs_NeedCount", "ChestBox_BuyCounts", "ChestBox_BuyCounts_NeedCount" })

@@ -118,7 +118,7 @@ namespace UnityEngine
             suspend = 0;
             SceneManagement.SceneManager.ResetAll();
             Resources.ClearCache();
-            Resources.folderScripts.Clear();
+            Resources.prefabScripts.Clear();
             arraySizes.Clear();
             fieldTypes.Clear();
             Time.ResetTime();
@@ -173,10 +173,10 @@ namespace UnityEngine
             arraySizes[owner.Name + "." + field] = count;
         }
 
-        // The blank prefabs that Resources.Load gives for "<folder>/<name>" carry these game scripts.
-        public static void RegisterPrefabScripts(string folder, params Type[] scripts)
+        // The blank prefabs that Resources.Load gives for paths starting with pathPrefix carry these game scripts.
+        public static void RegisterPrefabScripts(string pathPrefix, params Type[] scripts)
         {
-            Resources.folderScripts[folder] = scripts;
+            Resources.prefabScripts[pathPrefix] = scripts;
         }
 
         public static void RegisterScene(string sceneName, Type[] rootScripts, Type[] startInactive = null)

@@ -92,11 +92,11 @@ namespace UnityEngine
             return CreateBlankAsset(type, name);
         }
 
-        // Resources folders whose prefabs carry game scripts not named like the prefab (the host says which).
-        internal static readonly Dictionary<string, Type[]> folderScripts = new Dictionary<string, Type[]>();
+        // Resources path prefixes whose prefabs carry game scripts not named like the prefab (the host says which).
+        internal static readonly Dictionary<string, Type[]> prefabScripts = new Dictionary<string, Type[]>();
 
         // A blank prefab asset: not in the scene; carries the game script named like it, if any,
-        // and the scripts registered for its folder.
+        // and the scripts registered for its path prefix.
         internal static GameObject CreatePrefab(string path, string name)
         {
             bool was = Engine.creatingAsset;
@@ -109,12 +109,14 @@ namespace UnityEngine
                 {
                     go.AddComponent(script);
                 }
-                int slash = path.LastIndexOf('/');
-                if (slash > 0 && folderScripts.TryGetValue(path.Substring(0, slash), out Type[] scripts))
+                foreach (KeyValuePair<string, Type[]> entry in prefabScripts)
                 {
-                    foreach (Type t in scripts)
+                    if (path.StartsWith(entry.Key, StringComparison.Ordinal))
                     {
-                        go.AddComponent(t);
+                        foreach (Type t in entry.Value)
+                        {
+                            go.AddComponent(t);
+                        }
                     }
                 }
                 return go;
