@@ -9,6 +9,16 @@ public static class GameFixture
 {
     public const string SceneName = "GameStart_Game_021";
 
+    // No test may reach the code's own hosts: every test runs against a game server stand-in on
+    // 127.0.0.1 unless it starts its own (and puts this one back when done).
+    public static readonly string SharedServerUrl = new GameServer.Server().Start().BaseUrl;
+
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void PointAtSharedServer()
+    {
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", SharedServerUrl);
+    }
+
     // A new empty folder for GAME_DATA_PATH (PlayerPrefs and ES2 files).
     public static string NewDataPath()
     {

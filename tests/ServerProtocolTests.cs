@@ -22,7 +22,7 @@ public class ServerProtocolTests : IDisposable
     public void Dispose()
     {
         Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", GameFixture.SharedServerUrl);
         Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
         server.Stop();
     }
