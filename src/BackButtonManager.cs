@@ -49,10 +49,9 @@ public class BackButtonManager : MonoBehaviour
             if (Main.Instance.uiPopUpManager.main_OfflineGameOut.gameObject.activeSelf)
                 return;
 
-        // The cross-promotion lookup runs only while the field is still null. Once found it is
-        // cached, and later presses skip this whole block, so an open cross-promotion popup is not
-        // closed by this branch again.
-        if (popUp_CrossPromotion_Normal == null)
+        // The cross-promotion popup is looked up while the field is null and again whenever the
+        // cached popup is showing, so each press closes it while it is open.
+        if (popUp_CrossPromotion_Normal == null || popUp_CrossPromotion_Normal.activeSelf)
         {
             // GameObject.Find returns only active objects, so this finds the popup only while it
             // is showing; when it is hidden the field stays null and the search repeats on the

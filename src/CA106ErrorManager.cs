@@ -10,7 +10,7 @@ public class CA106ErrorManager : MonoBehaviour
 
     public enum ErrorTitle
     {
-        FirebaseAnalyticsManager, LoginManager, NetworkManager, AdmobManager, Result_SetNickName_Panel, GameCharacter, GameStartManager, MasterClientManager, CA106_ChatManager, Team10vs10Manager, MainMenuSlotManager, EasySave2, CA106_NetworkManager, Main_SocialClanJoining_Panel, FirebaseGoogleLoginManager, GamePlayRank, UpGraddeItem, Main_UpGrade_UserInfo, Item_Spinner, MainChest_X, LocalNotificationManager, Main_LoginReward, MapLoadPosition, FindHack
+        FirebaseAnalyticsManager, LoginManager, NetworkManager, AdmobManager, Result_SetNickName_Panel, GameCharacter, GameStartManager, MasterClientManager, CA106_ChatManager, Team10vs10Manager, MainMenuSlotManager, EasySave2, CA106_NetworkManager, Main_SocialClanJoining_Panel, FirebaseGoogleLoginManager, GamePlayRank, UpGraddeItem, Main_UpGrade_UserInfo, Item_Spinner, MainChest_X, LocalNotificationManager, Main_LoginReward, MapLoadPosition, FindHack, CA106ErrorManager
     }
 
     private static CA106ErrorManager _instance = null;
@@ -45,6 +45,7 @@ public class CA106ErrorManager : MonoBehaviour
     {
         if (type == LogType.Exception)
         {
+            SendLog(ErrorTitle.CA106ErrorManager, condition, new List<string>() { stackTrace });
         }
     }
 

@@ -18,10 +18,10 @@ public class CharacterFXPositonController : MonoBehaviour {
         if (Position_FxGun != null)
         {
             int _childCount = Position_FxGun.childCount;
-            for (int i = 0; i < _childCount; i++)
+            for (int i = _childCount - 1; i >= 0; i--)
             {
-                // Despawning in a forward index loop relies on the pool not detaching children; if
-                // it did, indices would shift and children would be skipped.
+                // Despawning moves the child under the pool, so the loop runs backwards to keep the
+                // indexes still to visit in place.
                 if (PathologicalGames.PoolManager.Pools["PoolManager"].IsSpawned(Position_FxGun.GetChild(i)))
                 {
                     PathologicalGames.PoolManager.Pools["PoolManager"].Despawn(Position_FxGun.GetChild(i));
@@ -33,16 +33,15 @@ public class CharacterFXPositonController : MonoBehaviour {
             _childCount = Position_FxGun.childCount;
             for (int i = 0; i < _childCount; i++)
             {
-                // Unparenting while indexing forward shifts the remaining children down, so this
-                // loop can skip some and hit indexes past the end.
-                Position_FxGun.GetChild(i).SetParent(null);
+                // Unparenting shifts the rest down, so the first child is taken each time.
+                Position_FxGun.GetChild(0).SetParent(null);
             }
         }
 
         if (Position_FxDash != null)
         {
             int _childCount = Position_FxDash.childCount;
-            for (int i = 0; i < _childCount; i++)
+            for (int i = _childCount - 1; i >= 0; i--)
             {
                 if (PathologicalGames.PoolManager.Pools["PoolManager"].IsSpawned(Position_FxDash.GetChild(i)))
                 {
@@ -53,13 +52,13 @@ public class CharacterFXPositonController : MonoBehaviour {
             _childCount = Position_FxDash.childCount;
             for (int i = 0; i < _childCount; i++)
             {
-                Position_FxDash.GetChild(i).SetParent(null);
+                Position_FxDash.GetChild(0).SetParent(null);
             }
         }
         if (Position_FxHit != null)
         {
             int _childCount = Position_FxHit.childCount;
-            for (int i = 0; i < _childCount; i++)
+            for (int i = _childCount - 1; i >= 0; i--)
             {
                 if (PathologicalGames.PoolManager.Pools["PoolManager"].IsSpawned(Position_FxHit.GetChild(i)))
                 {
@@ -70,13 +69,13 @@ public class CharacterFXPositonController : MonoBehaviour {
             _childCount = Position_FxHit.childCount;
             for (int i = 0; i < _childCount; i++)
             {
-                Position_FxHit.GetChild(i).SetParent(null);
+                Position_FxHit.GetChild(0).SetParent(null);
             }
         }
         if (Position_FxHeal != null)
         {
             int _childCount = Position_FxHeal.childCount;
-            for (int i = 0; i < _childCount; i++)
+            for (int i = _childCount - 1; i >= 0; i--)
             {
                 if (PathologicalGames.PoolManager.Pools["PoolManager"].IsSpawned(Position_FxHeal.GetChild(i)))
                 {
@@ -87,13 +86,13 @@ public class CharacterFXPositonController : MonoBehaviour {
             _childCount = Position_FxHeal.childCount;
             for (int i = 0; i < _childCount; i++)
             {
-                Position_FxHeal.GetChild(i).SetParent(null);
+                Position_FxHeal.GetChild(0).SetParent(null);
             }
         }
         if (Position_FxLvUp != null)
         {
             int _childCount = Position_FxLvUp.childCount;
-            for (int i = 0; i < _childCount; i++)
+            for (int i = _childCount - 1; i >= 0; i--)
             {
                 if (PathologicalGames.PoolManager.Pools["PoolManager"].IsSpawned(Position_FxLvUp.GetChild(i)))
                 {
@@ -104,7 +103,7 @@ public class CharacterFXPositonController : MonoBehaviour {
             _childCount = Position_FxLvUp.childCount;
             for (int i = 0; i < _childCount; i++)
             {
-                Position_FxLvUp.GetChild(i).SetParent(null);
+                Position_FxLvUp.GetChild(0).SetParent(null);
             }
         }
     }    

@@ -2349,7 +2349,7 @@ public class GameCharacter : Photon.PunBehaviour
     {
         if (currentPlayerType == PlayerType.Player)
         {
-            if (g.currentEnergy + g.currentDefencePower - damage < 0) //방어력 + 에너지 <= 데미지 이면 Dead
+            if (g.currentEnergy + g.currentDefencePower - damage <= 0) //방어력 + 에너지 <= 데미지 이면 Dead
             {
                 if (GameStart.Instance.staticSet.IsLog)
                 {

@@ -212,7 +212,7 @@ public class GameStartManager : MonoBehaviour
 
     /// <summary>
     /// Entry point for starting a match. It logs the funnel step, clears per-match lists, and
-    /// branches on JoinRoomType. Any exception is logged under the MainMenuSlotManager title and
+    /// branches on JoinRoomType. Any exception is logged under the GameStartManager title and
     /// not rethrown.
     /// </summary>
     public void CallGameStart()
@@ -338,7 +338,7 @@ public class GameStartManager : MonoBehaviour
         }
         catch (Exception e)
         {
-            CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.MainMenuSlotManager, e.ToString(), sageList);
+            CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.GameStartManager, e.ToString(), sageList);
         }
     }
 

@@ -244,6 +244,7 @@ public class InAppManager : MonoBehaviour, IStoreListener
     public void OnInitializeFailed(InitializationFailureReason reason)
     {
         // Purchasing set-up has not succeeded. Check error for reason.
+        Debug.Log("OnInitializeFailed InitializationFailureReason:" + reason);
     }
 
     public PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs args)

@@ -139,7 +139,7 @@ public class LocalDataManager : MonoBehaviour
 
 	/// <summary>
 	/// Version-gated load of the second balance table, tracked by its own "InitDataBalance_v2"
-	/// PlayerPrefs key. It reads and writes the same "DataBalance" marker as LoadDataBalance.
+	/// PlayerPrefs key and its own "DataBalance_v2" marker.
 	/// </summary>
 	public void LoadDataBalance_v2 ()
 	{
@@ -153,11 +153,11 @@ public class LocalDataManager : MonoBehaviour
 
 			GameStart.Instance.balanceDataManager_v2.SetDatas_Fast (balanceData);
 
-			SetData ("DataBalance", "Loaded");
+			SetData ("DataBalance_v2", "Loaded");
 		}
 		else
 		{
-			var currentDL = GetData ("DataBalance");
+			var currentDL = GetData ("DataBalance_v2");
 			if (currentDL == null)
 			{
                 var bytes = Resources.Load<TextAsset>(resourceFolderKey + "/Game_021/" + balanceTXTKey_v2).text;
@@ -166,7 +166,7 @@ public class LocalDataManager : MonoBehaviour
 
                 GameStart.Instance.balanceDataManager_v2.SetDatas_Low (balanceData);
 
-				SetData ("DataBalance", "Loaded");
+				SetData ("DataBalance_v2", "Loaded");
 			}
 		}
 	}
@@ -1357,11 +1357,16 @@ public class LocalDataManager : MonoBehaviour
 
 	public void SetPlayerPref_String (string key, string data)
 	{
+		PlayerPrefs.SetString (key, data);
 	}
 
 	public string GetPlayerPref_String (string key)
 	{
 		string data = null;
+		if (PlayerPrefs.HasKey (key))
+		{
+			data = PlayerPrefs.GetString (key);
+		}
 
 		return data;
 	}

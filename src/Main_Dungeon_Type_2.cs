@@ -289,7 +289,7 @@ public class Main_Dungeon_Type_2 : MonoBehaviour, IPopupShowHide
 				Data_Heart result2 = JsonReader.Deserialize <Data_Heart>(result.JSON);
 				if(result2.isOK == true)
 				{
-					GameStart.Instance.localDataManager.SetHeartCount(REQ_Heart_HeartType.DungeonType2, CurrentLevel, result2.currentCount);
+					GameStart.Instance.localDataManager.SetHeartCount(REQ_Heart_HeartType.DungeonType2, 0, result2.currentCount);
 					Click_CreateRoom_Process();
 				}
 			}
@@ -298,7 +298,7 @@ public class Main_Dungeon_Type_2 : MonoBehaviour, IPopupShowHide
 				Data_Heart result2 = JsonReader.Deserialize <Data_Heart>(result.JSON);
 				if(result2.isOK == true)
 				{
-					GameStart.Instance.localDataManager.SetHeartCount(REQ_Heart_HeartType.DungeonType2, CurrentLevel, result2.currentCount);
+					GameStart.Instance.localDataManager.SetHeartCount(REQ_Heart_HeartType.DungeonType2, 0, result2.currentCount);
 					SetMode(CurrentGameMode);
 				}
 			}

@@ -201,6 +201,25 @@ public class Main_FreeGold : MonoBehaviour {
                     Main.Instance.Main_Panel.mainMenu_Button_VideoMagicEssence.OnEnable();
                 }
             }
+            else if (protocol_res.CallType == REQ_GetVideoReward_CallType.Use_FreeGold)
+            {
+                if (protocol_res.JSON != null)
+                {
+                    var RewardData = JsonReader.Deserialize<RES_GetVideoReward_Data>(protocol_res.JSON);
+
+                    if (RewardData.IsFreeGoldOK == true)
+                    {
+                        GameStart.Instance.localDataManager.SetCoin(GameStart.Instance.localDataManager.GetCoin() + double.Parse(GameStart.Instance.balanceDataManager.GetData("freeRewardGold")));
+                        Main.Instance.main_RewardGold.Show(Main_RewardGold.GetType.Free);
+                        Main.Instance.main_Bottom_Panel.main_Shop_Panel.SetGoods();
+                    }
+
+                    GameStart.Instance.userDatasManager.Update_FreeGold();
+
+                    GameStart.Instance.localDataManager.SetFreeCoinTime(DateTime.UtcNow.AddSeconds((double)RewardData.FreeGoldRemainSeconds).Ticks);
+                    CheckFreeCoinTime();
+                }
+            }
         }
     }
 

@@ -63,10 +63,10 @@ public class Main_Friend_Panel : MonoBehaviour
         if (GameStart.Instance.iRVManager.IsConnected() == false) {
             return;
         }
-        // Adding is allowed only while the loaded list holds fewer than FriendMaxUser entries; at
-        // the limit the tap plays the click and nothing else. E.g. with a limit of 50, 49 friends
-        // still opens the prompt.
-        if (main_Friend_Panel_ScrollViewFriendList.memberList.Count < GameStart.Instance.gameBalanceManager.FriendMaxUser)
+        // Adding is allowed only while fewer than FriendMaxUser friends are loaded (the header row
+        // is not counted); at the limit the tap plays the click and nothing else. E.g. with a
+        // limit of 50, 49 friends still opens the prompt.
+        if (main_Friend_Panel_ScrollViewFriendList.memberList.Count - 1 < GameStart.Instance.gameBalanceManager.FriendMaxUser)
         {
             Main.Instance.uiPopUpManager.Show(UIPopUpManager.PopUpType.Main_FriendNickName);
         }

@@ -813,6 +813,7 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 				foreach(Data_Heart data in datas)
 				{
 					GameStart.Instance.localDataManager.SetHeartCount(REQ_Heart_HeartType.FFA, Index, data.currentCount);
+					Index++;
 				}
 				
 				

@@ -317,7 +317,7 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
         {
             Destroy(CharacterPos[index].GetChild(i).gameObject);
         }
-        if (!GameStart.Instance.localDataManager.GetSelectdCharacter(LocalDataManager.SelectItemMode.Status).ID.Equals("NoData"))
+        if (!characterID.Equals("NoData"))
         {
 
             var dataPrefabName = GameStart.Instance.gameBalanceManager.GetData_Spinner(characterID).Spinner_PrefabName;

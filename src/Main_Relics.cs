@@ -132,9 +132,7 @@ public class Main_Relics : MonoBehaviour
             RelicsCount[i].text = RelicsCount[i].text.Replace("{0}", GameStart.Instance.gameLocalDataManager.GetRelicsLevel(i).ToString());
 
             RelicsDataNum[i].text = GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), ((GameObject)RelicsDataNum[i].gameObject).GetComponent<LocalizationItem>().key).Localization_Data;
-            // The font index is read from the RelicsCount item's key, not the RelicsDataNum
-            // item's.
-            RelicsDataNum[i].font = GameStart.Instance.localizationDataManager.fonts[GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), ((GameObject)RelicsCount[i].gameObject).GetComponent<LocalizationItem>().key).Localization_FontIndex];
+            RelicsDataNum[i].font = GameStart.Instance.localizationDataManager.fonts[GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), ((GameObject)RelicsDataNum[i].gameObject).GetComponent<LocalizationItem>().key).Localization_FontIndex];
             // The effect equals level times column 3. Example: level 4 with 2.5 gives "10".
             RelicsDataNum[i].text = RelicsDataNum[i].text.Replace("{0}", (GameStart.Instance.gameLocalDataManager.GetRelicsLevel(i) * float.Parse(Data[i][3])).ToString());
         }

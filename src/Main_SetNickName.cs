@@ -53,7 +53,7 @@ public class Main_SetNickName : MonoBehaviour
             RES_RegistNickName res = JsonFx.Json.JsonReader.Deserialize<MiniGame.RES_RegistNickName>(rDataStr);
             GameStart.Instance.instantDeviceID.SetNickName(res.NickName);
             InputField_SetNickName_Out.text = res.NickName;
-            Hide();
+            this.gameObject.SetActive(false);
             // Chat reconnects only after the new name is stored locally.
             Main.Instance.ca106_ChatManager.ReConnect();
         }

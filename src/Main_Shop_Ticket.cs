@@ -216,10 +216,9 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		// -1 is the "not owned" marker, so the plain item stays active and its owned twin stays
-		// hidden. A pass whose stored end tick has already passed gives a negative remainder that
-		// is not -1, so it still shows the owned view.
-		if (value == -1L)
+		// No record (-1) or a pass whose end tick has passed counts as not owned, so the plain item
+		// stays active and its owned twin stays hidden.
+		if (value <= 0L)
 		{
 			this.AdEarningGold_x2.SetActive(true);
 			this.AdEarningGold_x2_Buy.SetActive(false);
@@ -256,7 +255,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.AdEarningGold_x3.SetActive(true);
 			this.AdEarningGold_x3_Buy.SetActive(false);
@@ -287,7 +286,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.AdEarningMagicEssence_x2.SetActive(true);
 			this.AdEarningMagicEssence_x2_Buy.SetActive(false);
@@ -318,7 +317,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.AdEarningMagicEssence_x3.SetActive(true);
 			this.AdEarningMagicEssence_x3_Buy.SetActive(false);
@@ -349,7 +348,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.RemoveVideo.SetActive(true);
 			this.RemoveVideo_Buy.SetActive(false);
@@ -380,7 +379,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.Cash_Day7.SetActive(true);
 			this.Cash_Day7_Buy.SetActive(false);
@@ -411,7 +410,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.Cash_Day30.SetActive(true);
 			this.Cash_Day30_Buy.SetActive(false);
@@ -442,7 +441,7 @@ public class Main_Shop_Ticket : MonoBehaviour
 				}
 			}
 		}
-		if (value == -1L)
+		if (value <= 0L)
 		{
 			this.RemoveInterstitialAds.SetActive(true);
 			this.RemoveInterstitialAds_Buy.SetActive(false);

@@ -201,7 +201,7 @@ public void Hide()
                         // switches views.
                         Main.Instance.ca106_ChatManager.ReConnect();
 
-                        Main.Instance.main_Bottom_Panel.Click_BottomButton_3();
+                        Main.Instance.main_Bottom_Panel.Click_BottomButton_4();
                     }
                 }
             }

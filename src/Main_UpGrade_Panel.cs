@@ -197,6 +197,15 @@ public class Main_UpGrade_Panel : MonoBehaviour
 
     public void Click_Gear()
     {
+        GameStart.Instance.gameSoundManager.PlayClick();
+
+        CurrentTabType = TabType.Gear;
+
+        main_Upgrade_Status.Hide();
+        main_Upgrade_Spinner.Hide();
+        main_Upgrade_Character.Hide();
+        main_Upgrade_Gear.Show();
+        main_Upgrade_Material.Hide();
     }
 
     public void Click_Material()

@@ -87,6 +87,7 @@ public class Main_Upgrade_Character : MonoBehaviour
 
     public void SetCoin()
     {
+        text_Gold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(GameStart.Instance.localDataManager.GetCoin());
     }
     public void SetSelectItem()
     {

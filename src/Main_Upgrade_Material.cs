@@ -70,6 +70,7 @@ public class Main_Upgrade_Material : MonoBehaviour
 
     public void SetCoin()
     {
+        text_Gold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(GameStart.Instance.localDataManager.GetCoin());
     }
 
     public void Hide()

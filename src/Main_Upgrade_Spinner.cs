@@ -86,7 +86,7 @@ public class Main_Upgrade_Spinner : MonoBehaviour
 
     public void SetCoin()
     {
-
+        text_Gold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(GameStart.Instance.localDataManager.GetCoin());
     }
 
     public void SetSelectItem()

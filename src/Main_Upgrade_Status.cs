@@ -93,6 +93,7 @@ public class Main_Upgrade_Status : MonoBehaviour
 
     public void SetCoin()
     {
+        text_Gold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(GameStart.Instance.localDataManager.GetCoin());
     }
 
     public void SetBuyItem()

@@ -25,14 +25,15 @@ public class SessionManager : MonoBehaviour
 
     public void Reset()
     {
-        // Reset removes the bare "SessionType" and "SessionID" PlayerPrefs keys and the Easy Save
-        // SessionType tag. The app-prefixed PlayerPrefs copies and the SessionID tag are left as
-        // they are.
+        // Reset removes the Easy Save SessionType and SessionID tags and their app-prefixed
+        // PlayerPrefs copies.
         try { ES2.Delete("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionType"); }
         catch (Exception e) { CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.EasySave2, e.ToString()); }
+        try { ES2.Delete("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionID"); }
+        catch (Exception e) { CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.EasySave2, e.ToString()); }
 
-        PlayerPrefs.DeleteKey("SessionType");
-        PlayerPrefs.DeleteKey("SessionID");
+        PlayerPrefs.DeleteKey("LocalData_" + GameStart.Instance.appSwitch.AppID + "SessionType");
+        PlayerPrefs.DeleteKey("LocalData_" + GameStart.Instance.appSwitch.AppID + "SessionID");
     }
 
     public string GetSessionType()

@@ -16,6 +16,6 @@ public class Text_Diamond : MonoBehaviour {
 	/// </summary>
 	public void OnEnable()
 	{
-		rubyText.text = GameStart.Instance.localDataManager.GetCoin().ToString();
+		rubyText.text = GameStart.Instance.localDataManager.GetJewel().ToString();
 	}
 }

@@ -127,6 +127,7 @@ namespace UnityEngine
             ErrorCount = 0;
             QuitRequested = false;
             Platform = RuntimePlatform.LinuxPlayer;
+            Application.ClearHandlers();
         }
 
         public static void Quit()

@@ -177,6 +177,14 @@ namespace UnityEngine
         public static event LogCallback logMessageReceivedThreaded;
         public static event Action quitting;
 
+        // Engine.Reset: the objects that subscribed are gone.
+        internal static void ClearHandlers()
+        {
+            logMessageReceived = null;
+            logMessageReceivedThreaded = null;
+            quitting = null;
+        }
+
         public static RuntimePlatform platform => Engine.Platform;
         public static bool isEditor => false;
         public static bool isMobilePlatform => false;

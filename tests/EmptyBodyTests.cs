@@ -1,0 +1,168 @@
+// Tests of the filled empty bodies (slips.md, "Empty bodies a job needs") and the balance v2 marker,
+// each through the game's own code.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+public class EmptyBodyTests : IDisposable
+{
+    Server server;
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
+        server?.Stop();
+    }
+
+    void StartServer()
+    {
+        server = new Server().Start();
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
+    }
+
+    static void DeleteFiles(string dataPath, string pattern)
+    {
+        foreach (string file in Directory.GetFiles(dataPath, pattern))
+        {
+            File.Delete(file);
+        }
+    }
+
+    // Starts the game over an install as the Player does and steps until the login reply is applied
+    // and nothing is left to send.
+    static GameStart Launch(string dataPath)
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath);
+        Player.Scenes.Register();
+        Player.Scenes.LoadFirst();
+        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
+        return GameStart.Instance;
+    }
+
+    static void StepUntil(Func<bool> done)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
+        {
+            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
+            Engine.Step();
+            System.Threading.Thread.Sleep(1);
+        }
+    }
+
+    [Fact]
+    public void ASavedValueSurvivesTheLossOfItsSaveFile()
+    {
+        string install = GameFixture.NewDataPath();
+        GameStart gs = GameFixture.Boot(install);
+        gs.localDataManager.ReadyGameStart();
+        gs.localDataManager.SetCoin(4321);
+
+        // The ES2 save file is lost; the PlayerPrefs copy is read instead.
+        DeleteFiles(install, "SaveData_*.es");
+        gs = GameFixture.Boot(install);
+        gs.localDataManager.ReadyGameStart();
+
+        Assert.Equal(4321d, gs.localDataManager.GetCoin());
+    }
+
+    [Fact]
+    public void LostSaveDataReloadsTheV2Table()
+    {
+        string install = GameFixture.NewDataPath();
+        GameStart gs = GameFixture.Boot(install);
+        gs.localDataManager.ReadyGameStart();
+        Assert.NotNull(gs.balanceDataManager_v2.GetData("St_000000"));
+
+        // The save data (the loaders' markers in the save file and in PlayerPrefs) and the v2
+        // table's file are lost; the app version is the same.
+        string prefix = "SaveData_" + gs.appSwitch.AppID + "GameData_" + gs.instantDeviceID.GetDeviceID() + "_";
+        DeleteFiles(install, "SaveData_*.es");
+        DeleteFiles(install, "LocalData_Balance_v2_*.es");
+        PlayerPrefs.DeleteKey(prefix + "DataBalance");
+        PlayerPrefs.DeleteKey(prefix + "DataBalance_v2");
+        gs = GameFixture.Boot(install);
+        gs.localDataManager.ReadyGameStart();
+
+        Assert.NotNull(gs.balanceDataManager_v2.GetData("St_000000"));
+    }
+
+    [Fact]
+    public void ALoggedExceptionReachesTheServersErrorLog()
+    {
+        StartServer();
+        GameStart gs = GameFixture.Boot(null, typeof(CA106ErrorManager));
+        gs.localDataManager.ReadyGameStart();
+
+        UnityEngine.Debug.LogException(new InvalidOperationException("empty-body-test-exception"));
+
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!server.ErrorLogs.Any(l => l.Contains("empty-body-test-exception")) && clock.Elapsed.TotalSeconds < 10)
+        {
+            Engine.Step();
+            System.Threading.Thread.Sleep(5);
+        }
+        string log = server.ErrorLogs.FirstOrDefault(l => l.Contains("empty-body-test-exception"));
+        Assert.NotNull(log);
+        Assert.Contains("_CA106ErrorManager", log);
+    }
+
+    [Fact]
+    public void FreeGoldIsCreditedOncePerCooldown()
+    {
+        StartServer();
+        GameStart gs = Launch(GameFixture.NewDataPath());
+        Main_FreeGold freeGold = Main.Instance.main_Bottom_Panel.main_Shop_Panel.main_FreeGold;
+        double coin = gs.localDataManager.GetCoin();
+        double reward = double.Parse(gs.balanceDataManager.GetData("freeRewardGold"));
+
+        freeGold.Click_Button_Free();
+        StepUntil(() => true);
+
+        Assert.Equal(coin + reward, gs.localDataManager.GetCoin());
+        Assert.True(Main.Instance.main_RewardGold.gameObject.activeSelf, "the reward popup did not show");
+        Assert.True(freeGold.Button_Free_CoolTime.activeSelf, "the free button did not go into its cooldown");
+        Assert.False(freeGold.Button_Free.activeSelf);
+
+        // Within the cooldown the server refuses, and nothing more is credited.
+        freeGold.Click_Button_Free();
+        StepUntil(() => true);
+        Assert.Equal(coin + reward, gs.localDataManager.GetCoin());
+    }
+
+    [Fact]
+    public void UpgradeTabsShowTheGoldAndTheGearTabOpens()
+    {
+        StartServer();
+        GameStart gs = Launch(GameFixture.NewDataPath());
+        gs.localDataManager.SetCoin(98765);
+        string gold = gs.localizationDataManager.NumberToCommaNumber(98765d);
+        Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
+
+        panel.Show();
+        Assert.Equal(gold, panel.main_Upgrade_Status.text_Gold.text);
+        panel.Click_Spinner();
+        Assert.Equal(gold, panel.main_Upgrade_Spinner.text_Gold.text);
+        panel.Click_Character();
+        Assert.Equal(gold, panel.main_Upgrade_Character.text_Gold.text);
+        panel.Click_Material();
+        Assert.Equal(gold, panel.main_Upgrade_Material.text_Gold.text);
+
+        panel.Click_Gear();
+        Assert.True(panel.main_Upgrade_Gear.gameObject.activeSelf, "the gear page did not open");
+        Assert.False(panel.main_Upgrade_Material.gameObject.activeSelf);
+
+        // The panel reopens on the last tab.
+        panel.Hide();
+        panel.Show();
+        Assert.True(panel.main_Upgrade_Gear.gameObject.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+}
