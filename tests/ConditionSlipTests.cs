@@ -8,43 +8,8 @@ using MiniGame;
 using UnityEngine;
 using Xunit;
 
-public class ConditionSlipTests : IDisposable
+public class ConditionSlipTests : GameSession
 {
-    Server server;
-
-    public void Dispose()
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
-        server?.Stop();
-    }
-
-    // Starts the server stand-in and the game over a fresh install, as the Player does, and steps
-    // until the login reply is applied.
-    GameStart LaunchWithServer()
-    {
-        server = new Server().Start();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", GameFixture.NewDataPath());
-        Player.Scenes.Register();
-        Player.Scenes.LoadFirst();
-        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
-        return GameStart.Instance;
-    }
-
-    static void StepUntil(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
-        {
-            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
-            Engine.Step();
-            System.Threading.Thread.Sleep(1);
-        }
-    }
-
     // A hit that takes energy plus defence exactly to zero kills (AddDamage: energy <= 0), so it
     // counts as a kill; one point less does not.
     [Fact]
@@ -93,7 +58,7 @@ public class ConditionSlipTests : IDisposable
     [Fact]
     public void LeavingFromTheInfoPopupLeavesTheClanOnTheServer()
     {
-        GameStart gs = LaunchWithServer();
+        GameStart gs = Launch();
         User me = server.State.Users[gs.instantDeviceID.GetUniqueID()];
         User other = server.State.NewUser("other-device");
         Clan clan = server.State.NewClan("Clan1");
@@ -119,7 +84,7 @@ public class ConditionSlipTests : IDisposable
     [Fact]
     public void RegisteredNicknameClosesWithoutASecondRequest()
     {
-        GameStart gs = LaunchWithServer();
+        GameStart gs = Launch();
         Main_SetNickName prompt = Main.Instance.main_SetNickName;
         prompt.gameObject.SetActive(true);
         prompt.InputField_SetNickName.text = "Alpha1";
@@ -178,7 +143,7 @@ public class ConditionSlipTests : IDisposable
     [Fact]
     public void BackKeyClosesTheCrossPromotionPopupEachTime()
     {
-        LaunchWithServer();
+        Launch();
         // The main scene's back-key handler (not among the host's registered roots).
         BackButtonManager back = new GameObject("BackButtonManager").AddComponent<BackButtonManager>();
         GameObject popup = new GameObject("PopUp_CrossPromotion_Normal");

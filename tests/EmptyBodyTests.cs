@@ -8,52 +8,13 @@ using GameServer;
 using UnityEngine;
 using Xunit;
 
-public class EmptyBodyTests : IDisposable
+public class EmptyBodyTests : GameSession
 {
-    Server server;
-
-    public void Dispose()
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
-        server?.Stop();
-    }
-
-    void StartServer()
-    {
-        server = new Server().Start();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
-    }
-
     static void DeleteFiles(string dataPath, string pattern)
     {
         foreach (string file in Directory.GetFiles(dataPath, pattern))
         {
             File.Delete(file);
-        }
-    }
-
-    // Starts the game over an install as the Player does and steps until the login reply is applied
-    // and nothing is left to send.
-    static GameStart Launch(string dataPath)
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath);
-        Player.Scenes.Register();
-        Player.Scenes.LoadFirst();
-        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
-        return GameStart.Instance;
-    }
-
-    static void StepUntil(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
-        {
-            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
-            Engine.Step();
-            System.Threading.Thread.Sleep(1);
         }
     }
 
@@ -97,7 +58,6 @@ public class EmptyBodyTests : IDisposable
     [Fact]
     public void ALoggedExceptionReachesTheServersErrorLog()
     {
-        StartServer();
         GameStart gs = GameFixture.Boot(null, typeof(CA106ErrorManager));
         gs.localDataManager.ReadyGameStart();
 
@@ -117,7 +77,6 @@ public class EmptyBodyTests : IDisposable
     [Fact]
     public void FreeGoldIsCreditedOncePerCooldown()
     {
-        StartServer();
         GameStart gs = Launch(GameFixture.NewDataPath());
         Main_FreeGold freeGold = Main.Instance.main_Bottom_Panel.main_Shop_Panel.main_FreeGold;
         double coin = gs.localDataManager.GetCoin();
@@ -140,7 +99,6 @@ public class EmptyBodyTests : IDisposable
     [Fact]
     public void UpgradeTabsShowTheGoldAndTheGearTabOpens()
     {
-        StartServer();
         GameStart gs = Launch(GameFixture.NewDataPath());
         gs.localDataManager.SetCoin(98765);
         string gold = gs.localizationDataManager.NumberToCommaNumber(98765d);

@@ -50,3 +50,55 @@ public static class GameFixture
         SceneManager.LoadScene("Test");
     }
 }
+
+// A test that starts the game as the Player starts it, online, against its own game server
+// stand-in; Dispose puts the engine and the settings back.
+public abstract class GameSession : IDisposable
+{
+    readonly string savedOnline = Environment.GetEnvironmentVariable("GAME_ONLINE");
+    protected readonly GameServer.Server server = new GameServer.Server().Start();
+
+    protected GameSession()
+    {
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
+        Environment.SetEnvironmentVariable("GAME_ONLINE", "1");
+    }
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_ONLINE", savedOnline);
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", GameFixture.SharedServerUrl);
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
+        server.Stop();
+    }
+
+    // Starts the game over an install (splash → GameStart → Main.ManagedStart → LoginManager.FirstCheck;
+    // a fresh one when dataPath is null) and steps until the login reply is applied.
+    // arraySizes: (type, field, count) that the scene would hold beyond the Player's.
+    protected static GameStart Launch(string dataPath = null, params (Type type, string field, int count)[] arraySizes)
+    {
+        Engine.Reset();
+        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath ?? GameFixture.NewDataPath());
+        Player.Scenes.Register();
+        foreach (var size in arraySizes)
+        {
+            Engine.RegisterArraySize(size.type, size.field, size.count);
+        }
+        Player.Scenes.LoadFirst();
+        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
+        return GameStart.Instance;
+    }
+
+    // Steps the loop until the condition holds and every queued request has been answered.
+    protected static void StepUntil(Func<bool> done)
+    {
+        System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
+        {
+            Xunit.Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
+            Engine.Step();
+            System.Threading.Thread.Sleep(1);
+        }
+    }
+}

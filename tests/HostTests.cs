@@ -4,29 +4,12 @@ using System;
 using UnityEngine;
 using Xunit;
 
-public class HostTests : IDisposable
+public class HostTests : GameSession
 {
-    readonly string savedOnline = Environment.GetEnvironmentVariable("GAME_ONLINE");
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("GAME_ONLINE", savedOnline);
-    }
-
-    // The game started as the Player starts it: its scenes, from the splash scene to the Main scene
-    // (Main.ManagedStart has written the level label).
+    // The game started as the Player starts it, up to the main menu, with nothing thrown on the way.
     static void StartGame()
     {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", GameFixture.NewDataPath());
-        Environment.SetEnvironmentVariable("GAME_ONLINE", "1");
-        Player.Scenes.Register();
-        Player.Scenes.LoadFirst();
-        for (int frame = 0; frame < 600 && !(Main.Instance != null && Main.Instance.Text_Stage.text.StartsWith("Level: ")); frame++)
-        {
-            Engine.Step();
-        }
-        Assert.True(Main.Instance != null && GamePlay.Instance != null, "the game did not reach the Main scene");
+        Launch();
         Assert.Empty(Engine.Exceptions);
     }
 

@@ -9,48 +9,8 @@ using MiniGame;
 using UnityEngine;
 using Xunit;
 
-public class ServerProtocolTests : IDisposable
+public class ServerProtocolTests : GameSession
 {
-    readonly Server server;
-
-    public ServerProtocolTests()
-    {
-        server = new Server().Start();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
-    }
-
-    public void Dispose()
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", GameFixture.SharedServerUrl);
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
-        server.Stop();
-    }
-
-    // Starts the game over an install (splash → GameStart → Main.ManagedStart → LoginManager.FirstCheck)
-    // and steps until the login reply is applied and nothing is left to send.
-    static GameStart Launch(string dataPath)
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath);
-        Player.Scenes.Register();
-        Player.Scenes.LoadFirst();
-        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
-        return GameStart.Instance;
-    }
-
-    // Steps the loop until the condition holds and every queued request has been answered.
-    static void StepUntil(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
-        {
-            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
-            Engine.Step();
-            System.Threading.Thread.Sleep(1);
-        }
-    }
-
     // Sends a request the way the game does and steps until its callback has run.
     static (DefineType.ResponseCode code, string data) Call(Action<Action<DefineType.ResponseCode, string>> send)
     {

@@ -9,50 +9,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class SlipTests : IDisposable
+public class SlipTests : GameSession
 {
-    readonly string savedOnline = Environment.GetEnvironmentVariable("GAME_ONLINE");
-    Server server;
-
-    public void Dispose()
-    {
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_ONLINE", savedOnline);
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", GameFixture.SharedServerUrl);
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", null);
-        server?.Stop();
-    }
-
-    // The game started as the Player starts it, online, against its own server stand-in, stepped
-    // until the login reply is applied. arraySizes: (type, field, count) the scene would hold.
-    GameStart Launch(params (Type type, string field, int count)[] arraySizes)
-    {
-        server = new Server().Start();
-        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
-        Environment.SetEnvironmentVariable("GAME_ONLINE", "1");
-        Engine.Reset();
-        Environment.SetEnvironmentVariable("GAME_DATA_PATH", GameFixture.NewDataPath());
-        Player.Scenes.Register();
-        foreach (var size in arraySizes)
-        {
-            Engine.RegisterArraySize(size.type, size.field, size.count);
-        }
-        Player.Scenes.LoadFirst();
-        StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
-        return GameStart.Instance;
-    }
-
-    static void StepUntil(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!(done() && !GameStart.Instance.networkManager.IsNetwork && !GameStart.Instance.networkManager.IsSendProtocol))
-        {
-            Assert.True(clock.Elapsed.TotalSeconds < 30, "timed out waiting for the server's replies");
-            Engine.Step();
-            System.Threading.Thread.Sleep(1);
-        }
-    }
-
     // A popup as UIPopUpManager spawns it.
     static T Spawn<T>() where T : Component
     {
@@ -64,7 +22,7 @@ public class SlipTests : IDisposable
     [Fact]
     public void DungeonHeartSpentAtAHigherLevelLowersTheSharedCount()
     {
-        GameStart game = Launch((typeof(Main_Dungeon_Type_2), "LvIcons", 10));
+        GameStart game = Launch(null, (typeof(Main_Dungeon_Type_2), "LvIcons", 10));
         Main_Dungeon_Type_2 dungeon = Main.Instance.uiPopUpManager.main_Dungeon_Type_2;
         dungeon.Show();
         StepUntil(() => dungeon.HeartCount.text.Length > 0);
@@ -84,7 +42,7 @@ public class SlipTests : IDisposable
     public void FfaHeartsOfEveryLevelGoToTheirOwnSlots()
     {
         // Seven levels (0 to MaxLevel 6): the level icons and the per-level labels.
-        GameStart game = Launch(new[] { "FFA_Lvs", "TeamType1_Lvs", "TeamType2_Lvs", "AttackText", "DefText", "HPText",
+        GameStart game = Launch(null, new[] { "FFA_Lvs", "TeamType1_Lvs", "TeamType2_Lvs", "AttackText", "DefText", "HPText",
             "FFA_LimitStatusLevelTotals", "TeamType1_LimitStatusLevelTotals", "TeamType2_LimitStatusLevelTotals" }
             .Select(field => (typeof(Main_GameMode_Battle), field, 7)).ToArray());
         Main_GameMode_Battle battle = Main.Instance.uiPopUpManager.main_GameMode_Battle;

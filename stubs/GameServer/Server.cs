@@ -106,7 +106,14 @@ namespace GameServer
                 }
                 catch (Exception e)
                 {
-                    Write(context.Response, 500, e.Message);
+                    // The listener may be closing: a reply that can't be written is dropped.
+                    try
+                    {
+                        Write(context.Response, 500, e.Message);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
         }
