@@ -95,7 +95,6 @@ namespace Player
             Engine.RegisterPrefabScripts("Spinner3D/", typeof(SpinnerInfo));
             // The pooled jewels "Jewel_0".."Jewel_5" (GroundItemManager.Make_Jewel).
             Engine.RegisterPrefabScripts("Jewel_", typeof(GroundItem_Jewel));
-            // The shop's three green chest slots (Main_Shop_Panel.SetGreenBox: "at least three entries each").
             // One font each: every localized text uses font index 0.
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "fonts", 1);
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "tmProFonts", 1);
@@ -105,6 +104,7 @@ namespace Player
             Engine.RegisterArraySize(typeof(GroundItemManager), "JewelPos", 6);
             // The shop's twelve crystal (jewel) items, switched by Main_Shop_Panel.CheckSaleEvent.
             Engine.RegisterArraySize(typeof(Main_Shop_Panel), "Shop_Crystal_Items", 12);
+            // The shop's three green chest slots (Main_Shop_Panel.SetGreenBox: "at least three entries each").
             foreach (string field in new[] { "GreenChestBoxs", "GreenChestBoxs_NeedCount", "ChestBox_BuyCounts", "ChestBox_BuyCounts_NeedCount" })
             {
                 Engine.RegisterArraySize(typeof(Main_Shop_Panel), field, 3);
