@@ -25,8 +25,7 @@ public class GameStartManager : MonoBehaviour
         // Compared with by callers but never set in src.
         Solo = 2,
         Lucky = 3,
-        With_UFO = 4,
-        Worldmap = 5,
+        Worldmap = 4,
     }
     public RES_GetGhostPlay ghostData;
     public TextMeshProUGUI WaitPlayerText;

@@ -22,7 +22,7 @@ public class Main_CharacterRank_Panel : MonoBehaviour , IPopupShowHide
 
     public void Awake()
     {
-        // The scroller stays hidden until the first Pass response fills the list.
+        // The scroller stays hidden until the first successful response fills the list.
         ScrollView_Rank.gameObject.SetActive(false);
     }
 
@@ -64,7 +64,7 @@ public class Main_CharacterRank_Panel : MonoBehaviour , IPopupShowHide
     {
         switch (rCode)
         {
-            case DefineType.ResponseCode.Pass:
+            case DefineType.ResponseCode.Success:
                 MiniGame.RES_GameRank res_GameRank = JsonReader.Deserialize<MiniGame.RES_GameRank>(rDataStr);
                 // The rank data arrives as a JSON string inside the response, so it is
                 // deserialized a second time.

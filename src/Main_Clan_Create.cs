@@ -141,6 +141,8 @@ public class Main_Clan_Create : MonoBehaviour , IPopupShowHide
                                 GameStart.Instance.localDataManager.SetClanID(int.Parse(responseStr[0]));
                                 // ClanName.text already holds the cleaned name that was sent.
                                 GameStart.Instance.localDataManager.SetClanName(ClanName.text);
+                                // Chat reconnects so it subscribes to the new clan's channel, as after a join.
+                                Main.Instance.ca106_ChatManager.ReConnect();
 
                                 Hide();
 

@@ -602,7 +602,7 @@ public class Main_FreeGold : MonoBehaviour {
     public void Click_Button_Video_Cash() {
         // 버튼
         GameStart.Instance.gameSoundManager.PlayClick();
-        if (Main.Instance.adsTickManager.IsShowAds(ReqVideoType.Cash) && GameStart.Instance.adsMediation.IsIsAvailable_RewardedVideo(ReqVideoType.Cash) == true) {
+        if (Main.Instance.adsTickManager.IsShowAds(ReqVideoType.Gold) && GameStart.Instance.adsMediation.IsIsAvailable_RewardedVideo(ReqVideoType.Cash) == true) {
             CurrentReqVideoType = ReqVideoType.Cash;
             GameStart.Instance.firebaseAnalyticsManager.LogEvent_UI("Button", "VideoCash");
             GameStart.Instance.firebaseAnalyticsManager.LogEvent("ShowRewardedVideo");

@@ -672,7 +672,8 @@ public class Result_Chest : MonoBehaviour, IPopupShowHide
                 }
                 if (isSame == false)
                 {
-                    GetMyHoneyList.Add(ChestBox_ReturnItemDataList_Material[i]);
+                    // A copy: merging a later roll into it must not change the roll its chest shows.
+                    GetMyHoneyList.Add(new ChestBox_ReturnItemData { grade = ChestBox_ReturnItemDataList_Material[i].grade, count = ChestBox_ReturnItemDataList_Material[i].count, itemID = ChestBox_ReturnItemDataList_Material[i].itemID, cType = ChestBox_ReturnItemDataList_Material[i].cType, ImageName = ChestBox_ReturnItemDataList_Material[i].ImageName, statsType = ChestBox_ReturnItemDataList_Material[i].statsType });
                 }
             }
 

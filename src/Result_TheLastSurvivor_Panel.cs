@@ -38,7 +38,7 @@ public class Result_TheLastSurvivor_Panel : MonoBehaviour {
 
 
         //개인전에서 MVP를 하면 서버로 점수 등록
-        if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.With_UFO &&
+        if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Online &&
             GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
 
@@ -115,7 +115,7 @@ public class Result_TheLastSurvivor_Panel : MonoBehaviour {
 
 
         } //팀전에서 MVP를 하면 서버로 점수 등록
-        else if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.With_UFO &&
+        else if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Online &&
             GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.Team10v10)
         {
             // Same tiering as the solo branch, 10, 5, 2 or 1, but it uses the team rank list.

@@ -12,6 +12,8 @@ namespace GameServer
     static class Ranking
     {
         const int ListSize = 100;
+        // The spinner a new player starts with (LocalDataManager.GetSelectdSpinner).
+        const string StartingSpinner = "Spinner_80000";
 
         public static void Register(State s, Dictionary<Protocol, Func<string, Reply>> on)
         {
@@ -177,7 +179,9 @@ namespace GameServer
             };
         }
 
-        // The selected spinners of this week's top three MVPs, free-for-all and team.
+        // The selected spinners of this week's top three MVPs, free-for-all and team. The client
+        // looks every one up in the balance data, so a place with no MVP (or none saved) holds the
+        // starting spinner.
         public static PData_GameRank_Spinner TopSpinners(State s)
         {
             string week = State.Week(State.Now);
@@ -185,7 +189,8 @@ namespace GameServer
             {
                 KeyValuePair<int, int>[] top = Week(s, board, week).OrderByDescending(p => p.Value).ThenBy(p => p.Key).ToArray();
                 string selected = top.Length > place ? s.Users[top[place].Key].Data(REQ_UserDatas_DataType.UserSelected, 0) : null;
-                return selected == null ? string.Empty : JsonReader.Deserialize<LocalData_SelectdSpinner>(selected)?.ID ?? string.Empty;
+                string id = selected == null ? null : JsonReader.Deserialize<LocalData_SelectdSpinner>(selected)?.ID;
+                return string.IsNullOrEmpty(id) ? StartingSpinner : id;
             };
             return new PData_GameRank_Spinner
             {

@@ -18,6 +18,8 @@ namespace GameServer
             { "item_001", 60 }, { "item_002", 330 }, { "item_003", 700 }, { "item_004", 1500 }, { "item_005", 4000 }, { "item_006", 10000 },
             { "item_007", 60 }, { "item_008", 330 }, { "item_009", 700 }, { "item_010", 1500 }, { "item_011", 4000 }, { "item_012", 10000 },
             { "package_item_001", 0 },
+            // The limited-time packs: the game grants their contents itself (Main_Shop_Period.BuyEffect).
+            { "duration_item_001", 0 }, { "duration_item_002", 0 }, { "duration_item_003", 0 }, { "duration_item_004", 0 },
         };
         const int PeriodDays = 30;
         // Period items that send jewels as a daily gift, and how many.
@@ -46,10 +48,14 @@ namespace GameServer
                     jewel += amount;
                     mileage += 1;
                 }
-                else if (req.ProductID != null && req.ProductID.StartsWith("period_item_"))
+                else if (req.ProductID != null && (req.ProductID.StartsWith("period_item_") || req.ProductID.StartsWith("sale_period_item_")))
                 {
-                    DateTime from = user.PeriodItems.TryGetValue(req.ProductID, out DateTime end) && end > State.Now ? end : State.Now;
-                    user.PeriodItems[req.ProductID] = from.AddDays(PeriodDays);
+                    // A sale pass is the same pass as its full-price twin; the reply lists the passes held.
+                    string pass = req.ProductID.StartsWith("sale_") ? req.ProductID.Substring("sale_".Length) : req.ProductID;
+                    DateTime from = user.PeriodItems.TryGetValue(pass, out DateTime end) && end > State.Now ? end : State.Now;
+                    user.PeriodItems[pass] = from.AddDays(PeriodDays);
+                    user.Purchases++;
+                    return Reply.Ok(new RES_BuyJewel { Jewel = jewel, Mileage = mileage, JSONData = JsonWriter.Serialize(PeriodItems(user)) });
                 }
                 else
                 {

@@ -41,6 +41,8 @@ namespace Player
             typeof(Button_NaverCafe), typeof(Button_Notice), typeof(Button_SendFacebook), typeof(SmallGuide),
             typeof(ButtonPause), typeof(ExitButton), typeof(Button_GameChat_Chat), typeof(Button_GameChat_Up),
             typeof(Button_GameChat_Down),
+            // The main menu's idle touch area: no field holds it; while it is enabled the idle coin income runs.
+            typeof(IdleTouchArea),
         };
 
         // Panels and popups a scene holds inactive: each one's Show (SetEnable for the in-game HUDs,
@@ -83,6 +85,8 @@ namespace Player
             typeof(PopUp_CrossPromotion_Normal), typeof(Result_Chest), typeof(Result_Comment_1_Panel),
             typeof(Result_Comment_2_Panel), typeof(Result_Panel), typeof(Result_SetNickName_Panel),
             typeof(Result_TeamBattle_Panel), typeof(Result_TheLastSurvivor_Panel), typeof(Share_PanelPopUp),
+            // UIPopUpManager's friend-nickname, friend-fail and equipment popups start hidden too.
+            typeof(Main_FriendNickName), typeof(Main_FriendFail), typeof(Main_SelectEquipment),
         };
 
         // Registers the scenes in build order. Safe to call again after Engine.Reset.
@@ -109,6 +113,85 @@ namespace Player
             {
                 Engine.RegisterArraySize(typeof(Main_Shop_Panel), field, 3);
             }
+            // The upgrade tabs' and item popups' row prefabs carry their row scripts (Item_Spinner, Item_AuraParts,
+            // Item_Material, Item_SelectEquipment, Item_Aura_RankUp).
+            Engine.RegisterFieldType(typeof(Main_Upgrade_Spinner), "cellViewPrefab", typeof(Item_Spinner));
+            Engine.RegisterFieldType(typeof(Main_Upgrade_Character), "cellViewPrefab", typeof(Item_AuraParts));
+            Engine.RegisterFieldType(typeof(Main_Upgrade_Material), "cellViewPrefab", typeof(Item_Material));
+            Engine.RegisterFieldType(typeof(Main_SelectEquipment), "cellViewPrefab", typeof(Item_SelectEquipment));
+            Engine.RegisterFieldType(typeof(Main_AuraRankUp), "cellViewPrefab", typeof(Item_Aura_RankUp));
+            // Each row's per-slot arrays: four slots for spinner/aura/equipment rows (itemCount = 4), five for
+            // material rows (itemCount = 5), one for the aura rank-up sacrifice row (itemCount = 1).
+            foreach (string field in new[] { "Items", "ItemCounts", "Lv", "GradeImages", "Icons", "Grade_Back_Images", "Selected", "sliders",
+                "LvUps", "BT_Infos", "BT_LvUps", "Text_LvUp_Gold_No", "Text_LvUp_Gold_Yes", "SliderImages", "LvMaxs", "LvUpArrows", "Locks" })
+            {
+                Engine.RegisterArraySize(typeof(Item_Spinner), field, 4);
+                Engine.RegisterArraySize(typeof(Item_AuraParts), field, 4);
+                Engine.RegisterArraySize(typeof(Item_SelectEquipment), field, 4);
+                Engine.RegisterArraySize(typeof(Item_Aura_RankUp), field, 1);
+            }
+            foreach (string field in new[] { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" })
+            {
+                Engine.RegisterArraySize(typeof(Item_Material), field, 5);
+            }
+            // The item popups' stat lines, one per status (StaticSet.MaxStatusCount = 10).
+            foreach (Type popup in new[] { typeof(Main_SpinnerInformation), typeof(Main_AuraInformation), typeof(Main_SpinnerBuy) })
+            {
+                Engine.RegisterArraySize(popup, "Status_Normal_Texts", 10);
+                Engine.RegisterArraySize(popup, "Status_Up_Texts", 10);
+            }
+            // The friend, request and recent-player lists' cell prefabs carry their row scripts (the delegates cast to them).
+            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendList), "cellViewPrefab", typeof(FriendItem));
+            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendRequest), "cellViewPrefab", typeof(Item_FriendRequest));
+            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
+            Engine.RegisterFieldType(typeof(Main_InGameFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
+            // The clan member list's and the clan list's cell prefabs carry MemberItem and ItemClanList.
+            Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab", typeof(MemberItem));
+            Engine.RegisterFieldType(typeof(Main_SocialClanNotJoining_Panel), "cellViewPrefab", typeof(ItemClanList));
+            // One relic icon per relic (the Relics table has 17 rows; Main_RelicGet indexes images by relic number).
+            Engine.RegisterArraySize(typeof(Main_RelicGet), "images", 17);
+            // The chest result grid's cell prefab is a result row (Result_Chest casts it to Item_Result_Chest), six slots a row.
+            Engine.RegisterFieldType(typeof(Result_Chest), "cellViewPrefab", typeof(Item_Result_Chest));
+            foreach (string field in new[] { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" })
+            {
+                Engine.RegisterArraySize(typeof(Item_Result_Chest), field, 6);
+            }
+            // The five main-menu chest slots (MainMenuSlotManager.IsMaxSlot: five items fill them).
+            Engine.RegisterArraySize(typeof(MainMenuSlotManager), "MainChestList", 5);
+            // Each main-menu chest slot's icons, one per slot chest kind (MainChest_X.SetItem matches Chest_1004..1008 by name).
+            foreach (string field in new[] { "ChestWaiting_BoxIcons", "ChestTime_BoxIcons", "ChestOpen_BoxIcons", "ChestLocked_BoxIcons" })
+            {
+                Engine.RegisterArraySize(typeof(MainChest_X), field, 5);
+            }
+            // The login reward popup's three time slots A, B, C (Main_LoginReward.SetView indexes 0..2), each with its
+            // not-yet-taken and taken marks.
+            Engine.RegisterArraySize(typeof(Main_LoginReward), "NotAcquired", 3);
+            Engine.RegisterArraySize(typeof(Main_LoginReward), "Acquired", 3);
+            // The rating popup's five star marks (Result_Comment_1_Panel.Click_Rate_1..5 light radioImgs[0..4]).
+            Engine.RegisterArraySize(typeof(Result_Comment_1_Panel), "radioImgs", 5);
+            // The leaderboards' cell prefab is a RankItem row (each panel's delegate casts it to RankItem).
+            foreach (Type rankPanel in new[] { typeof(Main_Rank_Panel), typeof(Main_CharacterRank_Panel), typeof(Main_LevelRank_Panel), typeof(Main_PassiveRank_Panel),
+                typeof(Main_SpinnerRank_Panel), typeof(Main_StatusRank_Panel), typeof(Main_RelicRank_Panel) })
+            {
+                Engine.RegisterFieldType(rankPanel, "cellViewPrefab", typeof(RankItem));
+            }
+            // The weekly boards' top three spinner icons, free-for-all and team (Spinner_A/B/C).
+            Engine.RegisterArraySize(typeof(Main_Rank_Panel), "SpinnerIcons", 3);
+            Engine.RegisterArraySize(typeof(Main_Rank_Panel), "SpinnerIcons_Team", 3);
+            // The battle mode popup: one level view per level 0..MaxLevel (6) for each mode and one limit
+            // label per level; the stat labels are Normal, Over and Down (CheckPower_Old).
+            foreach (string field in new[] { "FFA_Lvs", "TeamType1_Lvs", "TeamType2_Lvs", "FFA_LimitStatusLevelTotals", "TeamType1_LimitStatusLevelTotals", "TeamType2_LimitStatusLevelTotals" })
+            {
+                Engine.RegisterArraySize(typeof(Main_GameMode_Battle), field, 7);
+            }
+            foreach (string field in new[] { "AttackText", "DefText", "HPText" })
+            {
+                Engine.RegisterArraySize(typeof(Main_GameMode_Battle), field, 3);
+            }
+            // The limited-time shop tab's seven pack price labels, duration_item_001..007 (Main_Shop_Period.Show writes [0]..[6]).
+            Engine.RegisterArraySize(typeof(Main_Shop_Period), "Cash_Price_Packs", 7);
+            // The match chests "ChestBox/ChestBox_<id>" (GroundItemManager.Make_ChestBox) carry ChestBox.
+            Engine.RegisterPrefabScripts("ChestBox/ChestBox_", typeof(ChestBox));
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
         }
@@ -125,6 +208,10 @@ namespace Player
         // root of it is kept.
         static void OnSceneLoaded(Scene scene, LoadSceneMode mode)
         {
+            if (scene.name == MainScene)
+            {
+                WireMenuObjects();
+            }
             if (scene.name != GameStartScene)
             {
                 return;
@@ -133,6 +220,15 @@ namespace Player
             {
                 Object.DontDestroyOnLoad(root);
             }
+        }
+
+        // The reward popup sits under the main menu's canvas: Main_RewardGold.Show(type, count) (offline income,
+        // login reward) moves it to its parent's last child. The back key's InControl is the in-game touch
+        // controls object that GamePlay holds (and hides on the menu), so the exit question can open there.
+        static void WireMenuObjects()
+        {
+            Main.Instance.main_RewardGold.transform.SetParent(Main.Instance.uiPopUpManager.Main_UI_Canvas);
+            GamePlay.Instance.backButtonManager.InControl = GamePlay.Instance.InControl;
         }
     }
 }

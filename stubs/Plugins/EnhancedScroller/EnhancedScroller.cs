@@ -48,7 +48,20 @@ namespace EnhancedUI.EnhancedScroller
         readonly List<float> cellSizes = new List<float>();
         bool initialized;
 
-        public IEnhancedScrollerDelegate Delegate { get; set; }
+        IEnhancedScrollerDelegate scrollerDelegate;
+        bool reloadPending;
+
+        // A new delegate fills the scroller on its next Update, so a list whose delegate is handed
+        // over after the first reload (e.g. in Start) still shows its cells.
+        public IEnhancedScrollerDelegate Delegate
+        {
+            get { return scrollerDelegate; }
+            set
+            {
+                scrollerDelegate = value;
+                reloadPending = true;
+            }
+        }
 
         // No drag happens here, so the scroll velocity stays zero.
         public Vector2 Velocity
@@ -65,6 +78,14 @@ namespace EnhancedUI.EnhancedScroller
         void Awake()
         {
             Awake_Force();
+        }
+
+        void Update()
+        {
+            if (reloadPending)
+            {
+                ReloadData();
+            }
         }
 
         // The initialisation Awake does, callable before Awake has run; runs once.
@@ -86,6 +107,7 @@ namespace EnhancedUI.EnhancedScroller
         // Asks the delegate for every cell and shows them all, in data order.
         public void ReloadData(float scrollPositionFactor = 0f)
         {
+            reloadPending = false;
             Awake_Force();
             foreach (EnhancedScrollerCellView view in activeViews)
             {

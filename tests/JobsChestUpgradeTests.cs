@@ -1,0 +1,350 @@
+// Chest and upgrade jobs (J38-J45), each run from the main menu as a player reaches it, against
+// the test's own game server stand-in.
+using System;
+using System.Linq;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+public class JobsChestUpgradeTests : GameSession
+{
+    // The chest popup as its prefab holds it: anchors "ChestPoint_0..2" under ChestPoints, where
+    // SetChestBoxs puts each chest. A blank prefab has none and the engine cannot give a placeholder
+    // children, so the test spawns the popup from its pool as UIPopUpManager does and adds them.
+    static Result_Chest ChestPopup()
+    {
+        UIPopUpManager popups = Main.Instance.uiPopUpManager;
+        popups.result_Chest = PathologicalGames.PoolManager.Pools["UIPoolManager"].Spawn("Result_Chest").GetComponent<Result_Chest>();
+        popups.result_Chest.transform.SetParent(popups.Main_UI_Canvas);
+        for (int i = 0; i < 3; i++)
+        {
+            new GameObject("ChestPoint_" + i).transform.SetParent(popups.result_Chest.ChestPoints, false);
+        }
+        popups.result_Chest.Hide();
+        return popups.result_Chest;
+    }
+
+    // Presses "open all" and steps until every chest is open and OK shows.
+    static void OpenAll(Result_Chest chest)
+    {
+        chest.Click_AllOpen();
+        for (int i = 0; i < 600 && !chest.Button_OK.activeSelf; i++)
+        {
+            Engine.Step();
+        }
+        Assert.True(chest.Button_OK.activeSelf, "the chests did not all open");
+        StepUntil(() => true);
+    }
+
+    static User Account(GameServer.Server server)
+    {
+        return server.State.Users.Values.Single();
+    }
+
+    // J38: the chests of a finished round open in the result popup; their coins go on top of the
+    // round's gold, their items into the saved lists and up to the server, and OK leads on to the
+    // round's result panels.
+    [Fact]
+    public void RoundChestsOpenAndCreditTheirContents()
+    {
+        GameStart game = Launch();
+        Result_Chest chest = ChestPopup();
+        GamePlay.Instance.gameScoreManager.currentGold = 50;
+        GamePlay.Instance.gameScoreManager.ChestBoxList.Clear();
+        GamePlay.Instance.gameScoreManager.ChestBoxList.AddRange(new[] { 1006, 1106 });
+
+        Main.Instance.uiPopUpManager.Show(UIPopUpManager.PopUpType.Result_Chest);
+        Assert.True(chest.gameObject.activeSelf);
+        int rows = chest.GetComponentsInChildren<Item_Chest_X>(true).Length;
+        Assert.False(chest.Button_OK.activeSelf);
+        OpenAll(chest);
+
+        // Each holds 2000-4000 coins and a material; 1006 always a spinner, 1106 always an aura.
+        double coins = chest.openItemList.Where(i => i.cType == 1).Sum(i => i.count);
+        Assert.InRange(coins, 4000, 8000);
+        Assert.Equal(50 + coins, game.localDataManager.GetCoin(), 6);
+        Assert.Contains(chest.openItemList, i => i.cType == 3);
+        Assert.Contains(chest.openItemList, i => i.cType == 6);
+        Assert.Contains(chest.openItemList, i => i.cType == 5);
+        string material = game.localDataManager.GetUserDatas("Material");
+        Assert.Equal(material, Account(server).Data(REQ_UserDatas_DataType.Material));
+        Assert.Equal(chest.openItemList.Where(i => i.cType == 3).Sum(i => i.count),
+            JsonFx.Json.JsonReader.Deserialize<ChestBox_ReturnItemData[]>(material).Sum(i => i.count));
+        Assert.Contains("Spinner_" + chest.openItemList.First(i => i.cType == 6).itemID, Account(server).Data(REQ_UserDatas_DataType.Character_A));
+        Assert.Contains("Aura_" + chest.openItemList.First(i => i.cType == 5).itemID, Account(server).Data(REQ_UserDatas_DataType.Character_B));
+        // One meter step per opened chest; the tenth wraps the saved count to 0.
+        Assert.Equal(rows.ToString(), chest.BoxHoneyCount.text);
+        Assert.Equal(rows % 10, game.localDataManager.GetResultChestBoxCount());
+
+        chest.Click_OKButton();
+
+        Assert.False(chest.gameObject.activeSelf);
+        Assert.True(Main.Instance.result_Panel.gameObject.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // Two chests that roll the same material: the store gets their sum and each chest still shows
+    // its own roll (the merge used to add the second roll into the first one's object, so the
+    // result popup showed more than was credited).
+    [Fact]
+    public void SameMaterialFromTwoChestsIsSummedWithoutChangingEitherRoll()
+    {
+        GameStart game = Launch();
+        ChestBox_ReturnItemData first = new ChestBox_ReturnItemData { cType = 3, grade = 1, itemID = 10101, count = 2, ImageName = "Material_10101" };
+        ChestBox_ReturnItemData second = new ChestBox_ReturnItemData { cType = 3, grade = 1, itemID = 10101, count = 3, ImageName = "Material_10101" };
+
+        Result_Chest.SaveItemsLocalAndServer(new System.Collections.Generic.List<ChestBox_ReturnItemData>(), new System.Collections.Generic.List<ChestBox_ReturnItemData>(),
+            new System.Collections.Generic.List<ChestBox_ReturnItemData> { first, second });
+        StepUntil(() => true);
+
+        Assert.Equal(2, first.count);
+        Assert.Equal(3, second.count);
+        Assert.Equal(5, Assert.Single(JsonFx.Json.JsonReader.Deserialize<ChestBox_ReturnItemData[]>(Account(server).Data(REQ_UserDatas_DataType.Material))).count);
+    }
+
+    // J39: a weighted chest (type 1) yields exactly one reward row, with its count and item from the
+    // balance tables; an independent-chance chest (type 0) yields one row per row that passed.
+    [Fact]
+    public void ChestRollsFollowTheBalanceTables()
+    {
+        Launch();
+        ChestBoxManager chests = GamePlay.Instance.chestBoxManager;
+        for (int n = 0; n < 50; n++)
+        {
+            ChestBox_ReturnItemData row = Assert.Single(chests.OpenChestBox(1010));
+            Assert.Contains(row.cType, new[] { 0, 1, 3, 6 });
+            if (row.cType == 1) Assert.InRange(row.count, 100, 300);
+            if (row.cType == 3) Assert.Equal("Material_" + row.itemID, row.ImageName);
+            if (row.cType == 6) Assert.StartsWith("Shop_Item_Icon_", row.ImageName);
+
+            // Chest 1200: every row has chance 1.
+            Assert.Equal(new[] { 1, 0, 3, 6, 5 }, chests.OpenChestBox(1200).Select(r => r.cType));
+        }
+    }
+
+    // J40: once two free-chest intervals have passed the free box shows ready; tapping it claims two
+    // chests 1010 from the server, opens them in the shop result popup and restarts the countdown.
+    [Fact]
+    public void FreeChestOpensOnceItsTimeHasCome()
+    {
+        string data = GameFixture.NewDataPath();
+        GameStart game = Launch(data);
+        Assert.True(Main.Instance.freeBoxManager.Button_FreeBox_Off.activeSelf);
+        Assert.Equal("00:29:59", Main.Instance.freeBoxManager.Button_FreeBox_Off_Time.text);
+        Main.Instance.freeBoxManager.SetTimeData(DateTime.UtcNow.AddMinutes(-61).Ticks);
+        game = Launch(data);
+        FreeBoxManager free = Main.Instance.freeBoxManager;
+        Assert.True(free.Button_FreeBox_On.activeSelf);
+        Assert.True(free.Box_2.activeSelf);
+        Result_Chest chest = ChestPopup();
+        double coins = game.localDataManager.GetCoin();
+
+        free.Click_Box();
+        StepUntil(() => chest.gameObject.activeSelf);
+
+        Assert.Equal(new[] { 1010, 1010 }, GamePlay.Instance.gameScoreManager.ChestBoxList);
+        OpenAll(chest);
+        Assert.Equal(coins + chest.openItemList.Where(i => i.cType == 1).Sum(i => i.count), game.localDataManager.GetCoin(), 6);
+        Assert.True(free.Button_FreeBox_Off.activeSelf);
+        Assert.Equal("00:29:59", free.Button_FreeBox_Off_Time.text);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J41: a full chest meter puts a chest into a main-menu slot (the server registers it); the
+    // player starts its countdown, then opens it early for jewels and sees its contents.
+    [Fact]
+    public void SlotChestIsRegisteredStartedAndOpenedForJewels()
+    {
+        GameStart game = Launch();
+        Result_Chest chest = ChestPopup();
+        MainChest_X slot = Main.Instance.mainMenuSlotManager.MainChestList[0];
+        // The slot's icons, one per slot chest kind, named as the scene names them.
+        string[] ids = { "Chest_1004", "Chest_1005", "Chest_1006", "Chest_1007", "Chest_1008" };
+        for (int i = 0; i < ids.Length; i++)
+        {
+            slot.ChestWaiting_BoxIcons[i].name = slot.ChestTime_BoxIcons[i].name = slot.ChestOpen_BoxIcons[i].name = slot.ChestLocked_BoxIcons[i].name = ids[i];
+        }
+        game.localDataManager.SetJewel(300);
+        game.localDataManager.SetResultChestBoxCount(9);
+        Main.Instance.main_Bottom_Panel.Click_BottomButton_1();
+        Main.Instance.main_Bottom_Panel.main_Shop_Panel.Click_BuyOpenBox_Advanced();
+        Main.Instance.uiPopUpManager.main_Shop_ChestBox_BType1004.Click_Buy();
+        OpenAll(chest);
+
+        // The tenth item filled the meter: a slot chest is registered and shown.
+        string registered = Assert.Single(Account(server).Slots).ID;
+        Assert.True(Main.Instance.uiPopUpManager.main_RewardBox.gameObject.activeSelf);
+        chest.Click_OKButton();
+        Main.Instance.uiPopUpManager.main_RewardBox.Hide();
+        Assert.True(slot.ChestWaiting.activeSelf);
+
+        slot.Click_ChestWaiting();
+        Main_Shop_ChestBox_MainMenuType start = (Main_Shop_ChestBox_MainMenuType)typeof(UIPopUpManager).GetField("main_Shop_ChestBox_BType" + registered.Replace("Chest_", string.Empty) + "_1").GetValue(Main.Instance.uiPopUpManager);
+        start.Click_Buy();
+        StepUntil(() => slot.ChestTime.activeSelf);
+        Assert.Equal(2, Account(server).Slots[0].State);
+        int price = int.Parse(slot.ChestTime_Text_Cash.text);
+        Assert.InRange(price, 1, 72);
+
+        slot.Click_ChestTime();
+        Main_Shop_ChestBox_MainMenuType early = (Main_Shop_ChestBox_MainMenuType)typeof(UIPopUpManager).GetField("main_Shop_ChestBox_BType" + registered.Replace("Chest_", string.Empty) + "_2").GetValue(Main.Instance.uiPopUpManager);
+        int jewels = game.localDataManager.GetJewel();
+        early.Click_Buy();
+        StepUntil(() => chest.gameObject.activeSelf);
+
+        Assert.Equal(new[] { int.Parse(registered.Replace("Chest_", string.Empty)) }, GamePlay.Instance.gameScoreManager.ChestBoxList);
+        OpenAll(chest);
+        // The server's price, then the jewels the chest held.
+        Assert.Equal(jewels - price + chest.openItemList.Where(i => i.cType == 0).Sum(i => (int)i.count), game.localDataManager.GetJewel());
+        Assert.Empty(Account(server).Slots);
+        Assert.True(slot.ChestNone.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J42: a green chest is bought for jewels within the server's daily limit and opened at once.
+    [Fact]
+    public void GreenChestIsBoughtForJewelsWithinTheDailyLimit()
+    {
+        GameStart game = Launch();
+        Result_Chest chest = ChestPopup();
+        game.localDataManager.SetJewel(100);
+        Main.Instance.main_Bottom_Panel.Click_BottomButton_1();
+        Main_Shop_Panel shop = Main.Instance.main_Bottom_Panel.main_Shop_Panel;
+
+        shop.Click_BuyOpenBox_1();
+        Main_Shop_ChestBox_AType confirm = Main.Instance.uiPopUpManager.main_Shop_ChestBox_AType;
+        Assert.Equal("30", confirm.Text_Cash.text);
+        confirm.Click_Buy();
+        StepUntil(() => chest.gameObject.activeSelf);
+
+        Assert.Equal(new[] { 1003 }, GamePlay.Instance.gameScoreManager.ChestBoxList);
+        Assert.Equal(4, Account(server).GreenChests[0]);
+        Assert.Equal(4, game.localDataManager.GetGreenBoxCount(0));
+        OpenAll(chest);
+        Assert.Equal(70 + chest.openItemList.Where(i => i.cType == 0).Sum(i => (int)i.count), game.localDataManager.GetJewel());
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J44: the upgrade tab opens on the stat page with the player's gold and summed level; each
+    // tab shows alone, and closing the tab bar's page uploads the upgrade levels.
+    [Fact]
+    public void UpgradeScreenOpensItsTabsAndSavesOnClose()
+    {
+        GameStart game = Launch();
+        Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
+
+        Main.Instance.main_Bottom_Panel.Click_BottomButton_2();
+
+        Assert.True(panel.gameObject.activeSelf);
+        Assert.True(panel.main_Upgrade_Status.gameObject.activeSelf);
+        Assert.Equal(game.localizationDataManager.NumberToCommaNumber(game.localDataManager.GetCoin()), panel.main_Upgrade_Status.text_Gold.text);
+        Assert.Equal("12", panel.SumLv_Text.text);
+        panel.Click_Spinner();
+        Assert.True(panel.main_Upgrade_Spinner.gameObject.activeSelf);
+        Assert.False(panel.main_Upgrade_Status.gameObject.activeSelf);
+        panel.Click_Character();
+        panel.Click_Gear();
+        Assert.True(panel.main_Upgrade_Gear.gameObject.activeSelf);
+        Assert.False(panel.main_Upgrade_Character.gameObject.activeSelf);
+        panel.Click_Material();
+        panel.Click_Status();
+        game.gameLocalDataManager.SetUpgradeLevel(1, 4);
+
+        Main.Instance.main_Bottom_Panel.Click_BottomButton_1();
+        StepUntil(() => true);
+
+        Assert.False(panel.gameObject.activeSelf);
+        Assert.Contains("\"4\"", Account(server).Data(REQ_UserDatas_DataType.UserUpgrade));
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J45: a stat row levels up for its gold price (Gold_Var0 + (LV/Var1)^Var2 / (LV/Var1)^Var3),
+    // and a passive row for magic essence with its chance; short of currency the shop is offered.
+    [Fact]
+    public void StatAndPassiveRowsLevelUpForTheirPrice()
+    {
+        GameStart game = Launch();
+        Main.Instance.main_Bottom_Panel.Click_BottomButton_2();
+        Main_Upgrade_Status status = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel.main_Upgrade_Status;
+        // The page's rows as the scene sets them: stat 0 (attack) and passive skill 0 (slot 12).
+        UpGradeItem stat = Row<UpGradeItem>(status, r => r.upgradeIndex = 0);
+        PassiveUpGradeItem passive = Row<PassiveUpGradeItem>(status, r => { r.upgradeIndex = 12; r.textUpgradeIndex = 12; });
+        status.upGradeItems = new[] { stat };
+        status.passiveUpGradeItems = new[] { passive };
+        Assert.Equal("101", stat.Text_Gold_Enable.text);
+        Assert.True(stat.Button_Enable.activeSelf);
+        Assert.True(passive.Button_Disabled.activeSelf);
+        double coins = game.localDataManager.GetCoin();
+
+        stat.Click_Item();
+
+        Assert.Equal(2, game.gameLocalDataManager.GetUpgradeLevel(0));
+        Assert.Equal(coins - 101, game.localDataManager.GetCoin(), 6);
+        Assert.Equal("104", stat.Text_Gold_Enable.text);
+
+        passive.Click_Item();
+        Assert.True(Main.Instance.uiPopUpManager.main_ShopConnect_ME.gameObject.activeSelf);
+        Assert.Equal(1, game.gameLocalDataManager.GetUpgradeLevel(12));
+
+        game.localDataManager.SetMagicEssence(12);
+        status.AllItemRefresh();
+        Assert.True(passive.Button_Enable.activeSelf);
+        passive.Click_Item();
+        // Level 1 succeeds with chance 1 and costs 10 essence.
+        Assert.Equal(2, game.gameLocalDataManager.GetUpgradeLevel(12));
+        Assert.Equal(2, game.localDataManager.GetMagicEssence());
+        Assert.True(passive.Success.gameObject.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // A row of the stat page as the scene holds it, with its inspector values set before it wakes.
+    static T Row<T>(Main_Upgrade_Status page, Action<T> set) where T : MonoBehaviour
+    {
+        GameObject go = new GameObject(typeof(T).Name);
+        go.SetActive(false);
+        go.transform.SetParent(page.transform, false);
+        T row = go.AddComponent<T>();
+        set(row);
+        Engine.FillFields(row);
+        go.SetActive(true);
+        return row;
+    }
+
+    // J43, the part reachable without a full match: as master of an FFA room the ground items
+    // spawn a chest on the map; the local player's spinner touching it collects its ID for the
+    // game-over chests, and the master destroys it.
+    [Fact]
+    public void MatchChestIsSpawnedAndPickedUpByThePlayer()
+    {
+        Launch();
+        PhotonNetwork.offlineMode = true;
+        PhotonNetwork.CreateRoom("room");
+        GamePlay.Instance.ca106_NetworkManager.JoinRoomType = CA106_NetworkManager.RoomType.FFA;
+        GamePlay.Instance.gameStartManager.CurrentGameStartType = GameStartManager.GameStartType.Online;
+        GamePlay.Instance.gameScoreManager.ChestBoxList.Clear();
+
+        GamePlay.Instance.groundItemManager.SetChestBox();
+        StepUntil(() => UnityEngine.Object.FindObjectOfType<ChestBox>() != null);
+
+        ChestBox box = UnityEngine.Object.FindObjectOfType<ChestBox>();
+        Assert.Same(GamePlay.Instance.groundItemManager.ChestBoxPos, box.transform.parent);
+        // The chest prefab "ChestBox_<id>" holds its id in the inspector.
+        box.ID = int.Parse(box.name.Replace("ChestBox_", string.Empty).Replace("(Clone)", string.Empty));
+        // The local player's spinner, as a match start would spawn it.
+        GameObject me = new GameObject("Player");
+        me.SetActive(false);
+        me.AddComponent<PhotonView>();
+        me.AddComponent<GameCharacter>().currentPlayerType = GameCharacter.PlayerType.Player;
+        SphereCollider body = me.AddComponent<SphereCollider>();
+        me.SetActive(true);
+
+        box.OnTriggerEnter(body);
+        box.OnTriggerEnter(body);
+        Engine.Step();
+
+        Assert.Equal(new[] { box.ID }, GamePlay.Instance.gameScoreManager.ChestBoxList);
+        Assert.Equal("1", GamePlay.Instance.gameScoreManager.Var_Chest.text);
+        Assert.True(box == null, "the master did not destroy the collected chest");
+        Assert.Empty(Engine.Exceptions);
+    }
+}
