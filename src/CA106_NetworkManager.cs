@@ -925,7 +925,7 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
 
             if (PhotonNetwork.isMasterClient)
             {
-                if(GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Solo)
+                if(GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Online)
                 {
                     foreach (var item in GamePlay.Instance.gameStartManager.ghostData.NickNameList)
                     {
@@ -948,7 +948,7 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
 
             if (PhotonNetwork.isMasterClient)
             {
-                if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Solo)
+                if (GamePlay.Instance.gameStartManager.CurrentGameStartType == GameStartManager.GameStartType.Online)
                 {
                     foreach (var item in GamePlay.Instance.gameStartManager.ghostData.NickNameList)
                     {

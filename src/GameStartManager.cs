@@ -23,7 +23,6 @@ public class GameStartManager : MonoBehaviour
         Online = 0,
         Offline = 1,
         // Compared with by callers but never set in src.
-        Solo = 2,
         Lucky = 3,
         Worldmap = 4,
     }

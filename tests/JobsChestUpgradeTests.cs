@@ -317,6 +317,8 @@ public class JobsChestUpgradeTests : GameSession
     public void MatchChestIsSpawnedAndPickedUpByThePlayer()
     {
         Launch();
+        // An online start fetches the ghost players before it joins the room.
+        GamePlay.Instance.gameStartManager.ghostData = new RES_GetGhostPlay { NickNameList = new System.Collections.Generic.List<string>() };
         PhotonNetwork.offlineMode = true;
         PhotonNetwork.CreateRoom("room");
         GamePlay.Instance.ca106_NetworkManager.JoinRoomType = CA106_NetworkManager.RoomType.FFA;
@@ -344,7 +346,8 @@ public class JobsChestUpgradeTests : GameSession
 
         Assert.Equal(new[] { box.ID }, GamePlay.Instance.gameScoreManager.ChestBoxList);
         Assert.Equal("1", GamePlay.Instance.gameScoreManager.Var_Chest.text);
-        Assert.True(box == null, "the master did not destroy the collected chest");
+        // Removed through PhotonNetwork.Destroy: the game's PhotonPools despawns it (or it is destroyed).
+        Assert.True(box == null || !box.gameObject.activeSelf, "the master did not remove the collected chest");
         Assert.Empty(Engine.Exceptions);
     }
 }

@@ -192,6 +192,34 @@ namespace Player
             Engine.RegisterArraySize(typeof(Main_Shop_Period), "Cash_Price_Packs", 7);
             // The match chests "ChestBox/ChestBox_<id>" (GroundItemManager.Make_ChestBox) carry ChestBox.
             Engine.RegisterPrefabScripts("ChestBox/ChestBox_", typeof(ChestBox));
+            // The dungeon popups hold one level icon per level, 0..MaxLevel (9): SetMode shows LvIcons[CurrentLevel].
+            Engine.RegisterArraySize(typeof(Main_GameMode_Dungeon), "LvIcons", 10);
+            Engine.RegisterArraySize(typeof(Main_Dungeon_Type_2), "LvIcons", 10);
+            // The match's spinner prefab "GameCharacter_AI" (MasterClientManager.MakeAIs_Timer reads its GameCharacter) is a
+            // GameCharacter driven by GameCharacter_AI.
+            Engine.RegisterPrefabScripts("GameCharacter_AI", typeof(GameCharacter));
+            // The dungeon HUD: two item buttons (attack 0, heal 1), the chat's two input fields and two views
+            // (small 0, full 1), each view's cell prefab; the drop-list and stage lists' cell prefabs.
+            Engine.RegisterArraySize(typeof(DungeonItemManager), "InGame_Button_Items", 2);
+            Engine.RegisterArraySize(typeof(GameChat), "inputChatText", 2);
+            Engine.RegisterArraySize(typeof(GameChat), "chatScrollView", 2);
+            Engine.RegisterFieldType(typeof(ChatScrollView), "cellViewPrefab", typeof(Item_DungeonGameChat));
+            Engine.RegisterFieldType(typeof(Main_DropItem), "cellViewPrefab", typeof(Item_DropItem));
+            Engine.RegisterFieldType(typeof(Main_Stage_Panel), "cellViewPrefab", typeof(StageItem));
+            // The dungeon HUD's pickup feed holds six lines (GetItemTextUI keeps the last six pickups).
+            foreach (string field in new[] { "Items", "Items_Text", "Items_Image" })
+            {
+                Engine.RegisterArraySize(typeof(GetItemTextUI), field, 6);
+            }
+            // The pooled 3v3 map "Map_TeamBattle3vs3_0" (GameStartManager.AsynchronousMapLoad_TeamBattle3vs3) carries Map_TeamBattle3vs3.
+            Engine.RegisterPrefabScripts("Map_TeamBattle3vs3", typeof(Map_TeamBattle3vs3));
+            // The match chests come out of the "PhotonPools" pool by their short name "ChestBox_<id>" (PhotonPools.Instantiate
+            // drops the "ChestBox/" folder), and carry ChestBox there too.
+            Engine.RegisterPrefabScripts("ChestBox_", typeof(ChestBox));
+            // Dungeon monsters: each monster prefab (Data_Monster.Mob_Prefab, "Mob_...") carries Monster, spawned by
+            // Spawn_X through PhotonNetwork; a drop on the ground is the pooled "GameDropItem" (ItemDropManager.MakeItem).
+            Engine.RegisterPrefabScripts("Mob_", typeof(Monster));
+            Engine.RegisterPrefabScripts("GameDropItem", typeof(GameDropItem));
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
         }
@@ -210,7 +238,7 @@ namespace Player
         {
             if (scene.name == MainScene)
             {
-                WireMenuObjects();
+                WireMainObjects();
             }
             if (scene.name != GameStartScene)
             {
@@ -222,13 +250,17 @@ namespace Player
             }
         }
 
-        // The reward popup sits under the main menu's canvas: Main_RewardGold.Show(type, count) (offline income,
-        // login reward) moves it to its parent's last child. The back key's InControl is the in-game touch
-        // controls object that GamePlay holds (and hides on the menu), so the exit question can open there.
-        static void WireMenuObjects()
+        // Objects the Main scene shares between scripts: the reward popup sits under the main menu's canvas
+        // (Main_RewardGold.Show(type, count), for offline income and the login reward, moves it to its
+        // parent's last child); the back key's InControl is the in-game touch controls object that GamePlay
+        // holds (and hides on the menu), so the exit question can open there; and the match has one player
+        // root: GameCharacterManager parents the player's character under the same CharacterPos that
+        // GamePlay's host logic (AI stats, map level, alive count) scans.
+        static void WireMainObjects()
         {
             Main.Instance.main_RewardGold.transform.SetParent(Main.Instance.uiPopUpManager.Main_UI_Canvas);
             GamePlay.Instance.backButtonManager.InControl = GamePlay.Instance.InControl;
+            GamePlay.Instance.gameCharacterManager.CharacterPos = GamePlay.Instance.CharacterPos;
         }
     }
 }

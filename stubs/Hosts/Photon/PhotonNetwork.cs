@@ -9,7 +9,22 @@ public static class PhotonNetwork
     public const int MAX_VIEW_IDS = 1000;
 
     public static ServerSettings PhotonServerSettings = new ServerSettings();
-    public static IPunPrefabPool PrefabPool { get; set; }
+    // Checks for an engine reset first, so a pool set after the reset is not cleared by it.
+    static IPunPrefabPool prefabPool;
+
+    public static IPunPrefabPool PrefabPool
+    {
+        get
+        {
+            HostDriver.CheckReset();
+            return prefabPool;
+        }
+        set
+        {
+            HostDriver.CheckReset();
+            prefabPool = value;
+        }
+    }
     public static bool autoJoinLobby = true;
     public static bool autoCleanUpPlayerObjects = true;
     public static float BackgroundTimeout = 60f;
@@ -61,7 +76,7 @@ public static class PhotonNetwork
         HostDriver.EngineReset += () =>
         {
             state = new ServerState();
-            PrefabPool = null;
+            prefabPool = null;
         };
     }
 
