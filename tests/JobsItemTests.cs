@@ -40,10 +40,8 @@ public class JobsItemTests : GameSession
         Main.Instance.main_Bottom_Panel.Click_BottomButton_2();
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Spinner();
+        // The tab's Start hands the scroller its delegate after the first Show; the list fills on the next frame.
         Engine.StepFrames(2);
-        // The tab's Start hands the scroller its delegate after the first Show (EnhancedScroller
-        // reloads then; the stand-in waits for the next ReloadData), so the player opens it again.
-        panel.Click_Spinner();
         Item_Spinner row = Cells<Item_Spinner>(panel.main_Upgrade_Spinner.ScrollView).Single(c => c.index == 1);
         Assert.Equal("3 / 1", row.ItemCounts[0].text);
 
@@ -115,7 +113,6 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Character();
         Engine.StepFrames(2);
-        panel.Click_Character();
         Item_AuraParts row = Cells<Item_AuraParts>(panel.main_Upgrade_Character.ScrollView).Single(c => c.index == 1);
         Assert.Equal("2 / 1", row.ItemCounts[1].text);
 
@@ -163,7 +160,6 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Character();
         Engine.StepFrames(2);
-        panel.Click_Character();
         Item_AuraParts row = Cells<Item_AuraParts>(panel.main_Upgrade_Character.ScrollView).Single(c => c.index == 1);
         row.Click_Spinner_1_Info();
         Main_AuraInformation info = Main.Instance.uiPopUpManager.main_AuraInformation;
@@ -201,7 +197,6 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Spinner();
         Engine.StepFrames(2);
-        panel.Click_Spinner();
         Cells<Item_Spinner>(panel.main_Upgrade_Spinner.ScrollView).Single(c => c.index == 1).Click_Spinner_0_Info();
         Main.Instance.uiPopUpManager.main_SpinnerInformation.Click_ChangeItem();
         Main_ChangeItem change = Main.Instance.uiPopUpManager.main_ChangeItem;
@@ -239,7 +234,6 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Spinner();
         Engine.StepFrames(2);
-        panel.Click_Spinner();
         Cells<Item_Spinner>(panel.main_Upgrade_Spinner.ScrollView).Single(c => c.index == 1).Click_Spinner_0_Info();
 
         Main.Instance.uiPopUpManager.main_SpinnerInformation.Click_DisAssemble();
@@ -262,7 +256,6 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Material();
         Engine.StepFrames(2);
-        panel.Click_Material();
         Item_Material row = Cells<Item_Material>(panel.main_Upgrade_Material.ScrollView).Single(c => c.index == 1);
         Assert.Equal(new[] { "5", "2" }, row.ItemCounts.Take(2).Select(t => t.text));
         Assert.False(row.Items[2].activeSelf);
@@ -327,11 +320,9 @@ public class JobsItemTests : GameSession
         Main_UpGrade_Panel panel = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel;
         panel.Click_Spinner();
         Engine.StepFrames(2);
-        panel.Click_Spinner();
         Cells<Item_Spinner>(panel.main_Upgrade_Spinner.ScrollView).Single(c => c.index == 1).Click_Spinner_1();
         panel.Click_Character();
         Engine.StepFrames(2);
-        panel.Click_Character();
         Cells<Item_AuraParts>(panel.main_Upgrade_Character.ScrollView).Single(c => c.index == 1).Click_Spinner_1();
         Engine.StepFrames(1);
 

@@ -22,20 +22,6 @@ public class JobsShopTests : GameSession
         return Shop;
     }
 
-    // The chest popup as its prefab holds it: anchors "ChestPoint_0..2" under ChestPoints (a blank
-    // prefab has none), spawned from its pool as UIPopUpManager does.
-    static void ChestPopupAnchors()
-    {
-        UIPopUpManager popups = Main.Instance.uiPopUpManager;
-        popups.result_Chest = PathologicalGames.PoolManager.Pools["UIPoolManager"].Spawn("Result_Chest").GetComponent<Result_Chest>();
-        popups.result_Chest.transform.SetParent(popups.Main_UI_Canvas);
-        for (int i = 0; i < 3; i++)
-        {
-            new GameObject("ChestPoint_" + i).transform.SetParent(popups.result_Chest.ChestPoints, false);
-        }
-        popups.result_Chest.Hide();
-    }
-
     // J31: the shop opens on the normal tab with the player's balances and the store prices.
     [Fact]
     public void J31_ShopOpensWithBalancesPricesAndTabs()
@@ -100,7 +86,7 @@ public class JobsShopTests : GameSession
     public void J33_PaidStarterPackOpensItsChest()
     {
         Main_Shop_Panel shop = OpenShop();
-        ChestPopupAnchors();
+        ChestPopup();
         Engine.Platform = RuntimePlatform.Android;
         StoreStandIn.CompleteNextPurchaseForTest("package_item_001");
         Assert.True(shop.Shop_Normal_Package.activeSelf);
@@ -125,7 +111,7 @@ public class JobsShopTests : GameSession
     public void J34_PaidBeginnerPackIsGrantedAndSoldOut()
     {
         Main_Shop_Panel shop = OpenShop();
-        ChestPopupAnchors();
+        ChestPopup();
         shop.Click_Main_Shop_Period();
         Main_Shop_Period period = shop.main_Shop_Period;
         StepUntil(() => period.dataList != null);
