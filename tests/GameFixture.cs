@@ -102,18 +102,12 @@ public abstract class GameSession : IDisposable
         }
     }
 
-    // The chest popup as its prefab holds it: anchors "ChestPoint_0..2" under ChestPoints, where
-    // SetChestBoxs puts each chest. A blank prefab has none and the engine cannot give a placeholder
-    // children, so the test spawns the popup from its pool as UIPopUpManager does and adds them.
+    // The chest result popup, spawned from its pool as UIPopUpManager does.
     protected static Result_Chest ChestPopup()
     {
         UIPopUpManager popups = Main.Instance.uiPopUpManager;
         popups.result_Chest = PathologicalGames.PoolManager.Pools["UIPoolManager"].Spawn("Result_Chest").GetComponent<Result_Chest>();
         popups.result_Chest.transform.SetParent(popups.Main_UI_Canvas);
-        for (int i = 0; i < 3; i++)
-        {
-            new GameObject("ChestPoint_" + i).transform.SetParent(popups.result_Chest.ChestPoints, false);
-        }
         popups.result_Chest.Hide();
         return popups.result_Chest;
     }

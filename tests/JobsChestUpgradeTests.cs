@@ -142,12 +142,6 @@ public class JobsChestUpgradeTests : GameSession
         GameStart game = Launch();
         Result_Chest chest = ChestPopup();
         MainChest_X slot = Main.Instance.mainMenuSlotManager.MainChestList[0];
-        // The slot's icons, one per slot chest kind, named as the scene names them.
-        string[] ids = { "Chest_1004", "Chest_1005", "Chest_1006", "Chest_1007", "Chest_1008" };
-        for (int i = 0; i < ids.Length; i++)
-        {
-            slot.ChestWaiting_BoxIcons[i].name = slot.ChestTime_BoxIcons[i].name = slot.ChestOpen_BoxIcons[i].name = slot.ChestLocked_BoxIcons[i].name = ids[i];
-        }
         game.localDataManager.SetJewel(300);
         game.localDataManager.SetResultChestBoxCount(9);
         Main.Instance.main_Bottom_Panel.Click_BottomButton_1();

@@ -127,8 +127,11 @@ namespace Player
         }
 
         // Steps the loop; an exception escaping a frame is logged as Unity logs it, and play goes on.
+        // Frames take real time, as on a device, so the game's network replies and wall-clock timers
+        // keep pace with its frames.
         internal static void StepFrames(int n)
         {
+            Stopwatch clock = Stopwatch.StartNew();
             for (int i = 0; i < n && !Engine.QuitRequested; i++)
             {
                 try
@@ -138,6 +141,11 @@ namespace Player
                 catch (Exception ex)
                 {
                     Debug.LogException(ex);
+                }
+                int wait = (int)(((i + 1) * Engine.FrameSeconds - clock.Elapsed.TotalSeconds) * 1000);
+                if (wait > 0)
+                {
+                    Thread.Sleep(wait);
                 }
             }
         }

@@ -220,6 +220,24 @@ namespace Player
             // Spawn_X through PhotonNetwork; a drop on the ground is the pooled "GameDropItem" (ItemDropManager.MakeItem).
             Engine.RegisterPrefabScripts("Mob_", typeof(Monster));
             Engine.RegisterPrefabScripts("GameDropItem", typeof(GameDropItem));
+            // The chest result popup's anchors "ChestPoint_0..2" under ChestPoints, where SetChestBoxs puts each chest.
+            Engine.RegisterSetup(typeof(Result_Chest), c =>
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    new GameObject("ChestPoint_" + i).transform.SetParent(((Result_Chest)c).ChestPoints, false);
+                }
+            });
+            // Each slot chest's waiting icons are named after the chest kind they show (MainChest_X.SetItem matches
+            // Chest_1004..1008 by name).
+            Engine.RegisterSetup(typeof(MainChest_X), c =>
+            {
+                GameObject[] icons = ((MainChest_X)c).ChestWaiting_BoxIcons;
+                for (int i = 0; i < icons.Length; i++)
+                {
+                    icons[i].name = "Chest_" + (1004 + i);
+                }
+            });
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
         }

@@ -121,6 +121,7 @@ namespace UnityEngine
             Resources.prefabScripts.Clear();
             arraySizes.Clear();
             fieldTypes.Clear();
+            setups.Clear();
             Time.ResetTime();
             PlayerPrefs.ClearCache();
             Exceptions.Clear();
@@ -160,6 +161,15 @@ namespace UnityEngine
         // Arrays of engine objects that a scene sets in the inspector stay empty, except those the
         // host sizes here ("<Type>.<field>"): they get that many placeholders.
         static readonly Dictionary<string, int> arraySizes = new Dictionary<string, int>();
+
+        // What a scene sets on each built object of a type beyond references and array sizes (named
+        // children, inspector numbers): run after its fields are filled, before its Awake.
+        static readonly Dictionary<Type, Action<Component>> setups = new Dictionary<Type, Action<Component>>();
+
+        public static void RegisterSetup(Type type, Action<Component> setup)
+        {
+            setups[type] = setup;
+        }
 
         // A field declared with a base type whose scene object carries a subclass ("<Type>.<field>").
         static readonly Dictionary<string, Type> fieldTypes = new Dictionary<string, Type>();
@@ -994,7 +1004,7 @@ namespace UnityEngine
                             Array a = Array.CreateInstance(ft.GetElementType(), size);
                             for (int i = 0; i < size; i++)
                             {
-                                a.SetValue(MakePlaceholder(ft.GetElementType(), f.Name + "_" + i, c.gameObject, depth), i);
+                                a.SetValue(MakePlaceholder(ft.GetElementType(), f.Name + "_" + i, c.gameObject, depth, true), i);
                             }
                             f.SetValue(c, a);
                         }
@@ -1008,7 +1018,7 @@ namespace UnityEngine
                     }
                     else if (typeof(Object).IsAssignableFrom(ft))
                     {
-                        Object p = MakePlaceholder(ft, f.Name, c.gameObject, depth);
+                        Object p = MakePlaceholder(ft, f.Name, c.gameObject, depth, false);
                         if (p != null)
                         {
                             f.SetValue(c, p);
@@ -1016,15 +1026,20 @@ namespace UnityEngine
                     }
                 }
             }
+            if (setups.TryGetValue(c.GetType(), out Action<Component> setup))
+            {
+                setup(c);
+            }
         }
 
-        static Object MakePlaceholder(Type ft, string name, GameObject owner, int depth)
+        // element: an entry of an inspector array, which in a scene is an object of its own.
+        static Object MakePlaceholder(Type ft, string name, GameObject owner, int depth, bool element)
         {
             if (ft.IsAbstract || ft.IsInterface || ft.ContainsGenericParameters || ft == typeof(Object) || ft == typeof(Component) || ft == typeof(Behaviour) || ft == typeof(MonoBehaviour))
             {
                 return null;
             }
-            if (IsGameScript(ft))
+            if (IsGameScript(ft) && !element)
             {
                 return SingleInstance(ft);
             }
