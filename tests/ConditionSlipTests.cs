@@ -1,7 +1,6 @@
 // Slips of a wrong condition or a wrong order (slips.md "Wrong condition / wrong order"), each
 // through the game code that has it.
 using System;
-using System.Diagnostics;
 using GameServer;
 using JsonFx.Json;
 using MiniGame;

@@ -63,12 +63,7 @@ public class EmptyBodyTests : GameSession
 
         UnityEngine.Debug.LogException(new InvalidOperationException("empty-body-test-exception"));
 
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!server.ErrorLogs.Any(l => l.Contains("empty-body-test-exception")) && clock.Elapsed.TotalSeconds < 10)
-        {
-            Engine.Step();
-            System.Threading.Thread.Sleep(5);
-        }
+        StepUntil(() => server.ErrorLogs.Any(l => l.Contains("empty-body-test-exception")));
         string log = server.ErrorLogs.FirstOrDefault(l => l.Contains("empty-body-test-exception"));
         Assert.NotNull(log);
         Assert.Contains("_CA106ErrorManager", log);

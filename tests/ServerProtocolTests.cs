@@ -1,7 +1,6 @@
 // Tests of the server link (issue 9): the game, started as the Player starts it, talks through its
 // own Protocol_* classes and NetworkManager to the game server stand-in (stubs/GameServer).
 using System;
-using System.Diagnostics;
 using System.Linq;
 using GameServer;
 using JsonFx.Json;

@@ -1,7 +1,6 @@
 // Slips of a wrong index, variable or key (slips.md "Wrong index / wrong variable / wrong key"),
 // each through the game code that had it.
 using System;
-using System.Diagnostics;
 using System.Linq;
 using GameServer;
 using JsonFx.Json;
@@ -169,13 +168,7 @@ public class SlipTests : GameSession
         game.gameBalanceManager.MapSizeChange = new[] { "not a number" };
 
         GamePlay.Instance.gameStartManager.CallGameStart();
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!server.ErrorLogs.Any(log => log.Contains("FormatException")))
-        {
-            Assert.True(clock.Elapsed.TotalSeconds < 30, "no error log arrived");
-            Engine.Step();
-            System.Threading.Thread.Sleep(1);
-        }
+        StepUntil(() => server.ErrorLogs.Any(log => log.Contains("FormatException")));
 
         string sent = server.ErrorLogs.First(log => log.Contains("FormatException"));
         Assert.Contains(game.staticSet.AppID + "_GameStartManager", sent);
