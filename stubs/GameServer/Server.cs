@@ -178,6 +178,9 @@ namespace GameServer
         {
             byte[] bytes = Encoding.UTF8.GetBytes(text);
             response.StatusCode = status;
+            // Each reply closes its connection: HttpListener drops a kept-alive connection after 15 s
+            // idle, and a request the client sent on it just then failed (Response_Error).
+            response.KeepAlive = false;
             response.ContentType = "text/plain; charset=utf-8";
             response.ContentLength64 = bytes.Length;
             response.OutputStream.Write(bytes, 0, bytes.Length);
