@@ -116,6 +116,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.True(Main.Instance.freeBoxManager.Button_FreeBox_Off.activeSelf);
         Assert.Equal("00:29:59", Main.Instance.freeBoxManager.Button_FreeBox_Off_Time.text);
         Main.Instance.freeBoxManager.SetTimeData(DateTime.UtcNow.AddMinutes(-61).Ticks);
+        server.State.Users.Values.Single().FreeBoxTime = DateTime.UtcNow.AddMinutes(-61);
         game = Launch(data);
         FreeBoxManager free = Main.Instance.freeBoxManager;
         Assert.True(free.Button_FreeBox_On.activeSelf);

@@ -51,20 +51,42 @@ public class ServerProtocolTests : GameSession
         Assert.True(Main.Instance.main_SetNickName.Text_DuplicateNickname.activeSelf, "the taken name was not reported as a duplicate");
     }
 
+    // J10/J15: gold earned since the last upload stays on the same device at the next login; a
+    // device the account comes to from another restores the server's copy.
     [Fact]
-    public void SavedUserDataIsRestoredByTheNextLogin()
+    public void SavedUserDataStaysOnItsDeviceAndASecondDeviceRestoresIt()
     {
-        string install = GameFixture.NewDataPath();
-        GameStart game = Launch(install);
-        game.localDataManager.SetCoin(12345);
-        game.userDatasManager.Update_FreeGold();
-        StepUntil(() => true);
-        // The local copy is lost; the server's copy comes back with the login reply.
-        game.localDataManager.SetCoin(1);
+        string signedIn = Environment.GetEnvironmentVariable("GAME_SIGNED_IN_USER");
+        Environment.SetEnvironmentVariable("GAME_SIGNED_IN_USER", "player-one");
+        try
+        {
+            string install = GameFixture.NewDataPath();
+            GameStart game = Launch(install);
+            game.firebaseGoogleLoginManager.Login();
+            game.localDataManager.SetCoin(12345);
+            game.userDatasManager.Update_FreeGold();
+            StepUntil(() => true);
+            game.localDataManager.SetCoin(12400);
 
-        game = Launch(install);
+            game = Launch(install);
+            Assert.Equal(12400d, game.localDataManager.GetCoin());
 
-        Assert.Equal(12345d, game.localDataManager.GetCoin());
+            game = Launch(GameFixture.NewDataPath());
+            game.firebaseGoogleLoginManager.Login();
+            StepUntil(() => true);
+            Assert.Equal(12345d, game.localDataManager.GetCoin());
+            game.localDataManager.SetCoin(20000);
+            game.userDatasManager.Update_FreeGold();
+            StepUntil(() => true);
+
+            // Back on the first device, the login restores what the second one saved.
+            game = Launch(install);
+            Assert.Equal(20000d, game.localDataManager.GetCoin());
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("GAME_SIGNED_IN_USER", signedIn);
+        }
     }
 
     [Fact]

@@ -48,16 +48,25 @@ namespace GameServer
                 {
                     return new Reply(ResponseCode.NotFindUser, null);
                 }
+                if (user.Banned)
+                {
+                    return new Reply(ResponseCode.BanMember, null);
+                }
+                // The saved data goes only to a device other than the one that last used the
+                // account (a restore); on the same device the local save stands.
+                bool restore = user.DeviceID != req.DeviceID;
                 // The device that logs in is the one the account's later requests come from.
                 user.DeviceID = req.DeviceID;
                 s.LatestAppVersion = Math.Max(s.LatestAppVersion, req.AppVersionCode);
-                // Balance, localization, notices and cross-promotion: this server holds no newer
-                // versions than the client's bundled ones, so none are sent.
+                // Balance and localization: this server holds no newer versions than the client's
+                // bundled ones, so none are sent.
                 return Reply.Ok(new RES_Login
                 {
                     UserInfoData = new PData_UserInfo { UniqueID = user.UniqueID, NickName = user.NickName },
+                    NoticeData = s.NoticeData != null && s.NoticeData.NoticeDataVersion > req.NoticeDataVersion ? s.NoticeData : null,
+                    CrosspromotionData = s.CrosspromotionData != null && s.CrosspromotionData.CrossPromotionDataVersion > req.CrossPromotionDataVersion ? s.CrosspromotionData : null,
                     GiftData = new GiftData { GiftItems = user.Gifts.ToList() },
-                    UserDatasJSON = UserData.All(s, user),
+                    UserDatasJSON = restore ? UserData.All(s, user) : null,
                     PeriodInAppItemList = Shop.PeriodItems(user),
                     GameRank_Spinner = Ranking.TopSpinners(s),
                     SaleEventJSON = JsonWriter.Serialize(user.Sale),

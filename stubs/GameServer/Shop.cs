@@ -36,8 +36,8 @@ namespace GameServer
                 {
                     return Reply.SessionFail;
                 }
-                // A receipt counts once.
-                if (string.IsNullOrEmpty(req.Token) || !s.UsedReceipts.Add(req.Token))
+                // A receipt counts once, and only one the store stand-in issued for a purchase a test approved.
+                if (string.IsNullOrEmpty(req.Token) || !UnityEngine.Purchasing.StoreStandIn.Issued(req.Token) || !s.UsedReceipts.Add(req.Token))
                 {
                     return new Reply(ResponseCode.AlreadyItem, null);
                 }

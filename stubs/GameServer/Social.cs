@@ -201,10 +201,10 @@ namespace GameServer
                         }).ToArray(),
                     }));
                 case REQ_Clan_CallType.GetNote:
-                    // Notes of the asked UTC day ("2024-3-5"), the text Base64 as the game decodes it.
+                    // Notes of the asked UTC day ("2024-3-5"), the text as the game sent it (Base64 already).
                     return answer(ResponseCode.Success, JsonWriter.Serialize(mine.Notes
                         .Where(n => args.Length == 0 || Day(new DateTime(long.Parse(n.Date))) == args[0])
-                        .Select(n => JsonWriter.Serialize(new RES_Clan_Note { UserID = n.UserID, NickName = n.NickName, Date = n.Date, MemberType = n.MemberType, InventoryJSON = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(n.InventoryJSON ?? string.Empty)) }))
+                        .Select(n => JsonWriter.Serialize(n))
                         .ToArray()));
                 case REQ_Clan_CallType.PutNote:
                     RES_Clan_Note note = JsonReader.Deserialize<RES_Clan_Note>(req.JSON);

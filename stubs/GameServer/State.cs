@@ -18,6 +18,9 @@ namespace GameServer
         public readonly Dictionary<string, Dictionary<string, Dictionary<int, int>>> WeeklyScores = new Dictionary<string, Dictionary<string, Dictionary<int, int>>>();
         public readonly HashSet<string> UsedReceipts = new HashSet<string>();
         public int LatestAppVersion;
+        // The operator's notices and cross-promotions: a login gets each when its version is above the client's.
+        public PData_Notice NoticeData;
+        public PData_Crosspromotion CrosspromotionData;
         [Newtonsoft.Json.JsonProperty] int nextUserID = 100000;
         [Newtonsoft.Json.JsonProperty] int nextClanID = 1;
         readonly Dictionary<string, string> balance = new Dictionary<string, string>();
@@ -48,7 +51,7 @@ namespace GameServer
 
         public User NewUser(string deviceID)
         {
-            User user = new User { UniqueID = ++nextUserID, DeviceID = deviceID, Created = Now };
+            User user = new User { UniqueID = ++nextUserID, DeviceID = deviceID, Created = Now, FreeBoxTime = Now };
             user.NickName = "User_" + user.UniqueID;
             Users.Add(user.UniqueID, user);
             return user;
@@ -95,6 +98,8 @@ namespace GameServer
         public string SessionID = string.Empty;
         public string NickName;
         public DateTime Created;
+        // Set by the operator: the account's logins answer BanMember.
+        public bool Banned;
         public int Level;
         // Saved user data blocks (Protocol_UserDatas), by key.
         public readonly Dictionary<REQ_UserDatas_DataType, string> Datas = new Dictionary<REQ_UserDatas_DataType, string>();
@@ -108,7 +113,7 @@ namespace GameServer
         public readonly Dictionary<string, Heart> Hearts = new Dictionary<string, Heart>();
         public RES_Relics_Data Relics;
         public readonly List<Slot> Slots = new List<Slot>();
-        public DateTime FreeBoxTime = DateTime.MinValue;
+        public DateTime FreeBoxTime;
         public int[] GreenChests;
         public DateTime GreenChestDay;
         public readonly Video[] Videos = { new Video(), new Video() };

@@ -277,6 +277,7 @@ namespace UnityEngine.Purchasing
     public static class StoreStandIn
     {
         static readonly List<string> approved = new List<string>();
+        static readonly HashSet<string> issued = new HashSet<string>();
 
         static StoreStandIn()
         {
@@ -294,6 +295,25 @@ namespace UnityEngine.Purchasing
         {
             HostDriver.CheckReset();
             return approved.Remove(productId);
+        }
+
+        // The token the game sends for an approved purchase (Google Play's purchaseToken, else the
+        // receipt payload); the game server stand-in credits only these.
+        internal static string Issue(string token)
+        {
+            lock (issued)
+            {
+                issued.Add(token);
+            }
+            return token;
+        }
+
+        public static bool Issued(string token)
+        {
+            lock (issued)
+            {
+                return issued.Contains(token);
+            }
         }
     }
 
@@ -417,7 +437,7 @@ namespace UnityEngine.Purchasing
                     { "productId", product.definition.storeSpecificId },
                     { "purchaseTime", DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() },
                     { "purchaseState", 0 },
-                    { "purchaseToken", "standin-token-" + Guid.NewGuid().ToString("N") }
+                    { "purchaseToken", StoreStandIn.Issue("standin-token-" + Guid.NewGuid().ToString("N")) }
                 }, Plain);
                 payload = JsonSerializer.Serialize(new Dictionary<string, string>
                 {
@@ -427,7 +447,7 @@ namespace UnityEngine.Purchasing
             }
             else
             {
-                payload = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("standin-receipt:" + product.definition.storeSpecificId + ":" + transaction));
+                payload = StoreStandIn.Issue(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("standin-receipt:" + product.definition.storeSpecificId + ":" + transaction)));
             }
             return JsonSerializer.Serialize(new Dictionary<string, string>
             {
