@@ -28,7 +28,8 @@ public class Main_EntryLimitReset : MonoBehaviour, IPopupShowHide
     }
 
 	/// <summary>
-	/// When no purchases remain today, the end popup is shown instead of this one.
+	/// When no purchases remain today, the end popup is shown instead of this one. Type 2 entries
+	/// are not sold here: its no-heart popup is shown instead.
 	/// </summary>
 	public void CheckShow(REQ_Heart_HeartType hType)
 	{
@@ -45,6 +46,11 @@ public class Main_EntryLimitReset : MonoBehaviour, IPopupShowHide
 				gameObject.SetActive(true);
 				SetDatas();
 			}
+		}
+		else if(heartType == REQ_Heart_HeartType.DungeonType2)
+		{
+			Hide();
+			Main.Instance.uiPopUpManager.Show(UIPopUpManager.PopUpType.Main_Dungeon_Type_2_NoHeart);
 		}
 	}
 

@@ -1,8 +1,6 @@
 // Jobs J73 and J75-J80 (jobs.md): the stage list, the two dungeon types, extra entries, the drop
 // list, the dungeon HUD and monsters; each from the program's start through the game's own code as
-// the scene wires it. The dungeon flow goes on inside Bolt graphs, which are assets and are not
-// here: the tests stop at the CustomEvent the code sends (caught by a handler the test registers)
-// and go on from the C# entry points those graphs call.
+// the scene wires it, with the Player's stand-in for the Bolt graphs (stubs/Player/Graphs.cs).
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -11,17 +9,6 @@ using Xunit;
 public class JobsDungeonTests : GameSession
 {
     GameServer.User Me => server.State.Users[GameStart.Instance.instantDeviceID.GetUniqueID()];
-
-    // Catches a Bolt custom event sent to target, as the graph on it would.
-    static List<string> Catch(GameObject target, params string[] names)
-    {
-        List<string> seen = new List<string>();
-        foreach (string name in names)
-        {
-            Bolt.CustomEvent.Register(target, name, _ => seen.Add(name));
-        }
-        return seen;
-    }
 
     // Opens a dungeon popup from the battle-mode menu and waits for its heart info.
     static void OpenFromBattleMenu(System.Action<Main_BattleMode> click)
@@ -32,52 +19,93 @@ public class JobsDungeonTests : GameSession
         StepUntil(() => true);
     }
 
-    // J75: the battle menu opens dungeon type 1 on the saved level with the server's entry count;
-    // joining spends one entry on the server and hands on to the graph ("Click_JoinRoom"); the
-    // graph's C# steps then run the room offline and start the play-time countdown.
+    static List<Monster> Monsters() => Object.FindObjectsOfType<Monster>().ToList();
+
+    // The character runs into a monster until it dies, as the physics would report each contact.
+    static void HitUntilDead(Monster monster)
+    {
+        Collider body = monster.GetComponent<SphereCollider>();
+        for (int i = 0; i < 1000 && monster.gameObject.activeSelf; i++)
+        {
+            GamePlay.Instance.gameCharacterManager.gameCharacter.SendMessage("OnTriggerEnter", body);
+            Engine.Step();
+        }
+        Assert.False(monster.gameObject.activeSelf);
+    }
+
+    // J75, J79, J80: dungeon type 1 from the battle menu: the auto-pickup item is bought, joining spends an entry
+    // and the graphs run the room: the level's spawn prefab, the HUD clock and the stage level's monsters. A
+    // monster run into until dead drops loot that flies to the character; at time end a boss comes, and its
+    // death clears the level and ends the run, crediting the loot.
     [Fact]
-    public void DungeonType1SpendsAnEntryAndStartsOffline()
+    public void DungeonType1FromTheMenuToTheBossClear()
     {
         Launch();
         Main_GameMode_Dungeon popup = Main.Instance.uiPopUpManager.main_GameMode_Dungeon;
-        List<string> events = Catch(GamePlay.Instance.dungeonManager.gameObject, "Click_JoinRoom");
-
+        GameStart.Instance.localDataManager.SetJewel(100);
         OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type1());
-        Assert.True(popup.gameObject.activeSelf);
         Assert.Equal("1", popup.MonsterLevel_Min.text);
         Assert.Equal("5", popup.EntryCount.text);
-        Assert.True(popup.LvIcons[0].activeSelf);
+        Assert.Equal("RaidMode_Item_2", popup.dungeonMode_GameItem_X[2].name);
+        popup.dungeonMode_GameItem_X[2].Click_Item();
 
         popup.Click_JoinRoom();
-        StepUntil(() => events.Count > 0);
+        StepUntil(() => Monsters().Count == 3);
         Assert.Equal(4, Me.Hearts["DungeonType1/0"].Count);
-        Assert.False(popup.gameObject.activeSelf);
-
-        DungeonManager dungeon = GamePlay.Instance.dungeonManager;
-        dungeon.ConnectPhotonServer();
-        Assert.True(PhotonNetwork.offlineMode);
-        GamePlay.Instance.ca106_NetworkManager.JoinRoomType = CA106_NetworkManager.RoomType.DungeonType1;
-        dungeon.SetGameTime();
+        Assert.Equal(70, GameStart.Instance.localDataManager.GetJewel());
         Assert.Equal("3:00", GamePlay.Instance.inGameUI_Dungeon.TimeText.text);
+        Monster monster = Monsters()[0];
+        Assert.InRange(monster.CurrentLevel, 1, 5);
+        Assert.Equal(100 + 10 * monster.CurrentLevel, monster.CurrentMaxHP);
+
+        HitUntilDead(monster);
+        Assert.Equal(10 + monster.CurrentLevel, (float)GamePlay.Instance.gameScoreManager.currentMonsterExp);
+        StepUntil(() => GamePlay.Instance.gamePlayDatas.getDropItemList.Count > 0);
+
+        Engine.StepSeconds(180);
+        Monster boss = Monsters().Single(m => m.monsterID.StartsWith("M_5") || m.monsterID.StartsWith("M_6"));
+        HitUntilDead(boss);
+        Assert.Equal(1, GameStart.Instance.localDataManager.GetLevelClear(LocalDataManager.LastGameMode.Dungeon_Type_1));
+        Engine.StepSeconds(11);
+        Assert.Empty(GamePlay.Instance.gamePlayDatas.getDropItemList);
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J76: dungeon type 2 shows the server's shared entry count; creating a room spends one and
-    // hands on to the graph ("Click_CreateRoom_Type2").
+    // J76: dungeon type 2: creating a room spends a shared entry and the graphs open the room with the host's
+    // start button; the button counts down and a boss of the type-2 map comes with the play clock.
     [Fact]
-    public void DungeonType2CreateSpendsAnEntryAndHandsOnToTheGraph()
+    public void DungeonType2CreateStartsWithTheHudButtonAndSpawnsTheBoss()
     {
         Launch();
         Main_Dungeon_Type_2 popup = Main.Instance.uiPopUpManager.main_Dungeon_Type_2;
-        List<string> events = Catch(GamePlay.Instance.dungeonManager.gameObject, "Click_CreateRoom_Type2");
-
+        InGameUI_Dungeon hud = GamePlay.Instance.inGameUI_Dungeon;
         OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type2());
         Assert.Equal("x 10", popup.HeartCount.text);
 
         popup.Click_CreateRoom();
-        StepUntil(() => events.Count > 0);
-        Assert.Equal(Main_Dungeon_Type_2.StartType.Create, popup.CurrentStartType);
+        StepUntil(() => hud.Button_DungeonType2_InGameStart.activeInHierarchy);
         Assert.Equal(9, Me.Hearts["DungeonType2/0"].Count);
+
+        hud.Button_DungeonType2_InGameStart.GetComponent<Button_DungeonType2_InGameStart>().OnPointerUp(null);
+        StepUntil(() => Monsters().Any(m => new[] { "M_600001", "M_600002", "M_600003" }.Contains(m.monsterID)));
+        Assert.Equal("4:00", hud.TimeText.text);
+
+        hud.gameChat.SendChat("hello");
+        Assert.Equal("User_100001 : hello", hud.gameChat.chatScrollView[1].itemList[hud.gameChat.chatScrollView[1].itemList.Count - 1].Msg);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // With no type-2 entries left, creating a room opens the type-2 no-heart popup, not the type-1 entry offer.
+    [Fact]
+    public void DungeonType2WithNoEntriesShowsTheNoHeartPopup()
+    {
+        Launch();
+        Me.Hearts["DungeonType2/0"] = new GameServer.Heart { Count = 0, Day = GameServer.State.Now.Date };
+        OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type2());
+
+        Main.Instance.uiPopUpManager.main_Dungeon_Type_2.Click_CreateRoom();
+        Assert.True(Main.Instance.uiPopUpManager.main_Dungeon_Type_2_NoHeart.gameObject.activeSelf);
+        Assert.False(Main.Instance.uiPopUpManager.main_EntryLimitReset.gameObject.activeSelf);
         Assert.Empty(Engine.Exceptions);
     }
 
@@ -124,19 +152,12 @@ public class JobsDungeonTests : GameSession
 
     // J79: a heal item picked in the dungeon popup is paid for on joining; in the room the HUD shows
     // its uses, the heal button spends one and cools down; auto flips and is stored; the revive
-    // popup charges its price and counts the revive; the chat shows what was sent.
+    // popup charges its price and counts the revive.
     [Fact]
     public void DungeonHudItemsAutoReviveAndChat()
     {
         Launch();
         Main_GameMode_Dungeon popup = Main.Instance.uiPopUpManager.main_GameMode_Dungeon;
-        // The popup's four item toggles, each named by its balance key as in the scene.
-        popup.dungeonMode_GameItem_X = Enumerable.Range(0, 4).Select(i =>
-        {
-            DungeonMode_GameItem_X item = new GameObject("RaidMode_Item_" + i).AddComponent<DungeonMode_GameItem_X>();
-            Engine.FillFields(item);
-            return item;
-        }).ToArray();
         GameStart.Instance.localDataManager.SetJewel(100);
         OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type1());
         Assert.Equal("20", popup.dungeonMode_GameItem_X[1].costText.text);
@@ -144,19 +165,10 @@ public class JobsDungeonTests : GameSession
         Assert.True(popup.dungeonMode_GameItem_X[1].checkImage.activeSelf);
 
         popup.Click_JoinRoom();
-        StepUntil(() => !popup.gameObject.activeSelf);
+        InGameUI_Dungeon hud = GamePlay.Instance.inGameUI_Dungeon;
+        StepUntil(() => Monsters().Count > 0);
         Assert.Equal(80, GameStart.Instance.localDataManager.GetJewel());
         Assert.Equal(new[] { false, true, false, false }, GamePlay.Instance.gamePlayDatas.UserDungeonItem.Select(b => (bool)b));
-
-        // What the graph runs after "Click_JoinRoom".
-        DungeonManager dungeon = GamePlay.Instance.dungeonManager;
-        dungeon.ChangeToGameUI();
-        dungeon.ConnectPhotonServer();
-        StepUntil(() => PhotonNetwork.inRoom);
-        dungeon.OnJoinedRoom_DungeonType1();
-        dungeon.SetCharacter();
-        dungeon.SetItems();
-        InGameUI_Dungeon hud = GamePlay.Instance.inGameUI_Dungeon;
         InGame_Button_Item_X heal = hud.dungeonItemManager.InGame_Button_Items[1];
         Assert.True(hud.gameObject.activeSelf);
         Assert.Equal("3", heal.CountText.text);
@@ -180,43 +192,6 @@ public class JobsDungeonTests : GameSession
         Assert.Equal(70, GameStart.Instance.localDataManager.GetJewel());
         Assert.Equal(2, (int)GamePlay.Instance.gamePlayDatas.Dungeon_ResurrectionCount);
         Assert.False(revive.gameObject.activeSelf);
-
-        hud.gameChat.SendChat("hello");
-        Assert.Equal("User_100001 : hello", hud.gameChat.chatScrollView[1].itemList[hud.gameChat.chatScrollView[1].itemList.Count - 1].Msg);
-        Assert.Empty(Engine.Exceptions);
-    }
-
-    // J80: in the offline dungeon room a spawn point brings up its monster from the balance rows
-    // (the graph is told "MonsterAIStart"); a lethal hit sends "Dead", and the death the graph
-    // then runs gives the monster's experience and removes it.
-    [Fact]
-    public void SpawnedMonsterTakesDamageAndDies()
-    {
-        Launch();
-        OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type1());
-        GamePlay.Instance.dungeonManager.ChangeToGameUI();
-        GamePlay.Instance.dungeonManager.ConnectPhotonServer();
-        StepUntil(() => PhotonNetwork.inRoom);
-        // A spawn point of the level's spawn prefab, named by its balance row.
-        Game021.Dungeon.Spawn_X point = new GameObject("Spawn_000000").AddComponent<Game021.Dungeon.Spawn_X>();
-
-        Assert.True(point.SpanwProcess());
-        Monster monster = point.GetComponentInChildren<Monster>();
-        Assert.NotNull(monster);
-        List<string> events = Catch(monster.gameObject, "Dead");
-        Assert.Equal("M_000001", monster.monsterID);
-        Assert.InRange(monster.CurrentLevel, 1, 5);
-        Assert.Equal(100 + 10 * monster.CurrentLevel, monster.CurrentHP);
-
-        monster.AddDamage(30);
-        Assert.Equal(70 + 10 * monster.CurrentLevel, monster.CurrentHP);
-        monster.AddDamage(1000);
-        Assert.Equal(new[] { "Dead" }, events);
-        float exp = GamePlay.Instance.gameScoreManager.currentMonsterExp;
-        monster.Dead();
-        Engine.Step();
-        Assert.Equal(exp + 10 + monster.CurrentLevel, (float)GamePlay.Instance.gameScoreManager.currentMonsterExp);
-        Assert.True(monster == null || !monster.gameObject.activeSelf);
         Assert.Empty(Engine.Exceptions);
     }
 }

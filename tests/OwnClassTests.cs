@@ -103,9 +103,6 @@ public class OwnClassTests
         ItemDropManager drops = GamePlay.Instance.itemDropManager;
         string field = GamePlay.Instance.gamePlayDatas.DungeonMode_FieldID;
 
-        // The bundled stage 0 has no field drop.
-        Assert.Null(drops.WhatDropItem(field, 0, 0, 1));
-
         // A server table as the login reply stores it: jewels limited to 1 per round, gold never.
         gs.balanceDataManager_v2.SetDatas_Low(new[]
         {
@@ -113,6 +110,8 @@ public class OwnClassTests
             new PData_BalanceItem_v2 { KeyData = "Drop_T", ValueData = "[{\"ItemID\":\"0\",\"Per\":\"1\",\"CountMin\":\"2\",\"CountMax\":\"3\",\"Limit\":\"1\"},{\"ItemID\":\"1\",\"Per\":\"0\",\"CountMin\":\"5\",\"CountMax\":\"5\",\"Limit\":\"0\"}]", Version = 1 },
         });
 
+        // The stage's grade-0 monster table is "0".
+        Assert.Null(drops.WhatDropItem("M_000001", 9, 1, 1));
         ReturnData_DropItem drop = drops.WhatDropItem(field, 9, 1, 1);
         Assert.Equal("0", drop.ItemID);
         Assert.InRange(drop.Count, 2, 3);

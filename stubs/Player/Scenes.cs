@@ -216,10 +216,11 @@ namespace Player
             // The match chests come out of the "PhotonPools" pool by their short name "ChestBox_<id>" (PhotonPools.Instantiate
             // drops the "ChestBox/" folder), and carry ChestBox there too.
             Engine.RegisterPrefabScripts("ChestBox_", typeof(ChestBox));
-            // Dungeon monsters: each monster prefab (Data_Monster.Mob_Prefab, "Mob_...") carries Monster, spawned by
-            // Spawn_X through PhotonNetwork; a drop on the ground is the pooled "GameDropItem" (ItemDropManager.MakeItem).
-            Engine.RegisterPrefabScripts("Mob_", typeof(Monster));
-            Engine.RegisterPrefabScripts("GameDropItem", typeof(GameDropItem));
+            // Dungeon monsters: each monster prefab (Data_Monster.Mob_Prefab, named "M_..." as GameCharacter's hits test)
+            // carries Monster and the SphereCollider it toggles, spawned by Spawn_X through PhotonNetwork; a drop on the
+            // ground is the pooled "GameDropItem" (ItemDropManager.MakeItem), with a collider for the character to touch.
+            Engine.RegisterPrefabScripts("M_", typeof(Monster), typeof(SphereCollider));
+            Engine.RegisterPrefabScripts("GameDropItem", typeof(GameDropItem), typeof(SphereCollider));
             // The chest result popup's anchors "ChestPoint_0..2" under ChestPoints, where SetChestBoxs puts each chest.
             Engine.RegisterSetup(typeof(Result_Chest), c =>
             {
@@ -236,6 +237,68 @@ namespace Player
                 for (int i = 0; i < icons.Length; i++)
                 {
                     icons[i].name = "Chest_" + (1004 + i);
+                }
+            });
+            // ---- dungeons ----
+            // The graphs of the dungeon objects and monster prefabs (Bolt assets), registered as those objects are built.
+            Graphs.Register();
+            // The dungeon popup's four item toggles, each named by its balance key (DungeonMode_GameItem_X reads its row
+            // and its saved state by object name; item i is UserDungeonItem[i]).
+            Engine.RegisterArraySize(typeof(Main_GameMode_Dungeon), "dungeonMode_GameItem_X", 4);
+            Engine.RegisterSetup(typeof(Main_GameMode_Dungeon), c =>
+            {
+                DungeonMode_GameItem_X[] items = ((Main_GameMode_Dungeon)c).dungeonMode_GameItem_X;
+                for (int i = 0; i < items.Length; i++)
+                {
+                    items[i].name = "RaidMode_Item_" + i;
+                }
+            });
+            // The HUD's two buff icons, for the items without a button (BuffIcon.SetItem fills the first hidden of two).
+            Engine.RegisterArraySize(typeof(BuffIcon), "buffs", 2);
+            // The HUD's start button carries its script (InGameUI_Dungeon.Button_DungeonType2_InGameStart).
+            Engine.RegisterSetup(typeof(InGameUI_Dungeon), c =>
+                Engine.FillFields(((InGameUI_Dungeon)c).Button_DungeonType2_InGameStart.AddComponent<Button_DungeonType2_InGameStart>()));
+            // The pooled type-2 map carries Dungeon_Type1_Map (MapLoadPosition and B_DungeonType2Manager read it so).
+            Engine.RegisterPrefabScripts("Dungeon_Type2_Map", typeof(Dungeon_Type1_Map));
+            // Each map's spawn prefabs, one per level 0..9 (MakeSpawnPoint copies mobSpawnPools[CurrentLevel]): a MobSpawn_X
+            // whose Spawn_X points are named by their balance keys. Inferred layout, as the prefabs held it: type 1 has three
+            // normal points, three middle bosses and one boss (CheckShowBoss picks one), each boss with a group of normal
+            // monsters (its child 0); type 2 has three bosses (SpawnBoss picks one). Kept under an inactive holder, as
+            // prefabs are not in play: only the copy is found by name (Monster.OnPhotonInstantiate).
+            Engine.RegisterArraySize(typeof(Dungeon_Type1_Map), "mobSpawnPools", 10);
+            Engine.RegisterSetup(typeof(Dungeon_Type1_Map), c =>
+            {
+                bool type2 = c.name.StartsWith("Dungeon_Type2_Map", StringComparison.Ordinal);
+                GameObject prefabs = new GameObject("MobSpawnPools");
+                prefabs.SetActive(false);
+                prefabs.transform.SetParent(c.transform, false);
+                foreach (GameObject pool in ((Dungeon_Type1_Map)c).mobSpawnPools)
+                {
+                    pool.transform.SetParent(prefabs.transform, false);
+                    Game021.Dungeon.Spawn_X Point(string key, Transform parent, float x)
+                    {
+                        Game021.Dungeon.Spawn_X point = new GameObject(key).AddComponent<Game021.Dungeon.Spawn_X>();
+                        point.transform.SetParent(parent, false);
+                        point.transform.localPosition = new Vector3(x, 0f, 10f);
+                        return point;
+                    }
+                    GameObject Group(float x)
+                    {
+                        GameObject group = new GameObject("Monsters");
+                        group.transform.SetParent(pool.transform, false);
+                        Point("Spawn_000000", group.transform, x);
+                        return group;
+                    }
+                    Game021.Dungeon.MobSpawn_X spawn = pool.AddComponent<Game021.Dungeon.MobSpawn_X>();
+                    spawn.Normal_SpawnList = type2 ? new Game021.Dungeon.Spawn_X[0]
+                        : new[] { Point("Spawn_000000", pool.transform, -10f), Point("Spawn_000000", pool.transform, 0f), Point("Spawn_000000", pool.transform, 10f) };
+                    spawn.Middle_SpawnList = type2 ? new Game021.Dungeon.Spawn_X[0]
+                        : new[] { Point("Spawn_500000", pool.transform, -10f), Point("Spawn_500001", pool.transform, 0f), Point("Spawn_500002", pool.transform, 10f) };
+                    spawn.Middle_SpawnList_Monsters = type2 ? new GameObject[0] : new[] { Group(-10f), Group(0f), Group(10f) };
+                    spawn.Boss_SpawnList = type2
+                        ? new[] { Point("Spawn_600001", pool.transform, 0f), Point("Spawn_600002", pool.transform, 0f), Point("Spawn_600003", pool.transform, 0f) }
+                        : new[] { Point("Spawn_600000", pool.transform, 0f) };
+                    spawn.Boss_SpawnList_Monsters = type2 ? new GameObject[0] : new[] { Group(0f) };
                 }
             });
             SceneManager.sceneLoaded -= OnSceneLoaded;
