@@ -46,6 +46,9 @@ namespace GameServer
         // e.g. "http://127.0.0.1:5123/"; the value GAME_SERVER_URL takes.
         public string BaseUrl { get; private set; }
 
+        // Raised on the server's thread with each error log it keeps (the Player prints them).
+        public event Action<string> ErrorLogged;
+
         public IReadOnlyList<string> ErrorLogs
         {
             get { lock (errorLogs) { return errorLogs.ToArray(); } }
@@ -123,10 +126,12 @@ namespace GameServer
             string path = context.Request.Url.AbsolutePath;
             if (context.Request.HttpMethod == "GET" && path.EndsWith("/Utils/clientErrorlog.aspx", StringComparison.OrdinalIgnoreCase))
             {
+                string log = context.Request.QueryString["errorlog"] ?? string.Empty;
                 lock (errorLogs)
                 {
-                    errorLogs.Add(context.Request.QueryString["errorlog"] ?? string.Empty);
+                    errorLogs.Add(log);
                 }
+                ErrorLogged?.Invoke(log);
                 Write(context.Response, 200, string.Empty);
             }
             else if (context.Request.HttpMethod == "POST" && path.EndsWith("/MiniGame_Protocol.aspx", StringComparison.OrdinalIgnoreCase))

@@ -12,8 +12,12 @@ namespace Player
 {
     public static class Commands
     {
-        public const string Help = "press <Type>.<Method> [args] (or <Type>.<Method> [args]), type <Type>[.<field>] <text>, "
+        public const string Help = "press <Type>[@<name>].<Method> [arg] (or <Type>[@<name>].<Method> [arg]), type <Type>[@<name>][.<field>] <text>, "
+            + "list <Type>, touch <A> <B> [enter|stay|exit], stick <x> <y>, keyboard <text>, toggle <path>, "
             + "step <frames>, wait <seconds>, screen, pause, resume, quit";
+
+        // Between pause and resume the app is in the background: the host steps no frames.
+        public static bool Paused { get; private set; }
 
         static readonly Assembly game = typeof(SlashScreen).Assembly;
 
@@ -49,10 +53,35 @@ namespace Player
                         // The app goes to the background.
                         Engine.SendApplicationMessage("OnApplicationFocus", false);
                         Engine.SendApplicationMessage("OnApplicationPause", true);
+                        Paused = true;
                         return true;
                     case "resume":
+                        Paused = false;
                         Engine.SendApplicationMessage("OnApplicationPause", false);
                         Engine.SendApplicationMessage("OnApplicationFocus", true);
+                        return true;
+                    case "list":
+                        List(words.Count > 1 ? words[1] : "");
+                        return true;
+                    case "touch":
+                        Touch(words);
+                        return true;
+                    case "stick":
+                        // The on-screen stick held at (x, y) until the next stick command; "stick 0 0" lets go.
+                        float x = float.Parse(words[1], CultureInfo.InvariantCulture);
+                        float y = float.Parse(words[2], CultureInfo.InvariantCulture);
+                        foreach (InControl.TwoAxisInputControl stick in new[] { InControl.InputManager.ActiveDevice.LeftStick, InControl.InputManager.ActiveDevice.Direction })
+                        {
+                            stick.X = x;
+                            stick.Y = y;
+                        }
+                        return true;
+                    case "keyboard":
+                        // What the user types into the open (or the next) on-screen keyboard before closing it.
+                        TouchScreenKeyboard.Typed = Rest(text, words[0].Length);
+                        return true;
+                    case "toggle":
+                        Toggle(words.Count > 1 ? words[1] : "");
                         return true;
                     case "press":
                         Press(words.Skip(1).ToList());
@@ -75,7 +104,7 @@ namespace Player
                         return true;
                 }
             }
-            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
             {
                 Console.Out.WriteLine("bad argument: " + ex.Message);
                 return true;
@@ -88,7 +117,7 @@ namespace Player
         {
             if (words.Count == 0 || !SplitTarget(words[0], out string typeName, out string methodName) || methodName == null)
             {
-                Console.Out.WriteLine("usage: press <Type>.<Method> [args]");
+                Console.Out.WriteLine("usage: press <Type>[@<name>].<Method> [arg]");
                 return;
             }
             Component target = FindLive(typeName);
@@ -98,7 +127,7 @@ namespace Player
             }
             string[] args = words.Skip(1).ToArray();
             MethodInfo[] candidates = target.GetType()
-                .GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                .GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.Name == methodName && !m.ContainsGenericParameters)
                 .ToArray();
             if (candidates.Length == 0)
@@ -106,6 +135,14 @@ namespace Player
                 Console.Out.WriteLine(typeName + " has no public method " + methodName);
                 return;
             }
+            // A button's event calls only a method with no parameter or one of bool, int, float, string, an enum or an Object.
+            MethodInfo[] wirable = candidates.Where(m => m.GetParameters().Length == 0 || (m.GetParameters().Length == 1 && Wirable(m.GetParameters()[0].ParameterType))).ToArray();
+            if (wirable.Length == 0)
+            {
+                Console.Out.WriteLine("refused: no button can call " + typeName + "." + methodName + " (a button's event calls a public method with no parameter or one of bool, int, float, string, an enum or an Object)");
+                return;
+            }
+            candidates = wirable;
             foreach (MethodInfo m in candidates.OrderBy(m => m.GetParameters().Length))
             {
                 if (TryConvertArgs(m.GetParameters(), args, out object[] values))
@@ -122,7 +159,7 @@ namespace Player
         {
             try
             {
-                object result = m.Invoke(m.IsStatic ? null : target, values);
+                object result = m.Invoke(target, values);
                 if (m.ReturnType != typeof(void))
                 {
                     Console.Out.WriteLine("= " + (result ?? "null"));
@@ -157,6 +194,11 @@ namespace Player
             }
             values = v;
             return true;
+        }
+
+        static bool Wirable(Type t)
+        {
+            return t == typeof(bool) || t == typeof(int) || t == typeof(float) || t == typeof(string) || t.IsEnum || typeof(Object).IsAssignableFrom(t);
         }
 
         static bool TryConvert(string s, Type t, out object value)
@@ -196,20 +238,17 @@ namespace Player
                 value = i;
                 return true;
             }
-            if (t == typeof(long) && long.TryParse(s, NumberStyles.Integer, inv, out long l))
-            {
-                value = l;
-                return true;
-            }
             if (t == typeof(float) && float.TryParse(s, NumberStyles.Float, inv, out float f))
             {
                 value = f;
                 return true;
             }
-            if (t == typeof(double) && double.TryParse(s, NumberStyles.Float, inv, out double d))
+            if (typeof(Object).IsAssignableFrom(t))
             {
-                value = d;
-                return true;
+                // The object the scene wired: a live object by its name or the end of its path.
+                GameObject go = Engine.LiveObjects().FirstOrDefault(g => Named(g, s));
+                value = go == null ? null : t.IsAssignableFrom(typeof(GameObject)) ? go : go.GetComponents(t).FirstOrDefault();
+                return value != null;
             }
             return false;
         }
@@ -220,16 +259,11 @@ namespace Player
         {
             if (words.Count < 2 || !SplitTarget(words[1], out string typeName, out string fieldName))
             {
-                Console.Out.WriteLine("usage: type <Type>[.<field>] <text>");
+                Console.Out.WriteLine("usage: type <Type>[@<name>][.<field>] <text>");
                 return;
             }
-            // The text is the rest of the line after the target, as typed (it may hold spaces).
-            int at = line.IndexOf(words[1], line.IndexOf(' ') + 1, StringComparison.Ordinal) + words[1].Length;
-            string input = line.Substring(at).Trim();
-            if (input.Length >= 2 && input[0] == '"' && input[input.Length - 1] == '"')
-            {
-                input = input.Substring(1, input.Length - 2);
-            }
+            // The text is the rest of the line after the target.
+            string input = Rest(line, line.IndexOf(words[1], line.IndexOf(' ') + 1, StringComparison.Ordinal) + words[1].Length);
             Component owner = FindLive(typeName);
             if (owner == null)
             {
@@ -257,6 +291,17 @@ namespace Player
             }
         }
 
+        // The rest of the line from at, as typed (it may hold spaces); "quotes" around it go.
+        static string Rest(string line, int at)
+        {
+            string input = line.Substring(at).Trim();
+            if (input.Length >= 2 && input[0] == '"' && input[input.Length - 1] == '"')
+            {
+                input = input.Substring(1, input.Length - 2);
+            }
+            return input;
+        }
+
         static object ReadMember(object owner, string name)
         {
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
@@ -276,7 +321,7 @@ namespace Player
             return null;
         }
 
-        // ---- screen: every active Text with its object path ----
+        // ---- screen: every active Text with its object path, and the shown labels that hold none ----
 
         static void Screen()
         {
@@ -287,6 +332,12 @@ namespace Player
                 if (!go.activeInHierarchy)
                 {
                     continue;
+                }
+                // A blank label object turned on shows its message: Text_NotGold, Var_NoRank ...
+                if ((go.name.StartsWith("Text_", StringComparison.Ordinal) || go.name.StartsWith("Var_", StringComparison.Ordinal))
+                    && !go.GetComponents<Component>().Any(c => c is UnityEngine.UI.Text || c is TMPro.TMP_Text || c is EasyFontTextMesh || c is UnityEngine.UI.InputField))
+                {
+                    Console.Out.WriteLine(PathOf(go) + ": (shown)");
                 }
                 foreach (Component c in go.GetComponents<Component>())
                 {
@@ -355,36 +406,123 @@ namespace Player
                 ?? types.FirstOrDefault(x => x.Name == name);
         }
 
-        // The live object of that type: an active one if there is one, else an inactive one.
-        static Component FindLive(string typeName)
+        // The live object of a target "<Type>" or "<Type>@<name>" (name: the object's name or the end of
+        // its path, "#k" after it for the k-th of that path): an active one if there is one, else an inactive one.
+        static Component FindLive(string target)
         {
+            int at = target.IndexOf('@');
+            string typeName = at < 0 ? target : target.Substring(0, at);
             Type type = GameType(typeName);
             if (type == null || !typeof(Component).IsAssignableFrom(type))
             {
                 Console.Out.WriteLine("no script type " + typeName + " in " + game.GetName().Name);
                 return null;
             }
-            Component inactive = null;
+            Component[] found = Live(type, at < 0 ? null : target.Substring(at + 1)).ToArray();
+            Component live = found.FirstOrDefault(c => c.gameObject.activeInHierarchy);
+            if (live != null || found.Length == 0)
+            {
+                if (live == null)
+                {
+                    Console.Out.WriteLine("no live " + target);
+                }
+                return live;
+            }
+            Console.Out.WriteLine("(" + target + " is on an inactive object: " + PathOf(found[0].gameObject) + ")");
+            return found[0];
+        }
+
+        // The live components of a type on objects with that name (any name if null), in creation order.
+        static IEnumerable<Component> Live(Type type, string name)
+        {
+            int hash = name == null ? -1 : name.LastIndexOf('#');
+            int k = hash > 0 && int.TryParse(name.Substring(hash + 1), out int n) ? n : 0;
+            name = k > 0 ? name.Substring(0, hash) : name;
+            Dictionary<string, int> seen = new Dictionary<string, int>();
             foreach (GameObject go in Engine.LiveObjects())
             {
-                Component c = go.GetComponent(type);
-                if (c == null)
+                Component c = go.GetComponents(type).FirstOrDefault();
+                if (c != null && (name == null || Named(go, name)) && (k == 0 || Nth(seen, PathOf(go)) == k))
                 {
-                    continue;
+                    yield return c;
                 }
-                if (go.activeInHierarchy)
-                {
-                    return c;
-                }
-                inactive = inactive ?? c;
             }
-            if (inactive != null)
+        }
+
+        static int Nth(Dictionary<string, int> seen, string path)
+        {
+            seen.TryGetValue(path, out int n);
+            return seen[path] = n + 1;
+        }
+
+        static bool Named(GameObject go, string name)
+        {
+            return go.name == name || ("/" + PathOf(go)).EndsWith("/" + name, StringComparison.Ordinal);
+        }
+
+        // ---- list: each live object of a type, by the path a target can name ----
+
+        static void List(string target)
+        {
+            int at = target.IndexOf('@');
+            Type type = GameType(at < 0 ? target : target.Substring(0, at));
+            if (type == null || !typeof(Component).IsAssignableFrom(type))
             {
-                Console.Out.WriteLine("(" + typeName + " is on an inactive object: " + PathOf(inactive.gameObject) + ")");
-                return inactive;
+                Console.Out.WriteLine("usage: list <Type> (a script type of " + game.GetName().Name + ")");
+                return;
             }
-            Console.Out.WriteLine("no live " + typeName);
-            return null;
+            Dictionary<string, int> seen = new Dictionary<string, int>();
+            foreach (Component c in Live(type, at < 0 ? null : target.Substring(at + 1)))
+            {
+                string path = PathOf(c.gameObject);
+                int k = Nth(seen, path);
+                Console.Out.WriteLine("  " + type.Name + "@" + path + (k > 1 ? "#" + k : "") + (c.gameObject.activeInHierarchy ? "" : "  (inactive)"));
+            }
+        }
+
+        // ---- touch: the contact the physics would report between two objects ----
+
+        static void Touch(List<string> words)
+        {
+            string phase = words.Count > 3 ? words[3].ToLowerInvariant() : "enter";
+            if (words.Count < 3 || (phase != "enter" && phase != "stay" && phase != "exit"))
+            {
+                Console.Out.WriteLine("usage: touch <A> <B> [enter|stay|exit]");
+                return;
+            }
+            Component a = FindLive(words[1]);
+            Component b = a == null ? null : FindLive(words[2]);
+            if (b == null)
+            {
+                return;
+            }
+            // A pooled or placeholder object carries the collider its prefab would (a blank object gives one on demand).
+            Collider ca = a.GetComponents<Collider>().FirstOrDefault() ?? a.GetComponent<Collider>();
+            Collider cb = b.GetComponents<Collider>().FirstOrDefault() ?? b.GetComponent<Collider>();
+            if (ca == null || cb == null || !ca.enabled || !cb.enabled || !a.gameObject.activeInHierarchy || !b.gameObject.activeInHierarchy)
+            {
+                Console.Out.WriteLine("no contact: both objects must be active with a collider on");
+                return;
+            }
+            string message = "OnTrigger" + char.ToUpperInvariant(phase[0]) + phase.Substring(1);
+            a.gameObject.SendMessage(message, cb, SendMessageOptions.DontRequireReceiver);
+            b.gameObject.SendMessage(message, ca, SendMessageOptions.DontRequireReceiver);
+        }
+
+        // ---- toggle: a tap on a Toggle ----
+
+        static void Toggle(string path)
+        {
+            UnityEngine.UI.Toggle toggle = Live(typeof(UnityEngine.UI.Toggle), path).Cast<UnityEngine.UI.Toggle>()
+                .OrderBy(t => t.gameObject.activeInHierarchy ? 0 : 1).FirstOrDefault();
+            if (toggle == null)
+            {
+                Console.Out.WriteLine("no live Toggle at " + path);
+                return;
+            }
+            // As a tap: flips isOn (raising onValueChanged) when the toggle is active and interactable.
+            toggle.OnPointerClick(null);
+            Console.Out.WriteLine(PathOf(toggle.gameObject) + ".isOn = " + toggle.isOn);
         }
 
         // Words split on spaces; "double quotes" keep spaces inside one word.

@@ -16,6 +16,16 @@ namespace Player
 
         static int Main(string[] args)
         {
+            // The Player runs as the phone it stands in for: Android, or iOS with GAME_PLATFORM=IPhonePlayer.
+            string platform = Environment.GetEnvironmentVariable("GAME_PLATFORM");
+            if (!string.IsNullOrEmpty(platform) && platform != "Android" && platform != "IPhonePlayer")
+            {
+                Console.Error.WriteLine("[Player] GAME_PLATFORM=" + platform + " refused: the Player runs as Android (the default) or IPhonePlayer");
+                return 2;
+            }
+            Engine.Platform = platform == "IPhonePlayer" ? RuntimePlatform.IPhonePlayer : RuntimePlatform.Android;
+            // The sounds the game plays are printed.
+            AudioController.Verbose = true;
             try
             {
                 Scenes.Register();
@@ -48,11 +58,19 @@ namespace Player
         // ---- issue 9: the game server stand-in ----
         // The game server stand-in (stubs/GameServer) on 127.0.0.1, keeping its accounts beside the save
         // data; GAME_SERVER_URL points the game's ServerURL and error-log URL at it before the first
-        // scene loads.
+        // scene loads. Set already (another Player's server), it is used and no server starts here.
         static void StartGameServer()
         {
+            string url = Environment.GetEnvironmentVariable("GAME_SERVER_URL");
+            if (!string.IsNullOrEmpty(url))
+            {
+                Console.Out.WriteLine("[Player] game server: " + url + " (already running)");
+                return;
+            }
             GameServer.Server server = new GameServer.Server(0, System.IO.Path.Combine(Application.persistentDataPath, "GameServer.json")).Start();
+            server.ErrorLogged += log => Console.Out.WriteLine("[GameServer] error log: " + log);
             Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
+            Console.Out.WriteLine("[Player] game server: " + server.BaseUrl + " (a second Player joins it with GAME_SERVER_URL=" + server.BaseUrl + ")");
         }
 
         static void RunPiped()
@@ -136,7 +154,11 @@ namespace Player
             {
                 try
                 {
-                    Engine.Step();
+                    // In the background (pause) the player steps no frames; real time still passes.
+                    if (!Commands.Paused)
+                    {
+                        Engine.Step();
+                    }
                 }
                 catch (Exception ex)
                 {

@@ -1,20 +1,14 @@
-// Stand-in for InControl (input manager with on-screen touch controls): this machine has no input device, so sticks read zero and unpressed.
+// Stand-in for InControl (input manager with on-screen touch controls): this machine has no input device; the sticks read what the Player's `stick` command holds (zero and unpressed until then).
 using UnityEngine;
 
 namespace InControl
 {
     public class TwoAxisInputControl
     {
-        // No device moves the stick here.
-        public float X
-        {
-            get { return 0f; }
-        }
+        // Set by the host (the Player's `stick` command), not by a device.
+        public float X { get; set; }
 
-        public float Y
-        {
-            get { return 0f; }
-        }
+        public float Y { get; set; }
 
         public bool IsPressed
         {

@@ -11,8 +11,8 @@ namespace UnityEngine
     public static class Engine
     {
         public static float FrameSeconds = 1f / 30f;
-        // What Application.platform reports: neither Android nor iPhone, so the mobile-only branches
-        // stay off; a test may set another platform (Reset puts it back).
+        // What Application.platform reports. The Player sets the phone it runs as (Android or iPhone); the tests
+        // keep neither, so the mobile-only branches stay off, or set another platform (Reset puts it back).
         public static RuntimePlatform Platform = RuntimePlatform.LinuxPlayer;
         public static bool QuitRequested { get; private set; }
         public static readonly List<Exception> Exceptions = new List<Exception>();

@@ -51,15 +51,34 @@ namespace UnityEngine
 
     public enum TouchScreenKeyboardType { Default = 0, ASCIICapable = 1, NumbersAndPunctuation = 2, URL = 3, NumberPad = 4, PhonePad = 5, NamePhonePad = 6, EmailAddress = 7, Social = 9, Search = 10 }
 
+    // A keyboard stays open until the host types into it: the Player's `keyboard <text>` sets Typed, which the
+    // open keyboard (or the next one opened) returns when it closes.
     public class TouchScreenKeyboard
     {
         public enum Status { Visible, Done, Canceled, LostFocus }
 
+        public static string Typed;
+        bool closed;
+
         public string text { get; set; }
         public bool active { get; set; }
-        public bool done => true;
+
+        public bool done
+        {
+            get
+            {
+                if (!closed && Typed != null)
+                {
+                    text = Typed;
+                    Typed = null;
+                    closed = true;
+                }
+                return closed;
+            }
+        }
+
         public bool wasCanceled => false;
-        public Status status => Status.Done;
+        public Status status => done ? Status.Done : Status.Visible;
         public static bool hideInput { get; set; }
         public static bool isSupported => false;
         public static bool visible => false;
