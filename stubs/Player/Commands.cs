@@ -460,7 +460,7 @@ namespace Player
             return go.name == name || ("/" + PathOf(go)).EndsWith("/" + name, StringComparison.Ordinal);
         }
 
-        // ---- list: each live object of a type, by the path a target can name ----
+        // ---- list: each live object of a type, by the path a target can name, and where it stands ----
 
         static void List(string target)
         {
@@ -476,7 +476,9 @@ namespace Player
             {
                 string path = PathOf(c.gameObject);
                 int k = Nth(seen, path);
-                Console.Out.WriteLine("  " + type.Name + "@" + path + (k > 1 ? "#" + k : "") + (c.gameObject.activeInHierarchy ? "" : "  (inactive)"));
+                Vector3 pos = c.transform.position;
+                Console.Out.WriteLine("  " + type.Name + "@" + path + (k > 1 ? "#" + k : "") + (c.gameObject.activeInHierarchy ? "" : "  (inactive)")
+                    + string.Format(CultureInfo.InvariantCulture, "  at ({0:0.##}, {1:0.##}, {2:0.##})", pos.x, pos.y, pos.z));
             }
         }
 
