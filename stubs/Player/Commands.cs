@@ -13,7 +13,7 @@ namespace Player
     public static class Commands
     {
         public const string Help = "press <Type>[@<name>].<Method> [arg] (or <Type>[@<name>].<Method> [arg]), type <Type>[@<name>][.<field>] <text>, "
-            + "list <Type>, touch <A> <B> [enter|stay|exit], stick <x> <y>, keyboard <text>, toggle <path>, "
+            + "list <Type>[@<name>], touch <A> <B> [enter|stay|exit], stick <x> <y>, keyboard <text>, toggle <path>, "
             + "step <frames>, wait <seconds>, screen, pause, resume, quit";
 
         // Between pause and resume the app is in the background: the host steps no frames.
