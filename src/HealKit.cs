@@ -49,7 +49,7 @@ public class HealKit : Photon.PunBehaviour {
         if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
             transform.SetParent(GamePlay.Instance.groundItemManager.HealKitPos);
-            // In PVE the first instantiation value is a Vector3 local to HealKitPos, and the heal
+            // In FFA rooms the first instantiation value is a Vector3 local to HealKitPos, and the heal
             // amount is element 1 of the healkit balance row.
             transform.localPosition = (Vector3)this.photonView.instantiationData[0];
             transform.localEulerAngles = Vector3.zero;

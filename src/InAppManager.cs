@@ -244,7 +244,6 @@ public class InAppManager : MonoBehaviour, IStoreListener
     public void OnInitializeFailed(InitializationFailureReason reason)
     {
         // Purchasing set-up has not succeeded. Check error for reason.
-        Debug.Log("OnInitializeFailed InitializationFailureReason:" + reason);
     }
 
     public PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs args)

@@ -9,7 +9,7 @@ using MiniGame;
 using UnityEngine;
 
 public class NetworkManager : MonoBehaviour {
-    private static ObscuredString ServerURL => Environment.GetEnvironmentVariable("GAME_SERVER_URL") is string u ? u + "MiniGame_Protocol.aspx" : "http://game-server.example/MiniGame_Protocol.aspx";
+    private static ObscuredString ServerURL => (Environment.GetEnvironmentVariable("GAME_SERVER_URL") ?? "http://game-server.example/") + "MiniGame_Protocol.aspx";
 
     [System.NonSerialized]
     public bool IsSendProtocol = false;

@@ -36,7 +36,7 @@ public class StarPoint : MonoBehaviour
     //------------------------------------------------------------
     public void OnTriggerEnter(Collider other)
     {
-        // Only Normal rooms keep the ground item star point count; the team branches despawn
+        // Only FFA rooms keep the ground item star point count; the team branches despawn
         // without calling SubCount_StarPoint.
         if (GamePlay.Instance.ca106_NetworkManager.JoinRoomType == CA106_NetworkManager.RoomType.FFA)
         {
