@@ -70,28 +70,6 @@ public class EmptyBodyTests : GameSession
     }
 
     [Fact]
-    public void FreeGoldIsCreditedOncePerCooldown()
-    {
-        GameStart gs = Launch(GameFixture.NewDataPath());
-        Main_FreeGold freeGold = Main.Instance.main_Bottom_Panel.main_Shop_Panel.main_FreeGold;
-        double coin = gs.localDataManager.GetCoin();
-        double reward = double.Parse(gs.balanceDataManager.GetData("freeRewardGold"));
-
-        freeGold.Click_Button_Free();
-        StepUntil(() => true);
-
-        Assert.Equal(coin + reward, gs.localDataManager.GetCoin());
-        Assert.True(Main.Instance.main_RewardGold.gameObject.activeSelf, "the reward popup did not show");
-        Assert.True(freeGold.Button_Free_CoolTime.activeSelf, "the free button did not go into its cooldown");
-        Assert.False(freeGold.Button_Free.activeSelf);
-
-        // Within the cooldown the server refuses, and nothing more is credited.
-        freeGold.Click_Button_Free();
-        StepUntil(() => true);
-        Assert.Equal(coin + reward, gs.localDataManager.GetCoin());
-    }
-
-    [Fact]
     public void UpgradeTabsShowTheGoldAndTheGearTabOpens()
     {
         GameStart gs = Launch(GameFixture.NewDataPath());

@@ -5,6 +5,9 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
+// The engine is one static player loop: tests must not run at the same time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 public static class GameFixture
 {
     public const string SceneName = "GameStart_Game_021";

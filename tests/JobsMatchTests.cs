@@ -99,6 +99,9 @@ public class JobsMatchTests : GameSession
         Engine.StepSeconds(2);
 
         Assert.Equal(CA106_NetworkManager.RoomType.Team3v3, Play.ca106_NetworkManager.JoinRoomType);
+        // No 3v3 room was open: the one created takes six and carries this player's ladder score.
+        Assert.Equal(6, PhotonNetwork.room.MaxPlayers);
+        Assert.Equal(Play.ca106_NetworkManager.MySumLevel().ToString(), PhotonNetwork.room.CustomProperties["Level_" + PhotonNetwork.player.ID]);
         Assert.True(Main.Instance.main_SearchingForPlayers.gameObject.activeSelf);
         Assert.Equal(TeamBattleManager.State.Ready, Play.teamBattleManager.CurrentState);
         Assert.Empty(Engine.Exceptions);
@@ -129,6 +132,7 @@ public class JobsMatchTests : GameSession
         Assert.Equal("4", PhotonNetwork.room.CustomProperties["MapSize"]);
         Assert.Equal(7f, Play.MapPos.localScale.x, 3);
         Assert.True(Play.masterClientManager.FFA_LastMode);
+        Assert.Equal(GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), "InGame_Danger").Localization_Data, Play.gameMessageText.messageText.text);
         Assert.Single(Ais());
         Assert.True(server.ErrorLogs.Count == 0, string.Join("\n", server.ErrorLogs));
         Assert.Empty(Engine.Exceptions);

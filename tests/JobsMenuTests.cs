@@ -139,6 +139,10 @@ public class JobsMenuTests : GameSession
         Assert.Equal(coin + 500, game.localDataManager.GetCoin());
         Assert.Equal("<b>500</b>", Main.Instance.main_RewardGold.Text_RewardGold.text);
         Assert.True(Main.Instance.main_Bottom_Panel.main_Shop_Panel.main_FreeGold.Button_Free_CoolTime.activeSelf);
+        // Within the cooldown the server refuses, and nothing more is credited.
+        Main.Instance.main_Bottom_Panel.main_Shop_Panel.Click_GetFreeGold();
+        StepUntil(() => true);
+        Assert.Equal(coin + 500, game.localDataManager.GetCoin());
         Assert.Empty(Engine.Exceptions);
     }
 

@@ -56,6 +56,7 @@ public class JobsShopTests : GameSession
         StepUntil(() => error.gameObject.activeSelf);
 
         Assert.Equal(0, Game.localDataManager.GetJewel());
+        Assert.Equal(0, Game.localDataManager.GetInappUser());
         Assert.Empty(Engine.Exceptions);
         Assert.Empty(server.ErrorLogs);
     }

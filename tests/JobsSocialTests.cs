@@ -296,6 +296,10 @@ public class JobsSocialTests : GameSession
         clanMate.Client.PublishMessage("Knights", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Welcome!")));
         Engine.StepFrames(2);
         Assert.Equal("Welcome!", joined.scrollList_Note[joined.scrollList_Note.Count - 1].Text);
+        Main.Instance.ca106_ChatManager.PublishMessage("Hello all");
+        StepUntil(() => true);
+        Assert.Equal(game.instantDeviceID.GetNickName(), joined.scrollList_Note[joined.scrollList_Note.Count - 1].NickName);
+        Assert.Equal("Hello all", joined.scrollList_Note[joined.scrollList_Note.Count - 1].Text);
 
         joined.Leave();
         Main.Instance.uiPopUpManager.main_ClanLeave_Panel.Click_OK();

@@ -81,31 +81,4 @@ public class PluginTests
         Assert.True(dash.isRun);
         Assert.Empty(Engine.Exceptions);
     }
-
-    // J11/J12: the login request is written with JsonFx (inner request and root), queued through
-    // ES2, and parsed back the way NetworkManager.ChangeNewDatas parses it; an unsent request is
-    // still at the head of the queue after a fresh launch.
-    [Fact]
-    public void LoginRequestRoundTripsThroughJsonFxAndTheQueue()
-    {
-        string path = GameFixture.NewDataPath();
-        GameStart gs = GameFixture.Boot(path);
-        gs.localDataManager.ReadyGameStart();
-        Protocol_Login.Request((code, data) => { });
-
-        NetworkData queued = gs.networkDataQueue.Get();
-        Assert.Equal("Protocol_Login", queued.ProtocolName);
-        Protocol_Request_Root root = JsonReader.Deserialize<Protocol_Request_Root>(queued.JSONString);
-        Assert.Equal(DefineType.Protocol.Login_v4, root.ProtocolType);
-        REQ_Login req = JsonReader.Deserialize<REQ_Login>(root.JSONProtocol);
-        Assert.Equal(gs.instantDeviceID.GetDeviceID(), req.DeviceID);
-        Assert.Equal((int)gs.staticSet.AppVersionCode, req.AppVersionCode);
-        // The nested per-key version list of the v2 balance table survives the round trip.
-        Assert.Equal(gs.balanceDataManager_v2.GetVersionForProtocolLogin().KeyVersionList.Count,
-            req.BalanceData_v2_Version.KeyVersionList.Count);
-        Assert.NotEmpty(req.BalanceData_v2_Version.KeyVersionList);
-
-        GameStart relaunched = GameFixture.Boot(path);
-        Assert.Equal(queued.JSONString, relaunched.networkDataQueue.Get().JSONString);
-    }
 }

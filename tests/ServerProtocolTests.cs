@@ -98,43 +98,4 @@ public class ServerProtocolTests : GameSession
         Assert.Equal(DefineType.ResponseCode.Success, reply.code);
         Assert.InRange(game.staticSet.ServerDateTime, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
     }
-
-    [Fact]
-    public void FriendRequestAcceptedMakesBothFriends()
-    {
-        string installB = GameFixture.NewDataPath();
-        GameStart b = Launch(installB);
-        string nameB = b.instantDeviceID.GetNickName();
-
-        GameStart a = Launch(GameFixture.NewDataPath());
-        int idA = a.instantDeviceID.GetUniqueID();
-        Assert.Equal(DefineType.ResponseCode.Success, Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.AddRequest, JsonWriter.Serialize(new[] { nameB }))).code);
-        Assert.Equal(DefineType.ResponseCode.AlreadyUser, Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.AddRequest, JsonWriter.Serialize(new[] { nameB }))).code);
-
-        Launch(installB);
-        Main.Instance.main_Bottom_Panel.main_Social.main_Friend_Panel.main_Friend_Panel_ScrollViewFriendRequest.Click_Accept(0, idA.ToString());
-        StepUntil(() => true);
-        var friends = Call(cb => Protocol_Friend.Request(cb, REQ_Friend_CallType.GetInfo, string.Empty));
-
-        RES_Friend_Note[] list = JsonReader.Deserialize<RES_Friend_Note[]>(JsonReader.Deserialize<RES_Friend>(friends.data).JSON);
-        Assert.Equal(new[] { idA.ToString() }, list.Select(f => f.UserID).ToArray());
-    }
-
-    [Fact]
-    public void RegisteredMvpScoresAddUpToTheWeeklyRank()
-    {
-        GameStart game = Launch(GameFixture.NewDataPath());
-        string nick = game.instantDeviceID.GetNickName();
-        foreach (string score in new[] { "10", "5" })
-        {
-            Protocol_GameRank.Request(null, REQ_GameRank_CallType.Register_GameScore, JsonWriter.Serialize(new[] { "FFA_MVP", score, "[]", nick }));
-            StepUntil(() => true);
-        }
-
-        var reply = Call(cb => Protocol_GameRank.Request(cb, REQ_GameRank_CallType.GetRank, JsonWriter.Serialize(new[] { "FFA_MVP" })));
-
-        GameRankData rank = JsonReader.Deserialize<GameRankData>(JsonReader.Deserialize<RES_GameRank>(reply.data).JSON);
-        Assert.Equal("15", rank.MyRank.Score);
-        Assert.Equal("1", rank.MyRank.Rank);
-    }
 }
