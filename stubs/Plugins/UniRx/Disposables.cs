@@ -1,7 +1,5 @@
-// Stand-in for UniRx disposables: Disposable.Empty/Create, CompositeDisposable and AddTo (dispose with an engine object).
+// Stand-in for UniRx disposables: Disposable.Empty/Create and AddTo (dispose with an engine object).
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using UniRx.Triggers;
 using UnityEngine;
 
@@ -42,97 +40,8 @@ namespace UniRx
         }
     }
 
-    public sealed class CompositeDisposable : ICollection<IDisposable>, IDisposable
-    {
-        readonly List<IDisposable> items = new List<IDisposable>();
-
-        public bool IsDisposed { get; private set; }
-
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
-        public bool IsReadOnly
-        {
-            get { return false; }
-        }
-
-        public CompositeDisposable(params IDisposable[] disposables)
-        {
-            items.AddRange(disposables);
-        }
-
-        // Added after Dispose, an item is disposed at once.
-        public void Add(IDisposable item)
-        {
-            if (IsDisposed)
-            {
-                item.Dispose();
-                return;
-            }
-            items.Add(item);
-        }
-
-        public bool Remove(IDisposable item)
-        {
-            bool removed = items.Remove(item);
-            if (removed)
-            {
-                item.Dispose();
-            }
-            return removed;
-        }
-
-        public void Clear()
-        {
-            IDisposable[] copy = items.ToArray();
-            items.Clear();
-            foreach (IDisposable d in copy)
-            {
-                d.Dispose();
-            }
-        }
-
-        public void Dispose()
-        {
-            if (IsDisposed)
-            {
-                return;
-            }
-            IsDisposed = true;
-            Clear();
-        }
-
-        public bool Contains(IDisposable item)
-        {
-            return items.Contains(item);
-        }
-
-        public void CopyTo(IDisposable[] array, int arrayIndex)
-        {
-            items.CopyTo(array, arrayIndex);
-        }
-
-        public IEnumerator<IDisposable> GetEnumerator()
-        {
-            return items.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-    }
-
     public static class DisposableExtensions
     {
-        public static T AddTo<T>(this T disposable, ICollection<IDisposable> container) where T : IDisposable
-        {
-            container.Add(disposable);
-            return disposable;
-        }
-
         public static T AddTo<T>(this T disposable, Component component) where T : IDisposable
         {
             if (component == null)

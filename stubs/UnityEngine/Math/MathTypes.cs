@@ -294,49 +294,6 @@ namespace UnityEngine
         public static Color Lerp(Color x, Color y, float t) => LerpUnclamped(x, y, Mathf.Clamp01(t));
         public static Color LerpUnclamped(Color x, Color y, float t) => new Color(x.r + (y.r - x.r) * t, x.g + (y.g - x.g) * t, x.b + (y.b - x.b) * t, x.a + (y.a - x.a) * t);
 
-        public static Color HSVToRGB(float h, float s, float v)
-        {
-            if (s == 0f)
-            {
-                return new Color(v, v, v);
-            }
-            h = (h % 1f + 1f) % 1f * 6f;
-            int i = (int)Math.Floor(h);
-            float f = h - i, p = v * (1f - s), q = v * (1f - s * f), t = v * (1f - s * (1f - f));
-            switch (i)
-            {
-                case 0: return new Color(v, t, p);
-                case 1: return new Color(q, v, p);
-                case 2: return new Color(p, v, t);
-                case 3: return new Color(p, q, v);
-                case 4: return new Color(t, p, v);
-                default: return new Color(v, p, q);
-            }
-        }
-
-        public static void RGBToHSV(Color c, out float h, out float s, out float v)
-        {
-            float max = Math.Max(c.r, Math.Max(c.g, c.b)), min = Math.Min(c.r, Math.Min(c.g, c.b)), d = max - min;
-            v = max;
-            s = max == 0f ? 0f : d / max;
-            if (d == 0f)
-            {
-                h = 0f;
-            }
-            else if (max == c.r)
-            {
-                h = ((c.g - c.b) / d + 6f) % 6f / 6f;
-            }
-            else if (max == c.g)
-            {
-                h = ((c.b - c.r) / d + 2f) / 6f;
-            }
-            else
-            {
-                h = ((c.r - c.g) / d + 4f) / 6f;
-            }
-        }
-
         public static Color operator +(Color x, Color y) => new Color(x.r + y.r, x.g + y.g, x.b + y.b, x.a + y.a);
         public static Color operator -(Color x, Color y) => new Color(x.r - y.r, x.g - y.g, x.b - y.b, x.a - y.a);
         public static Color operator *(Color x, Color y) => new Color(x.r * y.r, x.g * y.g, x.b * y.b, x.a * y.a);
@@ -637,8 +594,6 @@ namespace UnityEngine
         public static Vector3 insideUnitSphere => onUnitSphere * (float)Math.Pow(rng.NextDouble(), 1.0 / 3.0);
 
         public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
-
-        public static Color ColorHSV() => Color.HSVToRGB(value, value, value);
     }
 
     [Serializable]

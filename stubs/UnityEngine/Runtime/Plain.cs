@@ -311,43 +311,6 @@ namespace UnityEngine
         public SpriteDrawMode drawMode { get; set; }
     }
 
-    public sealed class LineRenderer : Renderer
-    {
-        Vector3[] points = new Vector3[0];
-
-        public int positionCount
-        {
-            get { return points.Length; }
-            set { Array.Resize(ref points, value); }
-        }
-
-        public float startWidth { get; set; } = 1f;
-        public float endWidth { get; set; } = 1f;
-        public float widthMultiplier { get; set; } = 1f;
-        public Color startColor { get; set; } = Color.white;
-        public Color endColor { get; set; } = Color.white;
-        public bool useWorldSpace { get; set; } = true;
-        public bool loop { get; set; }
-
-        public void SetPosition(int index, Vector3 position) => points[index] = position;
-        public Vector3 GetPosition(int index) => points[index];
-
-        public void SetPositions(Vector3[] positions)
-        {
-            points = (Vector3[])positions.Clone();
-        }
-
-        [Obsolete]
-        public void SetVertexCount(int count) => positionCount = count;
-
-        [Obsolete]
-        public void SetWidth(float start, float end)
-        {
-            startWidth = start;
-            endWidth = end;
-        }
-    }
-
     public sealed class TrailRenderer : Renderer
     {
         public float time { get; set; } = 5f;
@@ -370,52 +333,6 @@ namespace UnityEngine
         public Color color { get; set; } = Color.white;
         public int fontSize { get; set; }
         public Font font { get; set; }
-    }
-
-    public class AnimationCurve
-    {
-        public Keyframe[] keys { get; set; }
-
-        public AnimationCurve(params Keyframe[] keys)
-        {
-            this.keys = keys ?? new Keyframe[0];
-        }
-
-        public float Evaluate(float time)
-        {
-            if (keys.Length == 0)
-            {
-                return 0f;
-            }
-            if (time <= keys[0].time)
-            {
-                return keys[0].value;
-            }
-            for (int i = 1; i < keys.Length; i++)
-            {
-                if (time <= keys[i].time)
-                {
-                    Keyframe a = keys[i - 1], b = keys[i];
-                    return Mathf.Lerp(a.value, b.value, (time - a.time) / Math.Max(1e-6f, b.time - a.time));
-                }
-            }
-            return keys[keys.Length - 1].value;
-        }
-
-        public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd) => new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) => Linear(timeStart, valueStart, timeEnd, valueEnd);
-    }
-
-    public struct Keyframe
-    {
-        public float time;
-        public float value;
-
-        public Keyframe(float time, float value)
-        {
-            this.time = time;
-            this.value = value;
-        }
     }
 
     public struct AnimatorStateInfo
@@ -485,84 +402,6 @@ namespace UnityEngine
         {
         }
     }
-
-    public sealed class AnimationState
-    {
-        public string name { get; set; }
-        public float speed { get; set; } = 1f;
-        public float time { get; set; }
-        public float normalizedTime { get; set; }
-        public float length { get; set; } = 1f;
-        public WrapMode wrapMode { get; set; }
-        public AnimationClip clip { get; set; }
-    }
-
-    public sealed class Animation : Behaviour, System.Collections.IEnumerable
-    {
-        readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
-        string playing;
-
-        public AnimationClip clip { get; set; }
-        public bool playAutomatically { get; set; } = true;
-        public WrapMode wrapMode { get; set; }
-        public bool isPlaying => playing != null;
-
-        public AnimationState this[string name]
-        {
-            get
-            {
-                if (!states.TryGetValue(name, out AnimationState s))
-                {
-                    s = new AnimationState { name = name };
-                    states[name] = s;
-                }
-                return s;
-            }
-        }
-
-        public bool Play() => Play(clip != null ? clip.name : "");
-
-        public bool Play(string animation)
-        {
-            playing = animation;
-            return true;
-        }
-
-        public bool Play(PlayMode mode) => Play();
-        public bool Play(string animation, PlayMode mode) => Play(animation);
-        public void CrossFade(string animation) => Play(animation);
-        public void CrossFade(string animation, float fadeLength) => Play(animation);
-        public AnimationState PlayQueued(string animation) => this[animation];
-        public bool IsPlaying(string name) => playing == name;
-
-        public void Stop()
-        {
-            playing = null;
-        }
-
-        public void Stop(string name)
-        {
-            if (playing == name)
-            {
-                playing = null;
-            }
-        }
-
-        public void Rewind()
-        {
-        }
-
-        public void Sample()
-        {
-        }
-
-        public void AddClip(AnimationClip c, string newName) => this[newName].clip = c;
-        public int GetClipCount() => states.Count;
-        public AnimationClip GetClip(string name) => states.TryGetValue(name, out AnimationState s) ? s.clip : null;
-        public System.Collections.IEnumerator GetEnumerator() => states.Values.GetEnumerator();
-    }
-
-    public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
     public enum ParticleSystemStopBehavior { StopEmittingAndClear = 0, StopEmitting = 1 }
     public enum ParticleSystemSimulationSpace { Local = 0, World = 1, Custom = 2 }
@@ -676,58 +515,6 @@ namespace UnityEngine
         public bool IsAlive(bool withChildren) => playing;
     }
 
-    public sealed class AudioListener : Behaviour
-    {
-        public static float volume { get; set; } = 1f;
-        public static bool pause { get; set; }
-    }
-
-    public sealed class AudioSource : Behaviour
-    {
-        bool playing;
-
-        public AudioClip clip { get; set; }
-        public float volume { get; set; } = 1f;
-        public float pitch { get; set; } = 1f;
-        public bool loop { get; set; }
-        public bool mute { get; set; }
-        public bool playOnAwake { get; set; } = true;
-        public float time { get; set; }
-        public float spatialBlend { get; set; }
-        public int priority { get; set; } = 128;
-        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
-        public bool isPlaying => playing && enabled;
-
-        public void Play() => playing = true;
-        public void Play(ulong delay) => playing = true;
-        public void PlayDelayed(float delay) => playing = true;
-        public void Stop() => playing = false;
-        public void Pause() => playing = false;
-        public void UnPause() => playing = true;
-
-        public void PlayOneShot(AudioClip c)
-        {
-        }
-
-        public void PlayOneShot(AudioClip c, float volumeScale)
-        {
-        }
-
-        public static void PlayClipAtPoint(AudioClip c, Vector3 position)
-        {
-        }
-
-        public static void PlayClipAtPoint(AudioClip c, Vector3 position, float volume)
-        {
-        }
-    }
-
-    public static class AudioSettings
-    {
-        public static double dspTime => Time.realtimeSinceStartup;
-        public static int outputSampleRate => 44100;
-    }
-
     public static class Gizmos
     {
         public static Color color { get; set; } = Color.white;
@@ -805,11 +592,6 @@ namespace UnityEngine.Audio
         }
 
         public bool GetFloat(string name, out float value) => values.TryGetValue(name, out value);
-    }
-
-    public class AudioMixerGroup : Object
-    {
-        public AudioMixer audioMixer { get; set; }
     }
 
     public class AudioMixerSnapshot : Object

@@ -123,33 +123,6 @@ namespace UnityEngine.SocialPlatforms
 
 namespace UnityEngine
 {
-    public class WWWForm
-    {
-        readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-
-        public void AddField(string fieldName, string value) => fields.Add(new KeyValuePair<string, string>(fieldName, value));
-        public void AddField(string fieldName, int i) => AddField(fieldName, i.ToString());
-
-        public byte[] data
-        {
-            get
-            {
-                StringBuilder sb = new StringBuilder();
-                foreach (KeyValuePair<string, string> kv in fields)
-                {
-                    if (sb.Length > 0)
-                    {
-                        sb.Append('&');
-                    }
-                    sb.Append(Uri.EscapeDataString(kv.Key)).Append('=').Append(Uri.EscapeDataString(kv.Value ?? ""));
-                }
-                return Encoding.UTF8.GetBytes(sb.ToString());
-            }
-        }
-
-        public Dictionary<string, string> headers => new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } };
-    }
-
     // Legacy WWW: the request runs synchronously when made (file:// and http(s)://), so it is done at once.
     public class WWW : CustomYieldInstruction, IDisposable
     {
@@ -175,10 +148,6 @@ namespace UnityEngine
         }
 
         public WWW(string url) : this(url, (byte[])null)
-        {
-        }
-
-        public WWW(string url, WWWForm form) : this(url, form?.data)
         {
         }
 

@@ -327,29 +327,10 @@ namespace UnityEngine.UI
         }
 
         bool m_IsOn;
-        ToggleGroup m_Group;
 
         public ToggleTransition toggleTransition = ToggleTransition.Fade;
         public Graphic graphic;
         public ToggleEvent onValueChanged = new ToggleEvent();
-
-        public ToggleGroup group
-        {
-            get { return m_Group; }
-            set
-            {
-                m_Group?.UnregisterToggle(this);
-                m_Group = value;
-                if (m_Group != null)
-                {
-                    m_Group.RegisterToggle(this);
-                    if (m_IsOn)
-                    {
-                        m_Group.NotifyToggleOn(this);
-                    }
-                }
-            }
-        }
 
         public bool isOn
         {
@@ -368,15 +349,7 @@ namespace UnityEngine.UI
             {
                 return;
             }
-            if (!value && m_Group != null && !m_Group.allowSwitchOff && m_Group.ActiveToggles().All(t => t == this) && m_Group.isActiveAndEnabled)
-            {
-                return;
-            }
             m_IsOn = value;
-            if (value && m_Group != null)
-            {
-                m_Group.NotifyToggleOn(this, notify);
-            }
             if (graphic != null)
             {
                 graphic.enabled = value;
@@ -398,67 +371,6 @@ namespace UnityEngine.UI
         public virtual void OnSubmit(BaseEventData eventData)
         {
             OnPointerClick(null);
-        }
-    }
-
-    public class ToggleGroup : UIBehaviour
-    {
-        readonly List<Toggle> toggles = new List<Toggle>();
-
-        public bool allowSwitchOff;
-
-        internal void RegisterToggle(Toggle t)
-        {
-            if (!toggles.Contains(t))
-            {
-                toggles.Add(t);
-            }
-        }
-
-        internal void UnregisterToggle(Toggle t)
-        {
-            toggles.Remove(t);
-        }
-
-        internal void NotifyToggleOn(Toggle on, bool notify = true)
-        {
-            foreach (Toggle t in toggles.ToArray())
-            {
-                if (t != on && t.isOn)
-                {
-                    if (notify)
-                    {
-                        bool keep = allowSwitchOff;
-                        allowSwitchOff = true;
-                        t.isOn = false;
-                        allowSwitchOff = keep;
-                    }
-                    else
-                    {
-                        t.SetIsOnWithoutNotify(false);
-                    }
-                }
-            }
-        }
-
-        public void NotifyToggleOn(Toggle toggle)
-        {
-            NotifyToggleOn(toggle, true);
-        }
-
-        public bool AnyTogglesOn() => toggles.Any(t => t != null && t.isOn);
-
-        public IEnumerable<Toggle> ActiveToggles() => toggles.Where(t => t != null && t.isOn);
-
-        public void SetAllTogglesOff()
-        {
-            bool keep = allowSwitchOff;
-            allowSwitchOff = true;
-            foreach (Toggle t in toggles.ToArray())
-            {
-                t.isOn = false;
-            }
-            allowSwitchOff = keep;
         }
     }
 
