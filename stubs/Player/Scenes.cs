@@ -20,6 +20,8 @@ namespace Player
         {
             typeof(GameStart),
             typeof(CA106ErrorManager),
+            // The anti-cheat detector (no field holds it): a detection calls its FindHack.
+            typeof(AntiCheatManager),
         };
 
         // Roots of Main_Game_021: Main, GamePlay and GameScripts find themselves by name, and
@@ -43,6 +45,8 @@ namespace Player
             typeof(Button_GameChat_Down),
             // The main menu's idle touch area: no field holds it; while it is enabled the idle coin income runs.
             typeof(IdleTouchArea),
+            // The main menu's gold label (no field holds it): it reads the coins each time the menu shows.
+            typeof(Text_Gold),
         };
 
         // Panels and popups a scene holds inactive: each one's Show (SetEnable for the in-game HUDs,
@@ -103,7 +107,7 @@ namespace Player
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "fonts", 1);
             Engine.RegisterArraySize(typeof(LocalizationDataManager), "tmProFonts", 1);
             // The clan chat's cell prefab carries the note row script.
-            Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab_Note", typeof(ItemClanNote));
+            CellPrefab(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab_Note", typeof(ItemClanNote));
             // The six jewel spawn groups of the map (GroundItemManager counts six jewel kinds).
             Engine.RegisterArraySize(typeof(GroundItemManager), "JewelPos", 6);
             // The shop's twelve crystal (jewel) items, switched by Main_Shop_Panel.CheckSaleEvent.
@@ -115,11 +119,11 @@ namespace Player
             }
             // The upgrade tabs' and item popups' row prefabs carry their row scripts (Item_Spinner, Item_AuraParts,
             // Item_Material, Item_SelectEquipment, Item_Aura_RankUp).
-            Engine.RegisterFieldType(typeof(Main_Upgrade_Spinner), "cellViewPrefab", typeof(Item_Spinner));
-            Engine.RegisterFieldType(typeof(Main_Upgrade_Character), "cellViewPrefab", typeof(Item_AuraParts));
-            Engine.RegisterFieldType(typeof(Main_Upgrade_Material), "cellViewPrefab", typeof(Item_Material));
-            Engine.RegisterFieldType(typeof(Main_SelectEquipment), "cellViewPrefab", typeof(Item_SelectEquipment));
-            Engine.RegisterFieldType(typeof(Main_AuraRankUp), "cellViewPrefab", typeof(Item_Aura_RankUp));
+            CellPrefab(typeof(Main_Upgrade_Spinner), "cellViewPrefab", typeof(Item_Spinner));
+            CellPrefab(typeof(Main_Upgrade_Character), "cellViewPrefab", typeof(Item_AuraParts));
+            CellPrefab(typeof(Main_Upgrade_Material), "cellViewPrefab", typeof(Item_Material));
+            CellPrefab(typeof(Main_SelectEquipment), "cellViewPrefab", typeof(Item_SelectEquipment));
+            CellPrefab(typeof(Main_AuraRankUp), "cellViewPrefab", typeof(Item_Aura_RankUp));
             // Each row's per-slot arrays: four slots for spinner/aura/equipment rows (itemCount = 4), five for
             // material rows (itemCount = 5), one for the aura rank-up sacrifice row (itemCount = 1).
             foreach (string field in new[] { "Items", "ItemCounts", "Lv", "GradeImages", "Icons", "Grade_Back_Images", "Selected", "sliders",
@@ -134,24 +138,24 @@ namespace Player
             {
                 Engine.RegisterArraySize(typeof(Item_Material), field, 5);
             }
-            // The item popups' stat lines, one per status (StaticSet.MaxStatusCount = 10).
-            foreach (Type popup in new[] { typeof(Main_SpinnerInformation), typeof(Main_AuraInformation), typeof(Main_SpinnerBuy) })
+            // The item popups' and the upgrade page's stat lines, one per status (StaticSet.MaxStatusCount = 10).
+            foreach (Type popup in new[] { typeof(Main_SpinnerInformation), typeof(Main_AuraInformation), typeof(Main_SpinnerBuy), typeof(Main_UpGrade_UserInfo) })
             {
                 Engine.RegisterArraySize(popup, "Status_Normal_Texts", 10);
                 Engine.RegisterArraySize(popup, "Status_Up_Texts", 10);
             }
             // The friend, request and recent-player lists' cell prefabs carry their row scripts (the delegates cast to them).
-            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendList), "cellViewPrefab", typeof(FriendItem));
-            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendRequest), "cellViewPrefab", typeof(Item_FriendRequest));
-            Engine.RegisterFieldType(typeof(Main_Friend_Panel_ScrollViewFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
-            Engine.RegisterFieldType(typeof(Main_InGameFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
+            CellPrefab(typeof(Main_Friend_Panel_ScrollViewFriendList), "cellViewPrefab", typeof(FriendItem));
+            CellPrefab(typeof(Main_Friend_Panel_ScrollViewFriendRequest), "cellViewPrefab", typeof(Item_FriendRequest));
+            CellPrefab(typeof(Main_Friend_Panel_ScrollViewFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
+            CellPrefab(typeof(Main_InGameFriendHistory), "cellViewPrefab", typeof(Item_FriendHistory));
             // The clan member list's and the clan list's cell prefabs carry MemberItem and ItemClanList.
-            Engine.RegisterFieldType(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab", typeof(MemberItem));
-            Engine.RegisterFieldType(typeof(Main_SocialClanNotJoining_Panel), "cellViewPrefab", typeof(ItemClanList));
+            CellPrefab(typeof(Main_SocialClanJoining_Panel), "cellViewPrefab", typeof(MemberItem));
+            CellPrefab(typeof(Main_SocialClanNotJoining_Panel), "cellViewPrefab", typeof(ItemClanList));
             // One relic icon per relic (the Relics table has 17 rows; Main_RelicGet indexes images by relic number).
             Engine.RegisterArraySize(typeof(Main_RelicGet), "images", 17);
             // The chest result grid's cell prefab is a result row (Result_Chest casts it to Item_Result_Chest), six slots a row.
-            Engine.RegisterFieldType(typeof(Result_Chest), "cellViewPrefab", typeof(Item_Result_Chest));
+            CellPrefab(typeof(Result_Chest), "cellViewPrefab", typeof(Item_Result_Chest));
             foreach (string field in new[] { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" })
             {
                 Engine.RegisterArraySize(typeof(Item_Result_Chest), field, 6);
@@ -173,7 +177,7 @@ namespace Player
             foreach (Type rankPanel in new[] { typeof(Main_Rank_Panel), typeof(Main_CharacterRank_Panel), typeof(Main_LevelRank_Panel), typeof(Main_PassiveRank_Panel),
                 typeof(Main_SpinnerRank_Panel), typeof(Main_StatusRank_Panel), typeof(Main_RelicRank_Panel) })
             {
-                Engine.RegisterFieldType(rankPanel, "cellViewPrefab", typeof(RankItem));
+                CellPrefab(rankPanel, "cellViewPrefab", typeof(RankItem));
             }
             // The weekly boards' top three spinner icons, free-for-all and team (Spinner_A/B/C).
             Engine.RegisterArraySize(typeof(Main_Rank_Panel), "SpinnerIcons", 3);
@@ -203,9 +207,9 @@ namespace Player
             Engine.RegisterArraySize(typeof(DungeonItemManager), "InGame_Button_Items", 2);
             Engine.RegisterArraySize(typeof(GameChat), "inputChatText", 2);
             Engine.RegisterArraySize(typeof(GameChat), "chatScrollView", 2);
-            Engine.RegisterFieldType(typeof(ChatScrollView), "cellViewPrefab", typeof(Item_DungeonGameChat));
-            Engine.RegisterFieldType(typeof(Main_DropItem), "cellViewPrefab", typeof(Item_DropItem));
-            Engine.RegisterFieldType(typeof(Main_Stage_Panel), "cellViewPrefab", typeof(StageItem));
+            CellPrefab(typeof(ChatScrollView), "cellViewPrefab", typeof(Item_DungeonGameChat));
+            CellPrefab(typeof(Main_DropItem), "cellViewPrefab", typeof(Item_DropItem));
+            CellPrefab(typeof(Main_Stage_Panel), "cellViewPrefab", typeof(StageItem));
             // The dungeon HUD's pickup feed holds six lines (GetItemTextUI keeps the last six pickups).
             foreach (string field in new[] { "Items", "Items_Text", "Items_Image" })
             {
@@ -229,17 +233,148 @@ namespace Player
                 }
             });
             // Each slot chest's waiting icons are named after the chest kind they show (MainChest_X.SetItem matches
-            // Chest_1004..1008 by name).
+            // Chest_1004..1008 by name); each state's texts sit under that state's object.
             Engine.RegisterSetup(typeof(MainChest_X), c =>
             {
-                GameObject[] icons = ((MainChest_X)c).ChestWaiting_BoxIcons;
+                MainChest_X slot = (MainChest_X)c;
+                GameObject[] icons = slot.ChestWaiting_BoxIcons;
                 for (int i = 0; i < icons.Length; i++)
                 {
                     icons[i].name = "Chest_" + (1004 + i);
                 }
+                slot.ChestWaiting_T_M_ChestWaitTime.transform.SetParent(slot.ChestWaiting.transform, false);
+                slot.ChestTime_Text_Cash.transform.SetParent(slot.ChestTime.transform, false);
+                slot.ChestTime_Text_Time.transform.SetParent(slot.ChestTime.transform, false);
+                slot.T_M_ChestWaitTime.transform.SetParent(slot.ChestLocked.transform, false);
             });
+            // ---- issue 13: what the menu, upgrade, relic, social and match jobs read from the scenes ----
+            // Panels a script holds sit under the tab that shows them (built alone they would be roots that never hide).
+            Engine.RegisterSetup(typeof(Main_UpGrade_Panel), c => ((Main_UpGrade_Panel)c).main_UpGrade_UserInfo.transform.SetParent(c.transform, false));
+            Engine.RegisterSetup(typeof(Main_Social), c =>
+            {
+                ((Main_Social)c).main_SocialClanJoining_Panel.transform.SetParent(c.transform, false);
+                ((Main_Social)c).main_SocialClanNotJoining_Panel.transform.SetParent(c.transform, false);
+            });
+            // The shop's panels under the tab objects that Main_Shop_Panel.Click_Shop_* switch: jewel packs (twelve, as
+            // Shop_Crystal_Items) on the crystal tab, tickets and protection books on the etc. tab, the limited-time
+            // packs on the period tab, the mileage goods on the diamond tab (the only tab that shows the mileage bar).
+            Engine.RegisterSetup(typeof(Main_Shop_Panel), c =>
+            {
+                Main_Shop_Panel shop = (Main_Shop_Panel)c;
+                shop.main_Shop_BuyJewel.transform.SetParent(shop.Shop_Crystal.transform, false);
+                shop.main_Shop_Ticket.transform.SetParent(shop.Shop_Etc.transform, false);
+                shop.main_Shop_Etc.transform.SetParent(shop.Shop_Etc.transform, false);
+                shop.main_Shop_Period.transform.SetParent(shop.Shop_Period.transform, false);
+                shop.main_Shop_Mileage.transform.SetParent(shop.Shop_Diamond.transform, false);
+            });
+            // A chest result slot's count, grade and icon sit under the slot (Item_Result_Chest.SetItem hides only Items[i]).
+            Engine.RegisterSetup(typeof(Item_Result_Chest), c =>
+            {
+                Item_Result_Chest row = (Item_Result_Chest)c;
+                for (int i = 0; i < row.Items.Length; i++)
+                {
+                    row.ItemCounts[i].transform.SetParent(row.Items[i].transform, false);
+                    row.GradeImages[i].transform.SetParent(row.Items[i].transform, false);
+                    row.Icons[i].transform.SetParent(row.Items[i].transform, false);
+                    row.Grade_Back_Images[i].transform.SetParent(row.Items[i].transform, false);
+                }
+            });
+            // The free chest's countdown sits under its closed-box button.
+            Engine.RegisterSetup(typeof(FreeBoxManager), c => ((FreeBoxManager)c).Button_FreeBox_Off_Time.transform.SetParent(((FreeBoxManager)c).Button_FreeBox_Off.transform, false));
+            // The status tab's rows: nine stat rows, upgradeIndex 0-5 and 7-9 (the slots Main_Upgrade_Status.CheckBuyPossible
+            // checks), and three passive skill rows, slots 12-14 (upgradeIndex - 12 is the skill; textUpgradeIndex, inferred
+            // from PassiveUpGradeItem.SetItem, keys their texts Status_12..14_*).
+            Engine.RegisterArraySize(typeof(Main_Upgrade_Status), "upGradeItems", 9);
+            Engine.RegisterArraySize(typeof(Main_Upgrade_Status), "passiveUpGradeItems", 3);
+            Engine.RegisterSetup(typeof(Main_Upgrade_Status), c =>
+            {
+                Main_Upgrade_Status page = (Main_Upgrade_Status)c;
+                int[] stats = { 0, 1, 2, 3, 4, 5, 7, 8, 9 };
+                for (int i = 0; i < stats.Length; i++)
+                {
+                    page.upGradeItems[i].upgradeIndex = stats[i];
+                }
+                for (int i = 0; i < 3; i++)
+                {
+                    page.passiveUpGradeItems[i].upgradeIndex = 12 + i;
+                    page.passiveUpGradeItems[i].textUpgradeIndex = 12 + i;
+                }
+            });
+            // The relic tab's rows, one per relic (the Relics table's 17 rows): a level line and an effect line, each a
+            // localized label whose key Main_Relics.SetListViewData reads ("Lv.{0}" and Relics_Text_<i>_Normal).
+            Engine.RegisterArraySize(typeof(Main_Relics), "RelicsCount", 17);
+            Engine.RegisterArraySize(typeof(Main_Relics), "RelicsDataNum", 17);
+            Engine.RegisterSetup(typeof(Main_Relics), c =>
+            {
+                Main_Relics relics = (Main_Relics)c;
+                for (int i = 0; i < relics.RelicsCount.Length; i++)
+                {
+                    relics.RelicsCount[i].gameObject.AddComponent<LocalizationItem>().key = "Bottom_Panel_UpGrade_Item_Text_Level";
+                    relics.RelicsDataNum[i].gameObject.AddComponent<LocalizationItem>().key = "Relics_Text_" + i + "_Normal";
+                }
+            });
+            // The character panel's cells, named CharacterItem_<n> (CharacterItem.OnEnable reads n from the name); the code
+            // gives no count: five, inferred.
+            Engine.RegisterSetup(typeof(Main_Character_Panel), c =>
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    GameObject cell = new GameObject("CharacterItem_" + i);
+                    cell.transform.SetParent(c.transform, false);
+                    Engine.FillFields(cell.AddComponent<CharacterItem>());
+                }
+            });
+            // The match's top board: five rows, inferred (GamePlayRank drops rows past its length;
+            // Result_TeamBattle_Panel.Click_OK reads rows 0 and 1).
+            foreach (string field in new[] { "Names", "Ranks", "Score" })
+            {
+                Engine.RegisterArraySize(typeof(GamePlayRank), field, 5);
+            }
+            // Each character carries its own name tag (GameCharacter.StatusInfo), not the scene's one shared instance.
+            Engine.RegisterSetup(typeof(GameCharacter), c =>
+            {
+                GameCharacter character = (GameCharacter)c;
+                if (!character.StatusInfo.transform.IsChildOf(c.transform))
+                {
+                    GameObject tag = new GameObject("StatusInfo");
+                    tag.transform.SetParent(c.transform, false);
+                    character.StatusInfo = tag.AddComponent<GameCharacterStatusInfo>();
+                    character.StatusInfo.gameCharacter = character;
+                    Engine.FillFields(character.StatusInfo);
+                }
+            });
+            // The pooled jewels and chests hold their kind in the inspector, the number in their prefab's name
+            // (Jewel_<index>, ChestBox_<ID>).
+            Engine.RegisterSetup(typeof(GroundItem_Jewel), c => ((GroundItem_Jewel)c).index = NameNumber(c));
+            Engine.RegisterSetup(typeof(ChestBox), c => ((ChestBox)c).ID = NameNumber(c));
+            // The in-place nickname field carries InputField_SetNickName, its end of editing wired to EndEdit.
+            Engine.RegisterSetup(typeof(Main_SetNickName), c =>
+            {
+                InputField_SetNickName field = ((Main_SetNickName)c).InputField_SetNickName_Out.gameObject.AddComponent<InputField_SetNickName>();
+                ((Main_SetNickName)c).InputField_SetNickName_Out.onEndEdit.AddListener(_ => field.EndEdit());
+            });
+            // The network-lost overlay carries its retry panel.
+            Engine.RegisterSetup(typeof(NetworkManager), c => ((NetworkManager)c).NetworkLost.AddComponent<Main_NetworkError_Panel>());
+            // The menu's gold label is a Text.
+            Engine.RegisterSetup(typeof(Text_Gold), c => c.gameObject.AddComponent<UnityEngine.UI.Text>());
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
+        }
+
+        // A list's cell prefab carries its row script and starts inactive, as a prefab is never live: only the
+        // rows the list copies from it are.
+        static void CellPrefab(Type owner, string field, Type row)
+        {
+            Engine.RegisterFieldType(owner, field, row);
+            System.Reflection.FieldInfo f = owner.GetField(field);
+            Engine.RegisterSetup(owner, c => ((Component)f.GetValue(c)).gameObject.SetActive(false));
+        }
+
+        // The number a prefab's name ends with ("Jewel_3", "ChestBox_1006(Clone)").
+        static int NameNumber(Component c)
+        {
+            string name = c.gameObject.name.Replace("(Clone)", string.Empty);
+            return int.Parse(name.Substring(name.LastIndexOf('_') + 1));
         }
 
         public static void LoadFirst()
@@ -279,6 +414,13 @@ namespace Player
             Main.Instance.main_RewardGold.transform.SetParent(Main.Instance.uiPopUpManager.Main_UI_Canvas);
             GamePlay.Instance.backButtonManager.InControl = GamePlay.Instance.InControl;
             GamePlay.Instance.gameCharacterManager.CharacterPos = GamePlay.Instance.CharacterPos;
+            // Scene objects no field holds, under the screen they belong to: the idle touch area and the gold label on the
+            // menu (main_UI), the exit button on the match HUD (gamePlay_2D), the spinner goods on the shop's spinner tab.
+            GameStartManager screens = GamePlay.Instance.gameStartManager;
+            Object.FindObjectOfType<IdleTouchArea>().transform.SetParent(screens.main_UI.transform, false);
+            Object.FindObjectOfType<Text_Gold>().transform.SetParent(screens.main_UI.transform, false);
+            Object.FindObjectOfType<ExitButton>().transform.SetParent(screens.gamePlay_2D.transform, false);
+            Object.FindObjectOfType<Main_Shop_Panel_Spinner>().transform.SetParent(Main.Instance.main_Bottom_Panel.main_Shop_Panel.Shop_Spinner.transform, false);
         }
     }
 }

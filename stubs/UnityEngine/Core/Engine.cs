@@ -163,12 +163,13 @@ namespace UnityEngine
         static readonly Dictionary<string, int> arraySizes = new Dictionary<string, int>();
 
         // What a scene sets on each built object of a type beyond references and array sizes (named
-        // children, inspector numbers): run after its fields are filled, before its Awake.
+        // children, inspector numbers): run after its fields are filled, before its Awake. A later
+        // registration for the same type runs after the earlier ones.
         static readonly Dictionary<Type, Action<Component>> setups = new Dictionary<Type, Action<Component>>();
 
         public static void RegisterSetup(Type type, Action<Component> setup)
         {
-            setups[type] = setup;
+            setups[type] = setups.TryGetValue(type, out Action<Component> earlier) ? earlier + setup : setup;
         }
 
         // A field declared with a base type whose scene object carries a subclass ("<Type>.<field>").
