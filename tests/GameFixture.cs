@@ -75,16 +75,11 @@ public abstract class GameSession : IDisposable
 
     // Starts the game over an install (splash → GameStart → Main.ManagedStart → LoginManager.FirstCheck;
     // a fresh one when dataPath is null) and steps until the login reply is applied.
-    // arraySizes: (type, field, count) that the scene would hold beyond the Player's.
-    protected static GameStart Launch(string dataPath = null, params (Type type, string field, int count)[] arraySizes)
+    protected static GameStart Launch(string dataPath = null)
     {
         Engine.Reset();
         Environment.SetEnvironmentVariable("GAME_DATA_PATH", dataPath ?? GameFixture.NewDataPath());
         Player.Scenes.Register();
-        foreach (var size in arraySizes)
-        {
-            Engine.RegisterArraySize(size.type, size.field, size.count);
-        }
         Player.Scenes.LoadFirst();
         StepUntil(() => Main.Instance != null && Main.Instance.main_SetNickName.InputField_SetNickName_Out.text.Length > 0);
         return GameStart.Instance;

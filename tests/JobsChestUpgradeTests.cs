@@ -244,11 +244,12 @@ public class JobsChestUpgradeTests : GameSession
         GameStart game = Launch();
         Main.Instance.main_Bottom_Panel.Click_BottomButton_2();
         Main_Upgrade_Status status = Main.Instance.main_Bottom_Panel.main_UpGrade_Panel.main_Upgrade_Status;
-        // The page's rows as the scene sets them: stat 0 (attack) and passive skill 0 (slot 12).
-        UpGradeItem stat = Row<UpGradeItem>(status, r => r.upgradeIndex = 0);
-        PassiveUpGradeItem passive = Row<PassiveUpGradeItem>(status, r => { r.upgradeIndex = 12; r.textUpgradeIndex = 12; });
-        status.upGradeItems = new[] { stat };
-        status.passiveUpGradeItems = new[] { passive };
+        // The page lists nine stats and three skills; the first of each: attack, and passive skill 0 (slot 12).
+        Assert.Equal(9, status.upGradeItems.Count(r => r.gameObject.activeInHierarchy && r.Text_Level.text == "Lv.1"));
+        Assert.Equal(3, status.passiveUpGradeItems.Count(r => r.gameObject.activeInHierarchy && r.Text_Level.text == "Lv.1"));
+        UpGradeItem stat = status.upGradeItems[0];
+        PassiveUpGradeItem passive = status.passiveUpGradeItems[0];
+        Assert.Equal("Attack", stat.Text_Name.text);
         Assert.Equal("101", stat.Text_Gold_Enable.text);
         Assert.True(stat.Button_Enable.activeSelf);
         Assert.True(passive.Button_Disabled.activeSelf);
@@ -275,19 +276,6 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // A row of the stat page as the scene holds it, with its inspector values set before it wakes.
-    static T Row<T>(Main_Upgrade_Status page, Action<T> set) where T : MonoBehaviour
-    {
-        GameObject go = new GameObject(typeof(T).Name);
-        go.SetActive(false);
-        go.transform.SetParent(page.transform, false);
-        T row = go.AddComponent<T>();
-        set(row);
-        Engine.FillFields(row);
-        go.SetActive(true);
-        return row;
-    }
-
     // J43, the part reachable without a full match: as master of an FFA room the ground items
     // spawn a chest on the map; the local player's spinner touching it collects its ID for the
     // game-over chests, and the master destroys it.
@@ -308,8 +296,6 @@ public class JobsChestUpgradeTests : GameSession
 
         ChestBox box = UnityEngine.Object.FindObjectOfType<ChestBox>();
         Assert.Same(GamePlay.Instance.groundItemManager.ChestBoxPos, box.transform.parent);
-        // The chest prefab "ChestBox_<id>" holds its id in the inspector.
-        box.ID = int.Parse(box.name.Replace("ChestBox_", string.Empty).Replace("(Clone)", string.Empty));
         // The local player's spinner, as a match start would spawn it.
         GameObject me = new GameObject("Player");
         me.SetActive(false);
@@ -322,10 +308,41 @@ public class JobsChestUpgradeTests : GameSession
         box.OnTriggerEnter(body);
         Engine.Step();
 
-        Assert.Equal(new[] { box.ID }, GamePlay.Instance.gameScoreManager.ChestBoxList);
+        // The chest prefab "ChestBox_<id>" holds its id.
+        Assert.Equal(new[] { int.Parse(box.name.Replace("ChestBox_", string.Empty).Replace("(Clone)", string.Empty)) }, GamePlay.Instance.gameScoreManager.ChestBoxList);
         Assert.Equal("1", GamePlay.Instance.gameScoreManager.Var_Chest.text);
         // Removed through PhotonNetwork.Destroy: the game's PhotonPools despawns it (or it is destroyed).
         Assert.True(box == null || !box.gameObject.activeSelf, "the master did not remove the collected chest");
+        Assert.Empty(Engine.Exceptions);
+    }
+    // J71, J21: the exit button unlocks five seconds after each match starts, so a second match can be
+    // left as the first; the menu's idle coins stop while a match runs; every spinner wears its own name tag.
+    [Fact]
+    public void EveryMatchCanBeExitedAndEarnsNoIdleCoins()
+    {
+        GameStart game = Launch();
+        for (int match = 0; match < 2; match++)
+        {
+            Main.Instance.Button_QuickStart.Click_Button();
+            Main.Instance.uiPopUpManager.main_GameMode_Battle.SetMode(LocalDataManager.LastGameMode.FFA_Type_1);
+            Main.Instance.uiPopUpManager.main_GameMode_Battle.Click_CreateRoom();
+            Main.Instance.uiPopUpManager.main_GameMode_CreateRoom.Click_CreateRoom();
+            StepUntil(() => PhotonNetwork.inRoom && GamePlay.Instance.inGameUI_FreeForAll.gameObject.activeSelf);
+            Main.Instance.idleGameManager.SaveLocalCoin();
+            double coin = game.localDataManager.GetCoin();
+            Engine.StepSeconds(5.1f);
+            Main.Instance.idleGameManager.SaveLocalCoin();
+            Assert.Equal(coin, game.localDataManager.GetCoin());
+            GameCharacter[] spinners = UnityEngine.Object.FindObjectsOfType<GameCharacter_AI>().Select(ai => ai.GetComponent<GameCharacter>())
+                .Where(c => c != null).Append(GamePlay.Instance.gameCharacterManager.gameCharacter).ToArray();
+            Assert.True(spinners.Length > 1);
+            Assert.All(spinners, c => Assert.Equal(c.NickName, c.StatusInfo.Name.text));
+
+            UnityEngine.Object.FindObjectOfType<ExitButton>().ClickButton();
+            Engine.StepSeconds(3.1f);
+            Assert.True(Main.Instance.result_Panel.gameObject.activeSelf, "match " + match + " was not left");
+            Main.Instance.result_Panel.Click_Main();
+        }
         Assert.Empty(Engine.Exceptions);
     }
 }

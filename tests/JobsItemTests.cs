@@ -329,11 +329,8 @@ public class JobsItemTests : GameSession
         Assert.Equal(new[] { "Fidget_Spinner_101(Clone)" }, Children(GamePlay.Instance.CharacterDummy));
         Assert.Equal(new[] { "Aura_6001(Clone)" }, Children(GamePlay.Instance.AuraPartsDummy));
 
-        // A character cell of the character panel (named CharacterItem_<n> in the scene).
-        GameObject cell = new GameObject("CharacterItem_4");
-        cell.transform.SetParent(Main.Instance.main_Character_Panel.transform);
-        cell.AddComponent<CharacterItem>().OnEnable();
-        cell.GetComponent<CharacterItem>().OnClick();
+        // A character cell of the character panel.
+        Main.Instance.main_Character_Panel.transform.Find("CharacterItem_4").GetComponent<CharacterItem>().OnClick();
         Engine.StepFrames(1);
         Assert.Equal(4, game.localDataManager.SelectCharacterItem());
         Assert.Equal(new[] { "Fidget_Spinner_101(Clone)" }, Children(GamePlay.Instance.CharacterDummy));

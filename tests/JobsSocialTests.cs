@@ -27,14 +27,8 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void FreeRelicPullRaisesOneRelicAndShowsIt()
     {
-        GameStart game = Launch(null, (typeof(Main_Relics), "RelicsCount", 17), (typeof(Main_Relics), "RelicsDataNum", 17));
+        GameStart game = Launch();
         Main_Relics relics = Main.Instance.main_Bottom_Panel.main_Relics;
-        // The scene's relic rows are localized labels: a level line and an effect line each.
-        for (int i = 0; i < 17; i++)
-        {
-            relics.RelicsCount[i].gameObject.AddComponent<LocalizationItem>().key = "Bottom_Panel_UpGrade_Item_Text_Level";
-            relics.RelicsDataNum[i].gameObject.AddComponent<LocalizationItem>().key = "Relics_Text_" + i + "_Normal";
-        }
 
         Main.Instance.main_Bottom_Panel.Click_BottomButton_3();
         StepUntil(() => relics.RelicsGacha_Free.activeSelf);
@@ -93,6 +87,37 @@ public class JobsSocialTests : GameSession
         popup.Hide();
         Assert.False(popup.gameObject.activeSelf);
         Assert.Empty(Engine.Exceptions);
+    }
+
+    // J14: the menu's nickname field renames in place: a new name typed into it is registered on leaving it.
+    [Fact]
+    public void NicknameTypedIntoTheMenuFieldIsRegistered()
+    {
+        GameStart game = Launch();
+        InputField field = Main.Instance.main_SetNickName.InputField_SetNickName_Out;
+
+        field.ActivateInputField();
+        field.text = "Zed9";
+        field.DeactivateInputField();
+        StepUntil(() => true);
+
+        Assert.Equal("Zed9", game.instantDeviceID.GetNickName());
+        Assert.Equal("Zed9", MyAccount(game).NickName);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J16: a detected cheat is reported with the device's id, and the game quits three seconds later.
+    [Fact]
+    public void DetectedCheatIsReportedAndTheGameQuits()
+    {
+        GameStart game = Launch();
+
+        UnityEngine.Object.FindObjectOfType<AntiCheatManager>().FindHack();
+        StepUntil(() => server.ErrorLogs.Any(log => log.Contains("_FindHack")));
+        Engine.StepSeconds(3.1f);
+
+        Assert.Contains(game.instantDeviceID.GetUniqueID().ToString(), server.ErrorLogs.Single(log => log.Contains("_FindHack")));
+        Assert.True(Engine.QuitRequested);
     }
 
     // J56: add a friend by nickname, accept an incoming request, and see the new friend listed.
@@ -352,9 +377,7 @@ public class JobsSocialTests : GameSession
         bob.NickName = "Bob";
         string data = GameFixture.NewDataPath();
         BeFriends(MyAccount(Launch(data)), bob);
-        GameStart game = Launch(data, new[] { "FFA_Lvs", "TeamType1_Lvs", "TeamType2_Lvs", "AttackText", "DefText", "HPText",
-            "FFA_LimitStatusLevelTotals", "TeamType1_LimitStatusLevelTotals", "TeamType2_LimitStatusLevelTotals" }
-            .Select(field => (typeof(Main_GameMode_Battle), field, 7)).ToArray());
+        GameStart game = Launch(data);
         Main_Friend_Panel friends = Main.Instance.main_Bottom_Panel.main_Social.main_Friend_Panel;
         Main.Instance.main_Bottom_Panel.Click_BottomButton_4();
         Main.Instance.main_Bottom_Panel.main_Social.Click_Firend();

@@ -21,7 +21,7 @@ public class SlipTests : GameSession
     [Fact]
     public void DungeonHeartSpentAtAHigherLevelLowersTheSharedCount()
     {
-        GameStart game = Launch(null, (typeof(Main_Dungeon_Type_2), "LvIcons", 10));
+        GameStart game = Launch();
         Main_Dungeon_Type_2 dungeon = Main.Instance.uiPopUpManager.main_Dungeon_Type_2;
         dungeon.Show();
         StepUntil(() => dungeon.HeartCount.text.Length > 0);
@@ -40,10 +40,7 @@ public class SlipTests : GameSession
     [Fact]
     public void FfaHeartsOfEveryLevelGoToTheirOwnSlots()
     {
-        // Seven levels (0 to MaxLevel 6): the level icons and the per-level labels.
-        GameStart game = Launch(null, new[] { "FFA_Lvs", "TeamType1_Lvs", "TeamType2_Lvs", "AttackText", "DefText", "HPText",
-            "FFA_LimitStatusLevelTotals", "TeamType1_LimitStatusLevelTotals", "TeamType2_LimitStatusLevelTotals" }
-            .Select(field => (typeof(Main_GameMode_Battle), field, 7)).ToArray());
+        GameStart game = Launch();
         Main_GameMode_Battle battle = Main.Instance.uiPopUpManager.main_GameMode_Battle;
         battle.CurrentGameMode = LocalDataManager.LastGameMode.FFA_Type_1;
         string reply = JsonWriter.Serialize(new RES_Heart
