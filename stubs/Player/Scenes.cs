@@ -266,6 +266,34 @@ namespace Player
                 shop.main_Shop_Etc.transform.SetParent(shop.Shop_Etc.transform, false);
                 shop.main_Shop_Period.transform.SetParent(shop.Shop_Period.transform, false);
                 shop.main_Shop_Mileage.transform.SetParent(shop.Shop_Diamond.transform, false);
+                // The chests (bought from the tab the shop opens on), the starter pack and the video multipliers
+                // (both switched by Click_Shop_Normal) on the normal tab; the jewel items on the crystal tab.
+                shop.Text_StarterPack.transform.SetParent(shop.Shop_Normal_Package.transform, false);
+                foreach (Component part in new Component[] { shop.ChestBox_1_Count, shop.ChestBox_1_Cash, shop.ChestBox_2_Count, shop.ChestBox_2_Cash,
+                    shop.ChestBox_3_Count, shop.ChestBox_3_Cash, shop.ChestBox_4_Cash, shop.ChestBox_5_Cash, shop.ChestBox_6_Cash, shop.Shop_Normal_Package.transform,
+                    shop.VideoGold_x2.transform, shop.VideoGold_x3.transform, shop.VideoGold_x5.transform, shop.VideoMS_x2.transform, shop.VideoMS_x3.transform,
+                    shop.VideoMS_x5.transform })
+                {
+                    part.transform.SetParent(shop.Shop_Normal.transform, false);
+                }
+                for (int i = 0; i < shop.GreenChestBoxs.Length; i++)
+                {
+                    shop.GreenChestBoxs[i].transform.SetParent(shop.Shop_Normal.transform, false);
+                    shop.GreenChestBoxs_NeedCount[i].transform.SetParent(shop.Shop_Normal.transform, false);
+                    shop.ChestBox_BuyCounts[i].transform.SetParent(shop.Shop_Normal.transform, false);
+                    shop.ChestBox_BuyCounts_NeedCount[i].transform.SetParent(shop.Shop_Normal.transform, false);
+                }
+                foreach (GameObject item in shop.Shop_Crystal_Items)
+                {
+                    item.transform.SetParent(shop.Shop_Crystal.transform, false);
+                }
+                // The top bar: the balances on the base bar, mileage and a second jewel count on the mileage bar (diamond tab).
+                foreach (Component balance in new Component[] { shop.Menu_Text_Gold, shop.Menu_Text_Cash, shop.Menu_Text_MS })
+                {
+                    balance.transform.SetParent(shop.Menu_Base.transform, false);
+                }
+                shop.Menu_Text_Mileage.transform.SetParent(shop.Menu_Mileage.transform, false);
+                shop.Menu_Text_Cash_B.transform.SetParent(shop.Menu_Mileage.transform, false);
             });
             // A chest result slot's count, grade and icon sit under the slot (Item_Result_Chest.SetItem hides only Items[i]).
             Engine.RegisterSetup(typeof(Item_Result_Chest), c =>
