@@ -34,13 +34,21 @@ public class CrownUI : MonoBehaviour
     /// </summary>
     public void SubCrwon(int team, int count)
     {
+        AddCrown(team, -count);
+    }
+
+    /// <summary>
+    /// A picked-up crown joins its team's total (GameCharacter.PunRPC_AddCrownPoint).
+    /// </summary>
+    public void AddCrown(int team, int count)
+    {
         if (team == (int)TeamBattleManager.Team.Red)
         {
-            RedCount = System.Math.Max(0, RedCount - count);
+            RedCount = System.Math.Max(0, RedCount + count);
         }
         else if (team == (int)TeamBattleManager.Team.Blue)
         {
-            BlueCount = System.Math.Max(0, BlueCount - count);
+            BlueCount = System.Math.Max(0, BlueCount + count);
         }
         SetText();
     }

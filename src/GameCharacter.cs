@@ -3032,6 +3032,7 @@ public class GameCharacter : Photon.PunBehaviour
 
         crownPoint += 1;
         StatusInfo.CrownCount.text = crownPoint.ToString();
+        GamePlay.Instance.crownUI.AddCrown((int)CurrentTeam, 1);
     }
 
     /// <summary>

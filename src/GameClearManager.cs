@@ -116,18 +116,10 @@ public class GameClearManager : MonoBehaviour {
 			
 			GameStart.Instance.firebaseAnalyticsManager.LogEvent ("GameOver");
 
-
-
-
-
-
-
-
-
-
-
-
-
+			// The match's kills become XP here, once per match, and are sent to the server; the level-up
+			// effect waits for the menu (Result_Panel.Click_Main), where the level and XP bar are redrawn.
+			Main.Instance.userLevelManager.AddKill (GamePlay.Instance.gameScoreManager.currentKillCount);
+			GameStart.Instance.userDatasManager.Update_UserExp ();
 
 			GamePlay.Instance.masterClientManager.ChangeMasterClient ();
 			

@@ -50,6 +50,10 @@ public class GamePauseUI : MonoBehaviour
 		GameStart.Instance.gameSoundManager.PlayClick();
 
 		Time.timeScale = 1;
+		// Leaves the room as the end of a match does, out of GamePlay first so the disconnect is not
+		// taken for a lost connection (CA106_NetworkManager.OnDisconnectedFromPhoton).
+		GamePlay.Instance.gameTimelineManager.SetState(GameTimelineManager.State.GamePause);
+		PhotonNetwork.Disconnect();
 		GameStart.Instance.gameLocalDataManager.SaveGameDatas();
 		Main.Instance.result_Panel.Click_Main();
 	}

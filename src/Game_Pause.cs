@@ -28,6 +28,9 @@ public class Game_Pause : MonoBehaviour
     {
         this.gameObject.SetActive(false);
         GameStart.Instance.gameSoundManager.PlayClick();
+        // Leaves the room as the end of a match does (GameClearManager.GameOver), so the next
+        // match can connect again.
+        PhotonNetwork.Disconnect();
         GamePlay.Instance.gameStartManager.ResetGame();
         try
         {

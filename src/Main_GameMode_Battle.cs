@@ -754,6 +754,11 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		GamePlay.Instance.gameStartManager.CurrentGameStartType = GameStartManager.GameStartType.Online;
 
 		GameStart.Instance.firebaseAnalyticsManager.LogEvent_Funnel_FirstPart(FirebaseAnalyticsManager.LogEvent_Funnel_FirstPart_Type.Main_GameMode_Battle_Show);
+
+		// The entry counts come from the server, as the dungeon popup asks for its own; the reply's
+		// SetMode shows them.
+		Data_FFAEntry entry = JsonFx.Json.JsonReader.Deserialize<Data_FFAEntry>(GameStart.Instance.balanceDataManager.GetData("Bt_000000"));
+		Protocol_Heart.Request(Protocol_Heart_Complete, REQ_Heart_CallType.GetInfo_AllLevel, JsonFx.Json.JsonWriter.Serialize(new string[] { REQ_Heart_HeartType.FFA.ToString(), "[\"0\"]", JsonFx.Json.JsonWriter.Serialize(new string[] { entry.EntryLimit }) }));
 	}
 
 	public void Hide()

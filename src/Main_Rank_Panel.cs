@@ -378,8 +378,8 @@ public class Main_Rank_Panel : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Successful replies are cached under "RankJSON" so Show_Rank can fill the list when offline.
-	/// A failure leaves both the cache and the rankData as they were.
+	/// Successful replies are cached under "RankJSON" and fill the list; Show_Rank passes the cache
+	/// here when offline. A failure leaves both the cache and the rankData as they were.
 	/// </summary>
 	public void Protocol_GetRank_Complete(DefineType.ResponseCode rCode, string rDataStr)
 	{
@@ -388,6 +388,10 @@ public class Main_Rank_Panel : MonoBehaviour
 			GameStart.Instance.localDataManager.SetData("RankJSON", rDataStr);
 			RES_GetRank rankData = JsonReader.Deserialize<RES_GetRank>(rDataStr);
 			GameStart.Instance.rankingManager.rankData = rankData;
+			Main.Instance.button_Rank.OnEnable();
+			this.ScrollView_Rank.Awake_Force();
+			this.ScrollView_Rank.gameObject.SetActive(true);
+			this.SetList_Rank();
 		}
 		else if (rCode == DefineType.ResponseCode.Fail)
 		{
@@ -395,8 +399,8 @@ public class Main_Rank_Panel : MonoBehaviour
 	}
 
 	/// <summary>
-	/// An empty list triggers a fetch, or a load from the "RankJSON" cache when not connected. Only
-	/// the offline path refreshes the list here; the online callback does not call SetList_Rank.
+	/// An empty list triggers a fetch, or a load from the "RankJSON" cache when not connected; both
+	/// fill the list through Protocol_GetRank_Complete.
 	/// </summary>
 	public void Show_Rank()
 	{
@@ -411,12 +415,7 @@ public class Main_Rank_Panel : MonoBehaviour
 				string data = GameStart.Instance.localDataManager.GetData("RankJSON");
 				if (data != null)
 				{
-					RES_GetRank rankData = JsonReader.Deserialize<RES_GetRank>(data);
-					GameStart.Instance.rankingManager.rankData = rankData;
-					Main.Instance.button_Rank.OnEnable();
-					this.ScrollView_Rank.Awake_Force();
-					this.ScrollView_Rank.gameObject.SetActive(true);
-					this.SetList_Rank();
+					this.Protocol_GetRank_Complete(DefineType.ResponseCode.Success, data);
 				}
 			}
 		}

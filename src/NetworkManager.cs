@@ -414,5 +414,6 @@ public class NetworkManager : MonoBehaviour {
             CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.NetworkManager, "Response_Error()",errorList);
         }
         SetIsNetwork(false);
+        NetworkLost.SetActive(true);
     }
 }

@@ -11,6 +11,9 @@ public class Result_Panel : MonoBehaviour
     public void Show()
     {
         gameObject.SetActive(true);
+        // The round's gold is saved as the chest route saves it (Result_Chest.SetChestBoxs), so a
+        // round with no chest keeps it too.
+        GameStart.Instance.localDataManager.SetCoin(double.Parse(GamePlay.Instance.gameScoreManager.currentGold.ToString()));
         CheckMiddleMenuCount();
     }
 
@@ -26,6 +29,11 @@ public class Result_Panel : MonoBehaviour
     {
         GameStart.Instance.gameSoundManager.PlayClick();
         GamePlay.Instance.gameStartManager.ResetGame();
+        Main.Instance.userLevelManager.CheckLevelUp();
+        // Each return to the menu after a match is the recurring moment that counts toward the
+        // shop offer, as the rating question counts plays when a match ends; the offer pops up
+        // once the count reaches the balance's InAppInduce_T1_Count.
+        Main.Instance.inAppIntroduceManager.CheckShowPopUp();
     }
 
     /// <summary>

@@ -240,6 +240,9 @@ namespace Player
             });
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
+            // The network-lost overlay (NetworkManager.NetworkLost) carries its retry button's script. The pooled
+            // "Crown" needs no entry: a blank prefab carries the game script named like it (Crown).
+            Engine.RegisterSetup(typeof(NetworkManager), m => ((NetworkManager)m).NetworkLost.AddComponent<Main_NetworkError_Panel>());
         }
 
         public static void LoadFirst()
