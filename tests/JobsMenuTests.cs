@@ -364,4 +364,34 @@ public class JobsMenuTests : GameSession
         Assert.Equal(new[] { (string)game.staticSet.OpenURLStore, "https://www.facebook.com/examplegamestudio/" }, urls);
         Assert.Empty(Engine.Exceptions);
     }
+
+    // J17: a request that cannot reach the server shows the network-lost overlay; its button
+    // sends the request again and hides it.
+    [Fact]
+    public void AFailedRequestShowsTheOverlayAndItsButtonRetries()
+    {
+        GameStart game = Launch();
+        System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        closed.Start();
+        int port = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + port + "/");
+        game.localDataManager.SetJewel(7);
+        game.userDatasManager.Update_FreeGold();
+        // The failed request stays queued (IsSendProtocol) until the retry, so StepUntil cannot wait here.
+        for (int i = 0; i < 1000 && !game.networkManager.NetworkLost.activeSelf; i++)
+        {
+            Engine.Step();
+            System.Threading.Thread.Sleep(5);
+        }
+        Assert.True(game.networkManager.NetworkLost.activeSelf);
+
+        Environment.SetEnvironmentVariable("GAME_SERVER_URL", server.BaseUrl);
+        game.networkManager.NetworkLost.GetComponent<Main_NetworkError_Panel>().Click_Button();
+        StepUntil(() => true);
+
+        Assert.False(game.networkManager.NetworkLost.activeSelf);
+        Assert.Equal(7, OnlyUser().DataInt(REQ_UserDatas_DataType.Goods, 1));
+        Assert.Empty(Engine.Exceptions);
+    }
 }

@@ -224,4 +224,46 @@ public class JobsRankModeTests : GameSession
         Assert.Equal(GameTimelineManager.State.GamePlay, timeline.rxPropertyState.Value);
         Assert.Empty(Engine.Exceptions);
     }
+
+    // J62: with no weekly rows yet, the rank tab asks the server for the overall board; the reply
+    // shows the list and the player's rank on the rank button.
+    [Fact]
+    public void RankTabShowsTheOverallBoardOnline()
+    {
+        Launch();
+        server.State.Users[Me].BestScore = 40;
+        Main_Rank_Panel panel = Main.Instance.main_Rank_Panel;
+        panel.Show();
+        StepUntil(() => panel.FreeForAllView.activeSelf);
+
+        panel.Click_Rank();
+        StepUntil(() => true);
+
+        Assert.True(panel.ScrollView_Rank.gameObject.activeSelf);
+        Assert.Equal("1", Main.Instance.button_Rank.Text_Rank.text);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J65: the battle popup shows the server's entry count (balance Bt_000000: five a day), and
+    // the level arrows reach the top level 6.
+    [Fact]
+    public void BattlePopupShowsEntriesAndReachesLevelSix()
+    {
+        Launch();
+        Main_GameMode_Battle battle = Main.Instance.uiPopUpManager.main_GameMode_Battle;
+        Main.Instance.Button_QuickStart.Click_Button();
+        StepUntil(() => true);
+        Assert.Equal("5", battle.EntryCount.text);
+
+        for (int i = 0; i < 7; i++)
+        {
+            battle.NextLevel();
+        }
+
+        Assert.Equal(6, GameStart.Instance.localDataManager.GetModeLevel(LocalDataManager.LastGameMode.FFA_Type_1));
+        Assert.True(battle.FFA_Lvs[6].activeSelf);
+        Assert.False(battle.RightButton.activeSelf);
+        Assert.Equal("100%", battle.FFAGoldBonus.text);
+        Assert.Empty(Engine.Exceptions);
+    }
 }

@@ -163,4 +163,117 @@ public class JobsResultTests : GameSession
         Assert.False(share.gameObject.activeSelf);
         Assert.Empty(Engine.Exceptions);
     }
+
+    static void ExitToResult()
+    {
+        // The exit button is locked for five seconds after it appears; the result follows the game-over delay.
+        Engine.StepSeconds(5.1f);
+        Object.FindObjectOfType<ExitButton>().ClickButton();
+        Engine.StepSeconds(3.1f);
+    }
+
+    // J29: the player's kill (its collision, as the physics reports it) reads "<killer> defeated
+    // <killed>"; at game over each kill gives ExpKillUser (10) XP, sent to the server, and back on
+    // the menu the XP bar shows it and the level-up plays past a threshold (100 XP for level 2).
+    [Fact]
+    public void KillsBecomeXpAndTheLevelUpShowsOnTheMenu()
+    {
+        StartFfa();
+        GameStart.Instance.localDataManager.SetXP(95);
+        GameCharacter me = GamePlay.Instance.gameCharacterManager.gameCharacter;
+        StepUntil(() => GamePlay.Instance.AIPlayerPos.GetComponentsInChildren<GameCharacter>().Length > 1);
+        GameCharacter[] ais = GamePlay.Instance.AIPlayerPos.GetComponentsInChildren<GameCharacter>();
+        GameCharacter ai = ais[0];
+        string killed = ai.NickName;
+        // Another AI wears it down first, so the player's one hit kills it and the player lives on.
+        while (ai.currentEnergy + ai.currentDefencePower > me.currentDamagePower)
+        {
+            ais[1].gameObject.SendMessage("OnTriggerStay", ai.GetComponent<Collider>());
+            Engine.Step();
+        }
+        me.gameObject.SendMessage("OnTriggerStay", ai.GetComponent<Collider>());
+        Assert.Equal(me.NickName + " defeated " + killed, GamePlay.Instance.inGameMsg.Text_Msg.text);
+
+        ExitToResult();
+        Main.Instance.result_Panel.Click_Main();
+        StepUntil(() => true);
+
+        Assert.Equal(2, GameStart.Instance.localDataManager.GetLevel());
+        Assert.Equal("2.500%", Main.Instance.userExp.ExpText.text);
+        Assert.True(Main.Instance.userLevelManager.fx_LvUp_User.activeSelf);
+        Assert.StartsWith("[\"2\",\"105\"", server.State.Users[GameStart.Instance.instantDeviceID.GetUniqueID()].Datas[REQ_UserDatas_DataType.UserExp]);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J71: a round without a chest keeps its gold: the jewel's gold is saved when the result shows.
+    [Fact]
+    public void ARoundWithoutAChestKeepsItsGold()
+    {
+        StartFfa();
+        double saved = GameStart.Instance.localDataManager.GetCoin();
+        GamePlay.Instance.groundItemManager.JewelPos[0].GetChild(0).SendMessage("OnTriggerEnter", GamePlay.Instance.gameCharacterManager.gameCharacter.GetComponent<Collider>());
+
+        ExitToResult();
+
+        Assert.Empty(GamePlay.Instance.gameScoreManager.ChestBoxList);
+        Assert.Equal(saved + 1, GameStart.Instance.localDataManager.GetCoin());
+        Assert.Equal(GameStart.Instance.localizationDataManager.NumberToCommaNumber(saved + 1), Main.Instance.result_Panel.Text_Gold.text);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J72: home from the pause menu leaves the room, so the next match starts.
+    [Fact]
+    public void ASecondMatchStartsAfterHome()
+    {
+        StartFfa();
+        Object.FindObjectOfType<ButtonPause>().ClickButton();
+        Main.Instance.game_Pause.Click_Home();
+        Engine.StepSeconds(1);
+        Assert.False(PhotonNetwork.inRoom);
+
+        Main.Instance.Button_QuickStart.Click_Button();
+        Main.Instance.uiPopUpManager.main_GameMode_Battle.Click_CreateRoom();
+        Main.Instance.uiPopUpManager.main_GameMode_CreateRoom.Click_CreateRoom();
+        StepUntil(() => PhotonNetwork.inRoom && GamePlay.Instance.inGameUI_FreeForAll.gameObject.activeSelf);
+        Assert.Equal(GameTimelineManager.State.GamePlay, GamePlay.Instance.gameTimelineManager.rxPropertyState.Value);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J69: a crown a player drops (TeamBattleManager.SpawnCrown) is picked up by the one touching
+    // it: the player carries it, the red team's total rises on the crown board, the crown goes.
+    [Fact]
+    public void APickedUpCrownCountsForTheTeam()
+    {
+        StartMatch(LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1, () => GamePlay.Instance.inGameUI_TeamBattle.gameObject.activeSelf);
+        GameCharacter me = GamePlay.Instance.gameCharacterManager.gameCharacter;
+        GamePlay.Instance.teamBattleManager.SpawnCrown(me.transform.position, 1);
+        Crown crown = Object.FindObjectOfType<Crown>();
+
+        crown.OnTriggerEnter(me.GetComponent<Collider>());
+
+        Assert.Equal(1, (int)me.crownPoint);
+        Assert.Equal(1, GamePlay.Instance.crownUI.RedCount);
+        Assert.Equal("1", GamePlay.Instance.crownUI.Text_RedCount.text);
+        Assert.False(crown.gameObject.activeSelf);
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    // J36: each return to the menu after a match counts toward the shop offer; at the count the
+    // offer pops up over the menu.
+    [Fact]
+    public void TheShopOfferPopsUpAfterEnoughMatches()
+    {
+        StartFfa();
+        ExitToResult();
+        // The count of earlier matches, kept across sessions: the balance's most (InAppInduce_T1_Count [3,6)).
+        PlayerPrefs.SetInt("CheckShowPopUp", 5);
+
+        Main.Instance.result_Panel.Click_Main();
+        StepUntil(() => true);
+
+        UIPopUpManager popups = Main.Instance.uiPopUpManager;
+        Assert.Single(Enumerable.Range(0, 10).Select(i => (Component)typeof(UIPopUpManager).GetField("main_InAppInduce_" + i).GetValue(popups)).Where(p => p.gameObject.activeSelf));
+        Assert.Equal(0, PlayerPrefs.GetInt("CheckShowPopUp", -1));
+        Assert.Empty(Engine.Exceptions);
+    }
 }
