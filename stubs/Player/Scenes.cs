@@ -450,6 +450,7 @@ namespace Player
             Engine.RegisterSetup(typeof(Text_Gold), c => c.gameObject.AddComponent<UnityEngine.UI.Text>());
             SceneManager.sceneLoaded -= OnSceneLoaded;
             SceneManager.sceneLoaded += OnSceneLoaded;
+            // The pooled "Crown" needs no entry: a blank prefab carries the game script named like it (Crown).
         }
 
         // A list's cell prefab carries its row script and starts inactive, as a prefab is never live: only the
