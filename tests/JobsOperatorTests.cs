@@ -26,7 +26,6 @@ public class JobsOperatorTests : GameSession
         Assert.True(notice.gameObject.activeSelf, "the notice did not show");
         Assert.Equal("Maintenance at 10:00", notice.contentText.text);
         notice.toggle.isOn = true;
-        notice.CheckToggle();
 
         GameStart game = Launch(install);
         Assert.True(game.crosspromotionManager.PopUp_CrossPromotion_Normal.gameObject.activeSelf, "the cross-promotion did not show");

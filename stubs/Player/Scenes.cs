@@ -444,6 +444,8 @@ namespace Player
                 InputField_SetNickName field = ((Main_SetNickName)c).InputField_SetNickName_Out.gameObject.AddComponent<InputField_SetNickName>();
                 ((Main_SetNickName)c).InputField_SetNickName_Out.onEndEdit.AddListener(_ => field.EndEdit());
             });
+            // The notice's "not today" toggle stores its choice (CheckToggle) when tapped.
+            Engine.RegisterSetup(typeof(Main_Notice), c => ((Main_Notice)c).toggle.onValueChanged.AddListener(_ => ((Main_Notice)c).CheckToggle()));
             // The network-lost overlay carries its retry panel.
             Engine.RegisterSetup(typeof(NetworkManager), c => ((NetworkManager)c).NetworkLost.AddComponent<Main_NetworkError_Panel>());
             // The menu's gold label is a Text.
