@@ -136,10 +136,11 @@ namespace Player
                 return;
             }
             // A button's event calls only a method with no parameter or one of bool, int, float, string, an enum or an Object.
-            MethodInfo[] wirable = candidates.Where(m => m.GetParameters().Length == 0 || (m.GetParameters().Length == 1 && Wirable(m.GetParameters()[0].ParameterType))).ToArray();
+            // A method with a parameter that the code hands over as a callback (a purchase's completion) is the code's to call.
+            MethodInfo[] wirable = candidates.Where(m => m.GetParameters().Length == 0 || (m.GetParameters().Length == 1 && Wirable(m.GetParameters()[0].ParameterType) && !HandedOver(m))).ToArray();
             if (wirable.Length == 0)
             {
-                Console.Out.WriteLine("refused: no button can call " + typeName + "." + methodName + " (a button's event calls a public method with no parameter or one of bool, int, float, string, an enum or an Object)");
+                Console.Out.WriteLine("refused: no button can call " + typeName + "." + methodName + " (a button's event calls a public method with no parameter or one of bool, int, float, string, an enum or an Object, not a callback the code hands over)");
                 return;
             }
             candidates = wirable;
@@ -194,6 +195,39 @@ namespace Player
             }
             values = v;
             return true;
+        }
+
+        static HashSet<RuntimeMethodHandle> handedOver;
+
+        // Whether the game's code takes a delegate to m anywhere (an ldftn of it in some method body).
+        static bool HandedOver(MethodInfo m)
+        {
+            if (handedOver == null)
+            {
+                handedOver = new HashSet<RuntimeMethodHandle>();
+                const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+                foreach (Type t in game.GetTypes())
+                {
+                    foreach (MethodBase body in t.GetMethods(all).Concat<MethodBase>(t.GetConstructors(all)))
+                    {
+                        byte[] il = body.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+                        for (int i = 0; i + 5 < il.Length; i++)
+                        {
+                            if (il[i] == 0xFE && il[i + 1] == 0x06)
+                            {
+                                try
+                                {
+                                    handedOver.Add(game.ManifestModule.ResolveMethod(BitConverter.ToInt32(il, i + 2)).MethodHandle);
+                                }
+                                catch (ArgumentException)
+                                {
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return handedOver.Contains(m.MethodHandle);
         }
 
         static bool Wirable(Type t)
