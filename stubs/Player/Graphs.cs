@@ -26,6 +26,10 @@ namespace Player
             });
             Engine.RegisterSetup(typeof(Button_DungeonType2_InGameStart), c => On(((Button_DungeonType2_InGameStart)c).Dungeontype2_InGamestartPart,
                 "Click_GameStart", () => GamePlay.Instance.masterClientManager.DungeonType2_GameStart()));
+            // Each spawn point of a map's spawn prefab reads its balance row as its copy is made (ReadBalanceData, SetID and
+            // SetSphereCollider are among the graph-called AOT stubs): CheckShowBoss sets the boss point's Spawn_AppearPer
+            // before that point has spawned anything.
+            Engine.RegisterSetup(typeof(Game021.Dungeon.Spawn_X), c => ((Game021.Dungeon.Spawn_X)c).ReadBalanceData());
             Engine.RegisterSetup(typeof(Monster), c =>
             {
                 Monster monster = (Monster)c;
