@@ -90,7 +90,11 @@ public class JobsDungeonTests : GameSession
         StepUntil(() => Monsters().Any(m => new[] { "M_600001", "M_600002", "M_600003" }.Contains(m.monsterID)));
         Assert.Equal("4:00", hud.TimeText.text);
 
-        hud.gameChat.SendChat("hello");
+        // The chat button focuses the chat's field; typing and leaving it sends the line.
+        Button_GameChat_Chat chat = Object.FindObjectOfType<Button_GameChat_Chat>();
+        chat.Button_Click();
+        chat.inputText.text = "hello";
+        chat.inputText.DeactivateInputField();
         Assert.Equal("User_100001 : hello", hud.gameChat.chatScrollView[1].itemList[hud.gameChat.chatScrollView[1].itemList.Count - 1].Msg);
         Assert.Empty(Engine.Exceptions);
     }

@@ -513,6 +513,16 @@ namespace Player
             Object.FindObjectOfType<Text_Gold>().transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<ExitButton>().transform.SetParent(screens.gamePlay_2D.transform, false);
             Object.FindObjectOfType<Main_Shop_Panel_Spinner>().transform.SetParent(Main.Instance.main_Bottom_Panel.main_Shop_Panel.Shop_Spinner.transform, false);
+            // The dungeon chat's button sits on the chat and focuses its input field; a field's end of editing sends the
+            // line (GameChat.SendChat, which empties both fields; the button's field is the first, inferred).
+            GameChat chat = GamePlay.Instance.inGameUI_Dungeon.gameChat;
+            Button_GameChat_Chat chatButton = Object.FindObjectOfType<Button_GameChat_Chat>();
+            chatButton.transform.SetParent(chat.transform, false);
+            chatButton.inputText = chat.inputChatText[0];
+            foreach (UnityEngine.UI.InputField field in chat.inputChatText)
+            {
+                field.onEndEdit.AddListener(chat.SendChat);
+            }
         }
     }
 }

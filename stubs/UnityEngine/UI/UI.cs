@@ -603,6 +603,7 @@ namespace UnityEngine.UI
         string m_Text = "";
         int m_Limit;
         bool m_Focused;
+        TouchScreenKeyboard m_Keyboard;
 
         public Text textComponent;
         public Graphic placeholder;
@@ -673,10 +674,30 @@ namespace UnityEngine.UI
         public void ActivateInputField()
         {
             m_Focused = true;
+            // On a phone the field is edited in the on-screen keyboard; its text comes back when the keyboard closes.
+            if (isActiveAndEnabled && (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer))
+            {
+                m_Keyboard = TouchScreenKeyboard.Open(m_Text, keyboardType);
+                StartCoroutine(ReadKeyboard(m_Keyboard));
+            }
+        }
+
+        System.Collections.IEnumerator ReadKeyboard(TouchScreenKeyboard keyboard)
+        {
+            while (keyboard == m_Keyboard && !keyboard.done)
+            {
+                yield return null;
+            }
+            if (keyboard == m_Keyboard)
+            {
+                text = keyboard.text;
+                OnSubmit(null);
+            }
         }
 
         public void DeactivateInputField()
         {
+            m_Keyboard = null;
             if (m_Focused)
             {
                 m_Focused = false;
