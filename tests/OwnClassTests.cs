@@ -36,8 +36,11 @@ public class OwnClassTests
     [Fact]
     public void TeamClockTieGoesToOvertimeThenDraw()
     {
-        GameStart gs = GameFixture.Boot(null, typeof(GamePlay));
+        GameStart gs = GameFixture.Boot(null, typeof(Main), typeof(GamePlay));
         gs.localDataManager.ReadyGameStart();
+        // Relic bonuses as RelicsManager.OnEnable reads them once the tables are in; the game over
+        // turns the match's kills into XP with them.
+        Main.Instance.relicsManager.SetDatas();
         // The scene's font list (serialized array, empty in a blank scene); the overtime message
         // uses font 0.
         gs.localizationDataManager.fonts = new[] { new Font() };

@@ -58,7 +58,8 @@ public class PluginTests
     [Fact]
     public void DashButtonUnlocksWhenTheCooldownTweenCompletes()
     {
-        GameFixture.Scene(typeof(GamePlay), typeof(DashButton));
+        // GamePlay's managers read GameStart's settings; its Start (on to the Main scene) is kept off.
+        GameFixture.Boot(null, typeof(GamePlay), typeof(DashButton)).enabled = false;
         DashButton dash = Object.FindObjectOfType<DashButton>();
         GameCharacter character = GamePlay.Instance.gameCharacterManager.gameCharacter;
         character.dashTime = 0.5f;
