@@ -58,7 +58,7 @@ public class ConditionSlipTests : GameSession
     public void LeavingFromTheInfoPopupLeavesTheClanOnTheServer()
     {
         GameStart gs = Launch();
-        User me = server.State.Users[gs.instantDeviceID.GetUniqueID()];
+        User me = MyAccount(gs);
         User other = server.State.NewUser("other-device");
         Clan clan = server.State.NewClan("Clan1");
         clan.Master = me.UniqueID;

@@ -100,6 +100,12 @@ public abstract class GameSession : IDisposable
         }
     }
 
+    // This player's account on the game server stand-in.
+    protected GameServer.User MyAccount(GameStart game)
+    {
+        return server.State.Users[game.instantDeviceID.GetUniqueID()];
+    }
+
     // The chest result popup, spawned from its pool as UIPopUpManager does.
     protected static Result_Chest ChestPopup()
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 public class JobsDungeonTests : GameSession
 {
-    GameServer.User Me => server.State.Users[GameStart.Instance.instantDeviceID.GetUniqueID()];
+    GameServer.User Me => MyAccount(GameStart.Instance);
 
     // Opens a dungeon popup from the battle-mode menu and waits for its heart info.
     static void OpenFromBattleMenu(System.Action<Main_BattleMode> click)

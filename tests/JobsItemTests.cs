@@ -62,7 +62,7 @@ public class JobsItemTests : GameSession
         Assert.True(info.Button_Lock_on.activeSelf);
         info.Hide();
         StepUntil(() => true);
-        GameServer.User me = server.State.Users[game.instantDeviceID.GetUniqueID()];
+        GameServer.User me = MyAccount(game);
         Assert.Equal("1", JsonReader.Deserialize<RES_UserDatas_CharacterA[]>(me.Data(REQ_UserDatas_DataType.Character_A)).Single(i => i.Datas[0] == "Spinner_80000").Datas[6]);
 
         // Rank up: two grade-D spinners at level 6 and the cost in gold open the rank-up popup.
@@ -132,7 +132,7 @@ public class JobsItemTests : GameSession
         info.Click_Lock();
         info.Hide();
         StepUntil(() => true);
-        GameServer.User me = server.State.Users[game.instantDeviceID.GetUniqueID()];
+        GameServer.User me = MyAccount(game);
         Assert.Equal("1", JsonReader.Deserialize<RES_UserDatas_CharacterA[]>(me.Data(REQ_UserDatas_DataType.Character_B)).Single(i => i.Datas[0] == "Aura_600000").Datas[6]);
 
         // Disassemble the unlocked one: grade D, level 1, no copies gives 1*10 = 10 essence.
@@ -216,7 +216,7 @@ public class JobsItemTests : GameSession
 
         change.Hide();
         StepUntil(() => true);
-        GameServer.User me = server.State.Users[game.instantDeviceID.GetUniqueID()];
+        GameServer.User me = MyAccount(game);
         Assert.Contains(got.Datas[0], me.Data(REQ_UserDatas_DataType.Character_A));
         Assert.Empty(Engine.Exceptions);
     }
@@ -269,7 +269,7 @@ public class JobsItemTests : GameSession
         Assert.Equal(coin + 100, game.localDataManager.GetCoin());
         Assert.Equal(game.localizationDataManager.NumberToCommaNumber(coin + 100), panel.Menu_Text_Gold.text);
         StepUntil(() => true);
-        GameServer.User me = server.State.Users[game.instantDeviceID.GetUniqueID()];
+        GameServer.User me = MyAccount(game);
         Assert.Equal(new[] { 10100 }, JsonReader.Deserialize<ChestBox_ReturnItemData[]>(me.Data(REQ_UserDatas_DataType.Material)).Select(m => m.itemID));
 
         Cells<Item_Material>(panel.main_Upgrade_Material.ScrollView).Single(c => c.index == 0).Click_SellButton();

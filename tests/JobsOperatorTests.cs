@@ -38,7 +38,7 @@ public class JobsOperatorTests : GameSession
     public void BannedAccountSeesTheBanPopup()
     {
         GameStart game = Launch();
-        server.State.Users[game.instantDeviceID.GetUniqueID()].Banned = true;
+        MyAccount(game).Banned = true;
 
         // The login every start runs.
         game.loginManager.FirstCheck();

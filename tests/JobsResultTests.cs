@@ -201,7 +201,7 @@ public class JobsResultTests : GameSession
         Assert.Equal(2, GameStart.Instance.localDataManager.GetLevel());
         Assert.Equal("2.500%", Main.Instance.userExp.ExpText.text);
         Assert.True(Main.Instance.userLevelManager.fx_LvUp_User.activeSelf);
-        Assert.StartsWith("[\"2\",\"105\"", server.State.Users[GameStart.Instance.instantDeviceID.GetUniqueID()].Datas[REQ_UserDatas_DataType.UserExp]);
+        Assert.StartsWith("[\"2\",\"105\"", MyAccount(GameStart.Instance).Datas[REQ_UserDatas_DataType.UserExp]);
         Assert.Empty(Engine.Exceptions);
     }
 

@@ -18,9 +18,12 @@ public class JobsSocialTests : GameSession
         return scroller.GetComponentsInChildren<T>(false).OrderBy(c => c.dataIndex).ToArray();
     }
 
-    GameServer.User MyAccount(GameStart game)
+    // Another player's account on the server, known by that nickname.
+    GameServer.User OtherPlayer(string nickName)
     {
-        return server.State.Users[game.instantDeviceID.GetUniqueID()];
+        GameServer.User user = server.State.NewUser("device-" + nickName.ToLowerInvariant());
+        user.NickName = nickName;
+        return user;
     }
 
     // J54: the free pull on the relic tab asks the server, rolls one relic, shows it and syncs the levels.
@@ -124,10 +127,8 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void FriendRequestsGoOutByNameAndAcceptedOnesJoinTheList()
     {
-        GameServer.User bob = server.State.NewUser("device-bob");
-        bob.NickName = "Bob";
-        GameServer.User carol = server.State.NewUser("device-carol");
-        carol.NickName = "Carol";
+        GameServer.User bob = OtherPlayer("Bob");
+        GameServer.User carol = OtherPlayer("Carol");
         GameStart game = Launch();
         GameServer.User me = MyAccount(game);
         me.FriendRequests.Add(new FriendRequest { From = carol.UniqueID, Time = DateTime.UtcNow });
@@ -170,10 +171,8 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void RecentPlayersCanBeAddedFromHistoryAndInGamePopup()
     {
-        GameServer.User bob = server.State.NewUser("device-bob");
-        bob.NickName = "Bob";
-        GameServer.User carol = server.State.NewUser("device-carol");
-        carol.NickName = "Carol";
+        GameServer.User bob = OtherPlayer("Bob");
+        GameServer.User carol = OtherPlayer("Carol");
         GameStart game = Launch();
         GameServer.User me = MyAccount(game);
         FriendHistoryManager history = GamePlay.Instance.friendHistoryManager;
@@ -259,8 +258,7 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void FriendPresenceIsAnsweredAndFriendMessagesShow()
     {
-        GameServer.User bob = server.State.NewUser("device-bob");
-        bob.NickName = "Bob";
+        GameServer.User bob = OtherPlayer("Bob");
         string data = GameFixture.NewDataPath();
         BeFriends(MyAccount(Launch(data)), bob);
         // Chat signs in with the saved nickname at the menu's start: the second launch.
@@ -292,8 +290,7 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void JoinAClanFromTheListLeaveItAndFoundOne()
     {
-        GameServer.User bob = server.State.NewUser("device-bob");
-        bob.NickName = "Bob";
+        GameServer.User bob = OtherPlayer("Bob");
         Clan knights = server.State.NewClan("Knights");
         knights.Members.Add(bob.UniqueID);
         knights.Master = bob.UniqueID;
@@ -377,8 +374,7 @@ public class JobsSocialTests : GameSession
     [Fact]
     public void FriendsRoomCanBeJoinedAndTheirInvitationAccepted()
     {
-        GameServer.User bob = server.State.NewUser("device-bob");
-        bob.NickName = "Bob";
+        GameServer.User bob = OtherPlayer("Bob");
         string data = GameFixture.NewDataPath();
         BeFriends(MyAccount(Launch(data)), bob);
         GameStart game = Launch(data);

@@ -94,7 +94,7 @@ public class ServerProtocolTests : GameSession
     {
         GameStart game = Launch(GameFixture.NewDataPath());
         // The account has since logged in on another device.
-        server.State.Users[game.instantDeviceID.GetUniqueID()].DeviceID = "another-device";
+        MyAccount(game).DeviceID = "another-device";
 
         game.localDataManager.SetCoin(777);
         game.userDatasManager.Update_FreeGold();

@@ -12,11 +12,11 @@ namespace Player
         // Registered from Scenes.Register, so it is there again after Engine.Reset.
         public static void Register()
         {
-            Engine.RegisterSetup(typeof(DungeonManager), c => DungeonGraph(c.gameObject, "Create"));
+            Engine.RegisterSetup(typeof(DungeonManager), c => DungeonGraph(c.gameObject, true));
             Engine.RegisterSetup(typeof(B_DungeonType2Manager), c =>
             {
                 B_DungeonType2Manager manager = (B_DungeonType2Manager)c;
-                DungeonGraph(manager.DungeonType2_GameJoin, "Join");
+                DungeonGraph(manager.DungeonType2_GameJoin, false);
                 On(manager.DungeonType2_InGameStartPart, "TimeToGameStart", () =>
                 {
                     GamePlay.Instance.b_DungeonType2Manager.InGameStart();
@@ -52,10 +52,23 @@ namespace Player
 
         // The dungeon graph on DungeonManager (the room's creator, type 1 and type 2) and its type-2 part on
         // B_DungeonType2Manager.DungeonType2_GameJoin (a joining player), which differ only in the start type.
-        static void DungeonGraph(GameObject target, string startType)
+        static void DungeonGraph(GameObject target, bool creator)
         {
             DungeonManager Dungeon() => GamePlay.Instance.dungeonManager;
-            if (startType == "Create")
+            // Type 2's start: the creator's or the joiner's game UI, then the connection.
+            void StartType2()
+            {
+                if (creator)
+                {
+                    Dungeon().ChangeToGameUI_Create_Type2();
+                }
+                else
+                {
+                    Dungeon().ChangeToGameUI_Join_Type2();
+                }
+                Dungeon().ConnectPhotonServer_Type2();
+            }
+            if (creator)
             {
                 On(target, "Click_JoinRoom", () =>
                 {
@@ -84,24 +97,9 @@ namespace Player
                 On(target, "GameTimeEnd", () => Dungeon().CheckShowBoss());
                 On(target, "Spawn_BigBoss", () => Dungeon().Spawn_BigBoss());
                 On(target, "Spawn_MiniBoss", () => Dungeon().Spawn_MiniBoss());
-                On(target, "Click_CreateRoom_Type2", () =>
-                {
-                    Dungeon().ChangeToGameUI_Create_Type2();
-                    Dungeon().ConnectPhotonServer_Type2();
-                });
+                On(target, "Click_CreateRoom_Type2", StartType2);
             }
-            On(target, "Click_JoinRoom_Type2", () =>
-            {
-                if (startType == "Create")
-                {
-                    Dungeon().ChangeToGameUI_Create_Type2();
-                }
-                else
-                {
-                    Dungeon().ChangeToGameUI_Join_Type2();
-                }
-                Dungeon().ConnectPhotonServer_Type2();
-            });
+            On(target, "Click_JoinRoom_Type2", StartType2);
             On(target, "Type2_OnJoinedRoom_Complete", () =>
             {
                 Dungeon().OnJoinedRoom_DungeonType2();
