@@ -43,6 +43,12 @@ public class JobsMenuTests : GameSession
         Launch();
         Main_Bottom_Panel bottom = Main.Instance.main_Bottom_Panel;
         BackButtonManager back = GamePlay.Instance.backButtonManager;
+        // The phone's back key: Escape down for one frame, and two frames stepped.
+        void Back()
+        {
+            Input.PressKey(KeyCode.Escape);
+            Engine.StepFrames(2);
+        }
 
         bottom.Click_BottomButton_2();
         StepUntil(() => true);
@@ -54,17 +60,17 @@ public class JobsMenuTests : GameSession
         Live<Button_Battle>().Click_Button();
         Assert.True(Main.Instance.uiPopUpManager.main_BattleMode.gameObject.activeSelf);
 
-        back.CheckBackButton();
+        Back();
         Assert.False(Main.Instance.uiPopUpManager.main_BattleMode.gameObject.activeSelf);
         // A fresh account is still asked for its nickname.
-        back.CheckBackButton();
+        Back();
         Assert.False(Main.Instance.main_SetNickName.gameObject.activeSelf);
         Assert.True(bottom.main_Shop_Panel.gameObject.activeSelf);
-        back.CheckBackButton();
+        Back();
         Assert.False(bottom.main_Shop_Panel.gameObject.activeSelf);
-        back.CheckBackButton();
+        Back();
         Assert.True(back.main_Exit_Panel.gameObject.activeSelf, "the exit question did not show");
-        back.CheckBackButton();
+        Back();
         Assert.False(back.main_Exit_Panel.gameObject.activeSelf);
         Assert.Empty(Engine.Exceptions);
     }

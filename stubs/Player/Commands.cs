@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Text;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -14,7 +15,7 @@ namespace Player
     {
         public const string Help = "press <Type>[@<name>].<Method> [arg] (or <Type>[@<name>].<Method> [arg]), type <Type>[@<name>][.<field>] <text>, "
             + "list <Type>[@<name>], touch <A> <B> [enter|stay|exit], stick <x> <y>, keyboard <text>, toggle <path>, "
-            + "step <frames>, wait <seconds>, screen, pause, resume, quit";
+            + "back, step <frames>, wait <seconds>, screen, pause, resume, quit";
 
         // Between pause and resume the app is in the background: the host steps no frames.
         public static bool Paused { get; private set; }
@@ -80,6 +81,10 @@ namespace Player
                         // What the user types into the open (or the next) on-screen keyboard before closing it.
                         TouchScreenKeyboard.Typed = Rest(text, words[0].Length);
                         return true;
+                    case "back":
+                        // The phone's back key: Escape is down during the next frame.
+                        Input.PressKey(KeyCode.Escape);
+                        return true;
                     case "toggle":
                         Toggle(words.Count > 1 ? words[1] : "");
                         return true;
@@ -135,9 +140,9 @@ namespace Player
                 Console.Out.WriteLine(typeName + " has no public method " + methodName);
                 return;
             }
-            // A button's event calls only a method with no parameter or one of bool, int, float, string, an enum or an Object.
-            // A method with a parameter that the code hands over as a callback (a purchase's completion) is the code's to call.
-            MethodInfo[] wirable = candidates.Where(m => m.GetParameters().Length == 0 || (m.GetParameters().Length == 1 && Wirable(m.GetParameters()[0].ParameterType) && !HandedOver(m))).ToArray();
+            // A button's event calls only a method with no parameter or one of bool, int, float, string, an enum or an Object,
+            // and only a handler: not a step the code takes itself after its own checks, nor a callback it hands over.
+            MethodInfo[] wirable = candidates.Where(m => (m.GetParameters().Length == 0 || (m.GetParameters().Length == 1 && Wirable(m.GetParameters()[0].ParameterType))) && ButtonCallable(m)).ToArray();
             if (wirable.Length == 0)
             {
                 Console.Out.WriteLine("refused: no button can call " + typeName + "." + methodName + " (a button's event calls a public method with no parameter or one of bool, int, float, string, an enum or an Object, not a callback the code hands over)");
@@ -197,37 +202,85 @@ namespace Player
             return true;
         }
 
-        static HashSet<RuntimeMethodHandle> handedOver;
+        static HashSet<RuntimeMethodHandle> called, handedOver;
+        static readonly HashSet<string> wired = new HashSet<string>();
 
-        // Whether the game's code takes a delegate to m anywhere (an ldftn of it in some method body).
-        static bool HandedOver(MethodInfo m)
+        // A handler the scene wires to its button although the code also calls it ("Type.Method"): Scenes.cs registers it.
+        public static void Wire(Type type, string method)
         {
-            if (handedOver == null)
+            wired.Add(type.Name + "." + method);
+        }
+
+        // Whether a button can be what calls m: the game's code never hands it over as a delegate, and either never calls it
+        // (a handler only a scene calls), or gives it a handler's name, or the scene wires it (Wire).
+        static bool ButtonCallable(MethodInfo m)
+        {
+            if (called == null)
             {
-                handedOver = new HashSet<RuntimeMethodHandle>();
-                const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-                foreach (Type t in game.GetTypes())
+                ReadGameCalls();
+            }
+            string n = m.Name;
+            bool handlerName = n.StartsWith("Click", StringComparison.Ordinal) || n.StartsWith("Show", StringComparison.Ordinal)
+                || n.StartsWith("Hide", StringComparison.Ordinal) || n.EndsWith("Click", StringComparison.Ordinal);
+            return !handedOver.Contains(m.MethodHandle)
+                && (handlerName || wired.Contains(m.DeclaringType.Name + "." + n) || !called.Contains(m.MethodHandle));
+        }
+
+        // Reads every method body of the game's assembly: what it calls (call, callvirt, newobj) and what it hands over (ldftn, ldvirtftn).
+        static void ReadGameCalls()
+        {
+            called = new HashSet<RuntimeMethodHandle>();
+            handedOver = new HashSet<RuntimeMethodHandle>();
+            Dictionary<short, OpCode> codes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            foreach (Type t in game.GetTypes())
+            {
+                foreach (MethodBase body in t.GetMethods(all).Concat<MethodBase>(t.GetConstructors(all)))
                 {
-                    foreach (MethodBase body in t.GetMethods(all).Concat<MethodBase>(t.GetConstructors(all)))
+                    byte[] il = body.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+                    for (int i = 0; i < il.Length;)
                     {
-                        byte[] il = body.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
-                        for (int i = 0; i + 5 < il.Length; i++)
+                        OpCode op = codes[il[i] == 0xFE ? unchecked((short)(0xFE00 | il[i + 1])) : il[i]];
+                        i += op.Size;
+                        if (op.OperandType == OperandType.InlineMethod)
                         {
-                            if (il[i] == 0xFE && il[i + 1] == 0x06)
+                            try
                             {
-                                try
-                                {
-                                    handedOver.Add(game.ManifestModule.ResolveMethod(BitConverter.ToInt32(il, i + 2)).MethodHandle);
-                                }
-                                catch (ArgumentException)
-                                {
-                                }
+                                MethodBase callee = game.ManifestModule.ResolveMethod(BitConverter.ToInt32(il, i),
+                                    t.IsGenericType ? t.GetGenericArguments() : null, body.IsGenericMethod ? body.GetGenericArguments() : null);
+                                (op == OpCodes.Ldftn || op == OpCodes.Ldvirtftn ? handedOver : called).Add(callee.MethodHandle);
                             }
+                            catch (ArgumentException)
+                            {
+                            }
+                        }
+                        switch (op.OperandType)
+                        {
+                            case OperandType.InlineNone:
+                                break;
+                            case OperandType.ShortInlineBrTarget:
+                            case OperandType.ShortInlineI:
+                            case OperandType.ShortInlineVar:
+                                i += 1;
+                                break;
+                            case OperandType.InlineVar:
+                                i += 2;
+                                break;
+                            case OperandType.InlineI8:
+                            case OperandType.InlineR:
+                                i += 8;
+                                break;
+                            case OperandType.InlineSwitch:
+                                i += 4 + 4 * BitConverter.ToInt32(il, i);
+                                break;
+                            default:
+                                i += 4;
+                                break;
                         }
                     }
                 }
             }
-            return handedOver.Contains(m.MethodHandle);
         }
 
         static bool Wirable(Type t)

@@ -208,6 +208,15 @@ namespace Player
             Engine.RegisterArraySize(typeof(GameChat), "inputChatText", 2);
             Engine.RegisterArraySize(typeof(GameChat), "chatScrollView", 2);
             CellPrefab(typeof(ChatScrollView), "cellViewPrefab", typeof(Item_DungeonGameChat));
+            // Each chat view knows its own place in chatScrollView (its delegate reads that view's list).
+            Engine.RegisterSetup(typeof(GameChat), c =>
+            {
+                ChatScrollView[] views = ((GameChat)c).chatScrollView;
+                for (int i = 0; i < views.Length; i++)
+                {
+                    views[i].ScrollIndex = i;
+                }
+            });
             CellPrefab(typeof(Main_DropItem), "cellViewPrefab", typeof(Item_DropItem));
             CellPrefab(typeof(Main_Stage_Panel), "cellViewPrefab", typeof(StageItem));
             // The dungeon HUD's pickup feed holds six lines (GetItemTextUI keeps the last six pickups).
@@ -267,6 +276,8 @@ namespace Player
             // The HUD's start button carries its script (InGameUI_Dungeon.Button_DungeonType2_InGameStart).
             Engine.RegisterSetup(typeof(InGameUI_Dungeon), c =>
                 Engine.FillFields(((InGameUI_Dungeon)c).Button_DungeonType2_InGameStart.AddComponent<Button_DungeonType2_InGameStart>()));
+            // Its release (OnPointerUp) calls GameStart, the step a tap on it takes.
+            Commands.Wire(typeof(Button_DungeonType2_InGameStart), "GameStart");
             // The pooled type-2 map carries Dungeon_Type1_Map (MapLoadPosition and B_DungeonType2Manager read it so).
             Engine.RegisterPrefabScripts("Dungeon_Type2_Map", typeof(Dungeon_Type1_Map));
             // Each map's spawn prefabs, one per level 0..9 (MakeSpawnPoint copies mobSpawnPools[CurrentLevel]): a MobSpawn_X
@@ -317,6 +328,16 @@ namespace Player
             {
                 ((Main_Social)c).main_SocialClanJoining_Panel.transform.SetParent(c.transform, false);
                 ((Main_Social)c).main_SocialClanNotJoining_Panel.transform.SetParent(c.transform, false);
+                ((Main_Social)c).main_Friend_Panel.transform.SetParent(c.transform, false);
+            });
+            Engine.RegisterSetup(typeof(Main_Friend_Panel), c =>
+            {
+                Main_Friend_Panel friends = (Main_Friend_Panel)c;
+                foreach (Component list in new Component[] { friends.main_Friend_Panel_ScrollViewFriendList, friends.main_Friend_Panel_ScrollViewFriendRequest,
+                    friends.main_Friend_Panel_ScrollViewFriendHistory })
+                {
+                    list.transform.SetParent(c.transform, false);
+                }
             });
             // The shop's panels under the tab objects that Main_Shop_Panel.Click_Shop_* switch: jewel packs (twelve, as
             // Shop_Crystal_Items) on the crystal tab, tickets and protection books on the etc. tab, the limited-time
@@ -358,17 +379,16 @@ namespace Player
                 shop.Menu_Text_Mileage.transform.SetParent(shop.Menu_Mileage.transform, false);
                 shop.Menu_Text_Cash_B.transform.SetParent(shop.Menu_Mileage.transform, false);
             });
-            // A chest result slot's count, grade and icon sit under the slot (Item_Result_Chest.SetItem hides only Items[i]).
+            // A chest result or material row's slot count, grade and icon sit under the slot (SetItem hides only Items[i]).
             Engine.RegisterSetup(typeof(Item_Result_Chest), c =>
             {
                 Item_Result_Chest row = (Item_Result_Chest)c;
-                for (int i = 0; i < row.Items.Length; i++)
-                {
-                    row.ItemCounts[i].transform.SetParent(row.Items[i].transform, false);
-                    row.GradeImages[i].transform.SetParent(row.Items[i].transform, false);
-                    row.Icons[i].transform.SetParent(row.Items[i].transform, false);
-                    row.Grade_Back_Images[i].transform.SetParent(row.Items[i].transform, false);
-                }
+                UnderSlots(row.Items, row.ItemCounts, row.GradeImages, row.Icons, row.Grade_Back_Images);
+            });
+            Engine.RegisterSetup(typeof(Item_Material), c =>
+            {
+                Item_Material row = (Item_Material)c;
+                UnderSlots(row.Items, row.ItemCounts, row.GradeImages, row.Icons, row.Grade_Back_Images);
             });
             // The free chest's countdown sits under its closed-box button.
             Engine.RegisterSetup(typeof(FreeBoxManager), c => ((FreeBoxManager)c).Button_FreeBox_Off_Time.transform.SetParent(((FreeBoxManager)c).Button_FreeBox_Off.transform, false));
@@ -444,6 +464,23 @@ namespace Player
                 InputField_SetNickName field = ((Main_SetNickName)c).InputField_SetNickName_Out.gameObject.AddComponent<InputField_SetNickName>();
                 ((Main_SetNickName)c).InputField_SetNickName_Out.onEndEdit.AddListener(_ => field.EndEdit());
             });
+            // The popups UIPopUpManager shows by type: each one its own object, named like its prefab, where several
+            // popup types share one script (the chests' BType*_1/_2/_3 all use Main_Shop_ChestBox_MainMenuType).
+            Engine.RegisterSetup(typeof(UIPopUpManager), c =>
+            {
+                foreach (System.Reflection.FieldInfo f in typeof(UIPopUpManager).GetFields())
+                {
+                    string name = char.ToUpperInvariant(f.Name[0]) + f.Name.Substring(1);
+                    if (Array.IndexOf(Panels, f.FieldType) >= 0 && name != f.FieldType.Name)
+                    {
+                        GameObject popup = new GameObject(name);
+                        popup.SetActive(false);
+                        Component script = popup.AddComponent(f.FieldType);
+                        Engine.FillFields(script);
+                        f.SetValue(c, script);
+                    }
+                }
+            });
             // The notice's "not today" toggle stores its choice (CheckToggle) when tapped.
             Engine.RegisterSetup(typeof(Main_Notice), c => ((Main_Notice)c).toggle.onValueChanged.AddListener(_ => ((Main_Notice)c).CheckToggle()));
             // The network-lost overlay carries its retry panel.
@@ -462,6 +499,17 @@ namespace Player
             Engine.RegisterFieldType(owner, field, row);
             System.Reflection.FieldInfo f = owner.GetField(field);
             Engine.RegisterSetup(owner, c => ((Component)f.GetValue(c)).gameObject.SetActive(false));
+        }
+
+        static void UnderSlots(GameObject[] slots, params Component[][] parts)
+        {
+            for (int i = 0; i < slots.Length; i++)
+            {
+                foreach (Component[] part in parts)
+                {
+                    part[i].transform.SetParent(slots[i].transform, false);
+                }
+            }
         }
 
         // The number a prefab's name ends with ("Jewel_3", "ChestBox_1006(Clone)").
@@ -514,6 +562,9 @@ namespace Player
             Object.FindObjectOfType<IdleTouchArea>().transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<Text_Gold>().transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<ExitButton>().transform.SetParent(screens.gamePlay_2D.transform, false);
+            GamePlay.Instance.gamePlayRank.transform.SetParent(screens.gamePlay_2D.transform, false);
+            // The in-place nickname field shows on the menu, outside the nickname prompt.
+            Main.Instance.main_SetNickName.InputField_SetNickName_Out.transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<Main_Shop_Panel_Spinner>().transform.SetParent(Main.Instance.main_Bottom_Panel.main_Shop_Panel.Shop_Spinner.transform, false);
             // The dungeon chat's button sits on the chat and focuses its input field; a field's end of editing sends the
             // line (GameChat.SendChat, which empties both fields; the button's field is the first, inferred).

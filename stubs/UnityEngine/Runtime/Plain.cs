@@ -25,6 +25,16 @@ namespace UnityEngine
 
     public static class Input
     {
+        static KeyCode pressedKey;
+        static int pressedFrame = -1;
+
+        // The host's key press (the phone's back key is Escape): GetKeyDown(key) is true during the next frame only.
+        public static void PressKey(KeyCode key)
+        {
+            pressedKey = key;
+            pressedFrame = Time.frameCount + 1;
+        }
+
         public static Vector3 mousePosition { get; set; }
         public static int touchCount => 0;
         public static Touch[] touches => new Touch[0];
@@ -38,7 +48,7 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => false;
         public static bool GetMouseButtonUp(int button) => false;
         public static bool GetKey(KeyCode key) => false;
-        public static bool GetKeyDown(KeyCode key) => false;
+        public static bool GetKeyDown(KeyCode key) => key == pressedKey && Time.frameCount == pressedFrame;
         public static bool GetKeyUp(KeyCode key) => false;
         public static bool GetKey(string name) => false;
         public static bool GetKeyDown(string name) => false;
