@@ -1110,6 +1110,9 @@ public class GameStartManager : MonoBehaviour
         Main.Instance.main_Bottom_Panel.gameObject.SetActive(true);
         main_Panel.SetActive(true);
         gamePlay_2D.SetActive(false);
+        // Leaving the run turns the dungeon manager off, which stops the run's clocks (OnDisable), and on for the next run.
+        GamePlay.Instance.dungeonManager.enabled = false;
+        GamePlay.Instance.dungeonManager.enabled = true;
         GamePlay.Instance.inGameUI_FreeForAll.SetDisable();
         GamePlay.Instance.inGameUI_TeamBattle.SetDisable();
         GamePlay.Instance.inGameUI_Dungeon.SetDisable();
@@ -1178,6 +1181,9 @@ public class GameStartManager : MonoBehaviour
         Main.Instance.main_Bottom_Panel.gameObject.SetActive(true);
         main_Panel.SetActive(true);
         gamePlay_2D.SetActive(false);
+        // Leaving the run turns the dungeon manager off, which stops the run's clocks (OnDisable), and on for the next run.
+        GamePlay.Instance.dungeonManager.enabled = false;
+        GamePlay.Instance.dungeonManager.enabled = true;
         GamePlay.Instance.inGameUI_FreeForAll.SetDisable();
         GamePlay.Instance.inGameUI_TeamBattle.SetDisable();
         GamePlay.Instance.inGameUI_Dungeon.SetDisable();

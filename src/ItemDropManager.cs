@@ -125,7 +125,7 @@ public class ItemDropManager : MonoBehaviour
             return;
         }
         Transform item = PoolManager.Pools["GamePlayPoolManager"].Spawn("GameDropItem");
-        item.SetParent(GamePlay.Instance.mapLoadPosition.transform);
+        item.SetParent(GamePlay.Instance.GameDropItemPos);
         item.position = new Vector3(pos.x + Random.Range(-1f, 1f), pos.y, pos.z + Random.Range(-1f, 1f));
         item.localPosition = new Vector3(item.localPosition.x, 0f, item.localPosition.z);
         item.localEulerAngles = Vector3.zero;

@@ -33,6 +33,35 @@ public class JobsDungeonTests : GameSession
         Assert.False(monster.gameObject.activeSelf);
     }
 
+    // J75: three type-1 runs, each left early after a kill that leaves drops on the ground: every room starts with no
+    // drop of the last one and one map, every join spends one entry, and a left run's clock stops with it.
+    [Fact]
+    public void DungeonType1RunsLeftEarlyLeaveNoDropMapOrClockBehind()
+    {
+        Launch();
+        for (int run = 0; run < 3; run++)
+        {
+            OpenFromBattleMenu(m => m.Click_GameStart_DungeonMode_Type1());
+            Main.Instance.uiPopUpManager.main_GameMode_Dungeon.Click_JoinRoom();
+            StepUntil(() => Monsters().Count == 3);
+            Assert.Empty(Object.FindObjectsOfType<GameDropItem>());
+            Assert.Single(Object.FindObjectsOfType<Dungeon_Type1_Map>());
+            Assert.Equal(4 - run, Me.Hearts["DungeonType1/0"].Count);
+            HitUntilDead(Monsters()[0]);
+            // The exit button answers five seconds after the HUD shows; with no jewels for a revive the run ends.
+            Engine.StepSeconds(5);
+            Assert.NotEmpty(Object.FindObjectsOfType<GameDropItem>());
+            Object.FindObjectOfType<ExitButton>().ClickButton();
+            StepUntil(() => Main.Instance.result_Panel.gameObject.activeSelf);
+            Main.Instance.result_Panel.Click_Main();
+        }
+        // The clock of the run left last stops with it: its label keeps the time it was left at.
+        string left = GamePlay.Instance.inGameUI_Dungeon.TimeText.text;
+        Engine.StepSeconds(200);
+        Assert.Equal(left, GamePlay.Instance.inGameUI_Dungeon.TimeText.text);
+        Assert.Empty(Engine.Exceptions);
+    }
+
     // J75, J79, J80: dungeon type 1 from the battle menu: the auto-pickup item is bought, joining spends an entry
     // and the graphs run the room: the level's spawn prefab, the HUD clock and the stage level's monsters. A
     // monster run into until dead drops loot that flies to the character; at time end a boss comes, and its
