@@ -54,25 +54,53 @@ public class CrownUI : MonoBehaviour
     }
 
     /// <summary>
-    /// A tie at the end of normal time: shows the mark and starts the overtime clock.
+    /// The master's decision (Text_EndTime.GameEnd) goes to every client in the room, as the
+    /// game's other room-wide events do: each one shows it and ends its own match.
     /// </summary>
     public void OverTime()
+    {
+        gameObject.GetPhotonView().RPC("PunRPC_OverTime", PhotonTargets.All);
+    }
+
+    public void WinRed()
+    {
+        gameObject.GetPhotonView().RPC("PunRPC_WinRed", PhotonTargets.All);
+    }
+
+    public void WinBlue()
+    {
+        gameObject.GetPhotonView().RPC("PunRPC_WinBlue", PhotonTargets.All);
+    }
+
+    public void Draw()
+    {
+        gameObject.GetPhotonView().RPC("PunRPC_Draw", PhotonTargets.All);
+    }
+
+    /// <summary>
+    /// A tie at the end of normal time: shows the mark and starts the overtime clock.
+    /// </summary>
+    [PunRPC]
+    public void PunRPC_OverTime()
     {
         Result_OverTime.SetActive(true);
         GamePlay.Instance.text_EndTime.OverTime();
     }
 
-    public void WinRed()
+    [PunRPC]
+    public void PunRPC_WinRed()
     {
         ShowResult(Result_WinRed);
     }
 
-    public void WinBlue()
+    [PunRPC]
+    public void PunRPC_WinBlue()
     {
         ShowResult(Result_WinBlue);
     }
 
-    public void Draw()
+    [PunRPC]
+    public void PunRPC_Draw()
     {
         ShowResult(Result_Draw);
     }

@@ -81,6 +81,12 @@ public class JobsMatchTests : GameSession
         Assert.Equal(!team10vs10, Play.inGameUI_FreeForAll.gameObject.activeSelf);
         Assert.Equal(team10vs10, Play.inGameUI_TeamBattle.gameObject.activeSelf);
         Assert.Equal(GameTimelineManager.State.GamePlay, Play.gameTimelineManager.rxPropertyState.Value);
+        if (team10vs10)
+        {
+            // The player starts on a spawn point of its team on the map.
+            Map_TeamBattle10vs10 map = Play.map_TeamBattle10vs10;
+            Assert.Contains(me.CurrentTeam == TeamBattleManager.Team.Blue ? map.Blue_Players : map.Red_Players, p => p.position == me.transform.position);
+        }
         Assert.All(Ais(), ai => Assert.Equal(GameCharacter.PlayerType.AI, ai.currentPlayerType));
         Assert.All(Ais(), ai => Assert.Equal("Rival_1", ai.NickName));
         Assert.True(server.ErrorLogs.Count == 0, string.Join("\n", server.ErrorLogs));

@@ -226,6 +226,33 @@ namespace Player
             }
             // The pooled 3v3 map "Map_TeamBattle3vs3_0" (GameStartManager.AsynchronousMapLoad_TeamBattle3vs3) carries Map_TeamBattle3vs3.
             Engine.RegisterPrefabScripts("Map_TeamBattle3vs3", typeof(Map_TeamBattle3vs3));
+            // The pooled 10v10 maps "Map_B" (type A) and "Map_B-2" (type B) carry Map_TeamBattle10vs10 (MapLoadPosition reads
+            // it): a spawn point for each of a team's ten players (Team10vs10Manager.SetMyPostion), and heal-kit and star points,
+            // one a kit or star that type B puts out (HealCount_T2, StarPointCount_T2; GameStartManager.GetRandomPosition).
+            // Inferred layout: the teams face each other across the map, the kits and stars on rings around its middle.
+            Engine.RegisterPrefabScripts("Map_B", typeof(Map_TeamBattle10vs10));
+            Engine.RegisterArraySize(typeof(Map_TeamBattle10vs10), "Red_Players", 10);
+            Engine.RegisterArraySize(typeof(Map_TeamBattle10vs10), "Blue_Players", 10);
+            Engine.RegisterArraySize(typeof(Map_TeamBattle10vs10), "HealKitPoints", 6);
+            Engine.RegisterArraySize(typeof(Map_TeamBattle10vs10), "StarPoints", 15);
+            Engine.RegisterSetup(typeof(Map_TeamBattle10vs10), c =>
+            {
+                Map_TeamBattle10vs10 map = (Map_TeamBattle10vs10)c;
+                for (int i = 0; i < map.Red_Players.Length; i++)
+                {
+                    map.Red_Players[i].localPosition = new Vector3(-30f, 0f, 2f * i - 9f);
+                    map.Blue_Players[i].localPosition = new Vector3(30f, 0f, 2f * i - 9f);
+                }
+                foreach (Transform[] ring in new[] { map.HealKitPoints, map.StarPoints })
+                {
+                    for (int i = 0; i < ring.Length; i++)
+                    {
+                        float angle = 2f * Mathf.PI * i / ring.Length;
+                        float radius = ring == map.HealKitPoints ? 10f : 20f;
+                        ring[i].localPosition = new Vector3(radius * Mathf.Cos(angle), 0f, radius * Mathf.Sin(angle));
+                    }
+                }
+            });
             // The match chests come out of the "PhotonPools" pool by their short name "ChestBox_<id>" (PhotonPools.Instantiate
             // drops the "ChestBox/" folder), and carry ChestBox there too.
             Engine.RegisterPrefabScripts("ChestBox_", typeof(ChestBox));
