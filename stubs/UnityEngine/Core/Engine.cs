@@ -123,6 +123,7 @@ namespace UnityEngine
             fieldTypes.Clear();
             setups.Clear();
             Time.ResetTime();
+            Input.ReleaseKeys();
             PlayerPrefs.ClearCache();
             Exceptions.Clear();
             ErrorCount = 0;

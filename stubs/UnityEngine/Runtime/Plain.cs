@@ -35,6 +35,12 @@ namespace UnityEngine
             pressedFrame = Time.frameCount + 1;
         }
 
+        // Engine.Reset lets go of it, as its frame count starts again.
+        internal static void ReleaseKeys()
+        {
+            pressedFrame = -1;
+        }
+
         public static Vector3 mousePosition { get; set; }
         public static int touchCount => 0;
         public static Touch[] touches => new Touch[0];
