@@ -243,15 +243,16 @@ namespace Player
                     map.Red_Players[i].localPosition = new Vector3(-30f, 0f, 2f * i - 9f);
                     map.Blue_Players[i].localPosition = new Vector3(30f, 0f, 2f * i - 9f);
                 }
-                foreach (Transform[] ring in new[] { map.HealKitPoints, map.StarPoints })
+                void Ring(Transform[] points, float radius)
                 {
-                    for (int i = 0; i < ring.Length; i++)
+                    for (int i = 0; i < points.Length; i++)
                     {
-                        float angle = 2f * Mathf.PI * i / ring.Length;
-                        float radius = ring == map.HealKitPoints ? 10f : 20f;
-                        ring[i].localPosition = new Vector3(radius * Mathf.Cos(angle), 0f, radius * Mathf.Sin(angle));
+                        float angle = 2f * Mathf.PI * i / points.Length;
+                        points[i].localPosition = new Vector3(radius * Mathf.Cos(angle), 0f, radius * Mathf.Sin(angle));
                     }
                 }
+                Ring(map.HealKitPoints, 10f);
+                Ring(map.StarPoints, 20f);
             });
             // The match chests come out of the "PhotonPools" pool by their short name "ChestBox_<id>" (PhotonPools.Instantiate
             // drops the "ChestBox/" folder), and carry ChestBox there too.
