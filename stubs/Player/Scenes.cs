@@ -126,18 +126,26 @@ namespace Player
             CellPrefab(typeof(Main_AuraRankUp), "cellViewPrefab", typeof(Item_Aura_RankUp));
             // Each row's per-slot arrays: four slots for spinner/aura/equipment rows (itemCount = 4), five for
             // material rows (itemCount = 5), one for the aura rank-up sacrifice row (itemCount = 1).
-            foreach (string field in new[] { "Items", "ItemCounts", "Lv", "GradeImages", "Icons", "Grade_Back_Images", "Selected", "sliders",
-                "LvUps", "BT_Infos", "BT_LvUps", "Text_LvUp_Gold_No", "Text_LvUp_Gold_Yes", "SliderImages", "LvMaxs", "LvUpArrows", "Locks" })
+            string[] slotParts = { "Items", "ItemCounts", "Lv", "GradeImages", "Icons", "Grade_Back_Images", "Selected", "sliders",
+                "LvUps", "BT_Infos", "BT_LvUps", "Text_LvUp_Gold_No", "Text_LvUp_Gold_Yes", "SliderImages", "LvMaxs", "LvUpArrows", "Locks" };
+            string[] materialSlotParts = { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" };
+            foreach (string field in slotParts)
             {
                 Engine.RegisterArraySize(typeof(Item_Spinner), field, 4);
                 Engine.RegisterArraySize(typeof(Item_AuraParts), field, 4);
                 Engine.RegisterArraySize(typeof(Item_SelectEquipment), field, 4);
                 Engine.RegisterArraySize(typeof(Item_Aura_RankUp), field, 1);
             }
-            foreach (string field in new[] { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" })
+            foreach (string field in materialSlotParts)
             {
                 Engine.RegisterArraySize(typeof(Item_Material), field, 5);
             }
+            // A row's per-slot parts sit under the slot: for an empty slot SetItem hides only Items[i].
+            foreach (Type row in new[] { typeof(Item_Spinner), typeof(Item_AuraParts), typeof(Item_SelectEquipment), typeof(Item_Aura_RankUp) })
+            {
+                Engine.RegisterSetup(row, c => UnderSlots(c, slotParts));
+            }
+            Engine.RegisterSetup(typeof(Item_Material), c => UnderSlots(c, materialSlotParts));
             // The item popups' and the upgrade page's stat lines, one per status (StaticSet.MaxStatusCount = 10).
             foreach (Type popup in new[] { typeof(Main_SpinnerInformation), typeof(Main_AuraInformation), typeof(Main_SpinnerBuy), typeof(Main_UpGrade_UserInfo) })
             {
@@ -156,10 +164,11 @@ namespace Player
             Engine.RegisterArraySize(typeof(Main_RelicGet), "images", 17);
             // The chest result grid's cell prefab is a result row (Result_Chest casts it to Item_Result_Chest), six slots a row.
             CellPrefab(typeof(Result_Chest), "cellViewPrefab", typeof(Item_Result_Chest));
-            foreach (string field in new[] { "Items", "ItemCounts", "GradeImages", "Icons", "Grade_Back_Images" })
+            foreach (string field in materialSlotParts)
             {
                 Engine.RegisterArraySize(typeof(Item_Result_Chest), field, 6);
             }
+            Engine.RegisterSetup(typeof(Item_Result_Chest), c => UnderSlots(c, materialSlotParts));
             // The five main-menu chest slots (MainMenuSlotManager.IsMaxSlot: five items fill them).
             Engine.RegisterArraySize(typeof(MainMenuSlotManager), "MainChestList", 5);
             // Each main-menu chest slot's icons, one per slot chest kind (MainChest_X.SetItem matches Chest_1004..1008 by name).
@@ -208,22 +217,30 @@ namespace Player
             Engine.RegisterArraySize(typeof(GameChat), "inputChatText", 2);
             Engine.RegisterArraySize(typeof(GameChat), "chatScrollView", 2);
             CellPrefab(typeof(ChatScrollView), "cellViewPrefab", typeof(Item_DungeonGameChat));
-            // Each chat view knows its own place in chatScrollView (its delegate reads that view's list).
+            // Each chat view knows its own place in chatScrollView (its delegate reads that view's list) and sits on the board
+            // that UpChat and DownChat switch. Inferred: view 0 holds only the last line (SetChats), so it is the folded
+            // board, Noticeboard_Off; view 1 keeps every line (SetChats_Add), the open board, Noticeboard_On.
             Engine.RegisterSetup(typeof(GameChat), c =>
             {
-                ChatScrollView[] views = ((GameChat)c).chatScrollView;
+                GameChat chat = (GameChat)c;
+                ChatScrollView[] views = chat.chatScrollView;
                 for (int i = 0; i < views.Length; i++)
                 {
                     views[i].ScrollIndex = i;
                 }
+                views[0].transform.SetParent(chat.Noticeboard_Off.transform, false);
+                views[1].transform.SetParent(chat.Noticeboard_On.transform, false);
             });
             CellPrefab(typeof(Main_DropItem), "cellViewPrefab", typeof(Item_DropItem));
             CellPrefab(typeof(Main_Stage_Panel), "cellViewPrefab", typeof(StageItem));
-            // The dungeon HUD's pickup feed holds six lines (GetItemTextUI keeps the last six pickups).
-            foreach (string field in new[] { "Items", "Items_Text", "Items_Image" })
+            // The dungeon HUD's pickup feed holds six lines (GetItemTextUI keeps the last six pickups), each line's text and
+            // image under it (Show turns the lines on and off).
+            string[] pickupLineParts = { "Items", "Items_Text", "Items_Image" };
+            foreach (string field in pickupLineParts)
             {
                 Engine.RegisterArraySize(typeof(GetItemTextUI), field, 6);
             }
+            Engine.RegisterSetup(typeof(GetItemTextUI), c => UnderSlots(c, pickupLineParts));
             // The pooled 3v3 map "Map_TeamBattle3vs3_0" (GameStartManager.AsynchronousMapLoad_TeamBattle3vs3) carries Map_TeamBattle3vs3.
             Engine.RegisterPrefabScripts("Map_TeamBattle3vs3", typeof(Map_TeamBattle3vs3));
             // The pooled 10v10 maps "Map_B" (type A) and "Map_B-2" (type B) carry Map_TeamBattle10vs10 (MapLoadPosition reads
@@ -301,9 +318,17 @@ namespace Player
             });
             // The HUD's two buff icons, for the items without a button (BuffIcon.SetItem fills the first hidden of two).
             Engine.RegisterArraySize(typeof(BuffIcon), "buffs", 2);
-            // The HUD's start button carries its script (InGameUI_Dungeon.Button_DungeonType2_InGameStart).
+            // The HUD's start button carries its script (InGameUI_Dungeon.Button_DungeonType2_InGameStart); the HUD's own
+            // parts, the auto button, the pickup feed and the item buttons, sit under it and hide with it.
             Engine.RegisterSetup(typeof(InGameUI_Dungeon), c =>
-                Engine.FillFields(((InGameUI_Dungeon)c).Button_DungeonType2_InGameStart.AddComponent<Button_DungeonType2_InGameStart>()));
+            {
+                InGameUI_Dungeon hud = (InGameUI_Dungeon)c;
+                Engine.FillFields(hud.Button_DungeonType2_InGameStart.AddComponent<Button_DungeonType2_InGameStart>());
+                foreach (Component part in new Component[] { hud.buttonAuto, hud.getItemTextUI, hud.dungeonItemManager })
+                {
+                    part.transform.SetParent(c.transform, false);
+                }
+            });
             // Its release (OnPointerUp) calls GameStart, the step a tap on it takes.
             Commands.Wire(typeof(Button_DungeonType2_InGameStart), "GameStart");
             // The pooled type-2 map carries Dungeon_Type1_Map (MapLoadPosition and B_DungeonType2Manager read it so).
@@ -350,6 +375,8 @@ namespace Player
                 }
             });
             // ---- issue 13: what the menu, upgrade, relic, social and match jobs read from the scenes ----
+            // The match screen starts hidden under the menu: only a match start turns it on, and each reset off again.
+            Engine.RegisterSetup(typeof(GameStartManager), c => ((GameStartManager)c).gamePlay_2D.SetActive(false));
             // Panels a script holds sit under the tab that shows them (built alone they would be roots that never hide).
             Engine.RegisterSetup(typeof(Main_UpGrade_Panel), c => ((Main_UpGrade_Panel)c).main_UpGrade_UserInfo.transform.SetParent(c.transform, false));
             Engine.RegisterSetup(typeof(Main_Social), c =>
@@ -365,6 +392,28 @@ namespace Player
                     friends.main_Friend_Panel_ScrollViewFriendHistory })
                 {
                     list.transform.SetParent(c.transform, false);
+                }
+            });
+            // The weekly board's lists and own-rank rows under the tab views that Click_TapFFA and Click_TapTeamBattle10vs10
+            // switch; each row's texts under the row.
+            Engine.RegisterSetup(typeof(Main_Rank_Panel), c =>
+            {
+                Main_Rank_Panel board = (Main_Rank_Panel)c;
+                foreach (Component part in new Component[] { board.ScrollView_Rank, board.MyRank.transform, board.Var_NoRank.transform })
+                {
+                    part.transform.SetParent(board.FreeForAllView.transform, false);
+                }
+                foreach (Component part in new Component[] { board.ScrollView_Rank_Team, board.MyRank_Team.transform, board.Var_NoRank_Team.transform })
+                {
+                    part.transform.SetParent(board.TeamBattleView.transform, false);
+                }
+                foreach (Component text in new Component[] { board.textMyRank, board.textMyScore, board.textMyNickName })
+                {
+                    text.transform.SetParent(board.MyRank.transform, false);
+                }
+                foreach (Component text in new Component[] { board.textMyRank_Team, board.textMyScore_Team, board.textMyNickName_Team })
+                {
+                    text.transform.SetParent(board.MyRank_Team.transform, false);
                 }
             });
             // The shop's panels under the tab objects that Main_Shop_Panel.Click_Shop_* switch: jewel packs (twelve, as
@@ -406,17 +455,6 @@ namespace Player
                 }
                 shop.Menu_Text_Mileage.transform.SetParent(shop.Menu_Mileage.transform, false);
                 shop.Menu_Text_Cash_B.transform.SetParent(shop.Menu_Mileage.transform, false);
-            });
-            // A chest result or material row's slot count, grade and icon sit under the slot (SetItem hides only Items[i]).
-            Engine.RegisterSetup(typeof(Item_Result_Chest), c =>
-            {
-                Item_Result_Chest row = (Item_Result_Chest)c;
-                UnderSlots(row.Items, row.ItemCounts, row.GradeImages, row.Icons, row.Grade_Back_Images);
-            });
-            Engine.RegisterSetup(typeof(Item_Material), c =>
-            {
-                Item_Material row = (Item_Material)c;
-                UnderSlots(row.Items, row.ItemCounts, row.GradeImages, row.Icons, row.Grade_Back_Images);
             });
             // The free chest's countdown sits under its closed-box button.
             Engine.RegisterSetup(typeof(FreeBoxManager), c => ((FreeBoxManager)c).Button_FreeBox_Off_Time.transform.SetParent(((FreeBoxManager)c).Button_FreeBox_Off.transform, false));
@@ -469,17 +507,22 @@ namespace Player
             {
                 Engine.RegisterArraySize(typeof(GamePlayRank), field, 5);
             }
-            // Each character carries its own name tag (GameCharacter.StatusInfo), not the scene's one shared instance.
+            // Each character and each monster carries its own name tag (GameCharacter.StatusInfo, Monster.statusInfo), not the
+            // scene's one shared instance.
             Engine.RegisterSetup(typeof(GameCharacter), c =>
             {
                 GameCharacter character = (GameCharacter)c;
                 if (!character.StatusInfo.transform.IsChildOf(c.transform))
                 {
-                    GameObject tag = new GameObject("StatusInfo");
-                    tag.transform.SetParent(c.transform, false);
-                    character.StatusInfo = tag.AddComponent<GameCharacterStatusInfo>();
-                    character.StatusInfo.gameCharacter = character;
-                    Engine.FillFields(character.StatusInfo);
+                    character.StatusInfo = OwnStatusInfo(c, character);
+                }
+            });
+            Engine.RegisterSetup(typeof(Monster), c =>
+            {
+                Monster monster = (Monster)c;
+                if (!monster.statusInfo.transform.IsChildOf(c.transform))
+                {
+                    monster.statusInfo = OwnStatusInfo(c, null);
                 }
             });
             // The pooled jewels and chests hold their kind in the inspector, the number in their prefab's name
@@ -529,15 +572,31 @@ namespace Player
             Engine.RegisterSetup(owner, c => ((Component)f.GetValue(c)).gameObject.SetActive(false));
         }
 
-        static void UnderSlots(GameObject[] slots, params Component[][] parts)
+        // Puts entry i of each named per-slot array of a row under its slot Items[i].
+        static void UnderSlots(Component row, string[] parts)
         {
-            for (int i = 0; i < slots.Length; i++)
+            GameObject[] slots = (GameObject[])row.GetType().GetField("Items").GetValue(row);
+            foreach (string part in parts)
             {
-                foreach (Component[] part in parts)
+                if (part != "Items" && row.GetType().GetField(part)?.GetValue(row) is Array entries)
                 {
-                    part[i].transform.SetParent(slots[i].transform, false);
+                    for (int i = 0; i < slots.Length; i++)
+                    {
+                        object entry = entries.GetValue(i);
+                        (entry as GameObject ?? ((Component)entry).gameObject).transform.SetParent(slots[i].transform, false);
+                    }
                 }
             }
+        }
+
+        static GameCharacterStatusInfo OwnStatusInfo(Component owner, GameCharacter character)
+        {
+            GameObject tag = new GameObject("StatusInfo");
+            tag.transform.SetParent(owner.transform, false);
+            GameCharacterStatusInfo info = tag.AddComponent<GameCharacterStatusInfo>();
+            info.gameCharacter = character;
+            Engine.FillFields(info);
+            return info;
         }
 
         // The number a prefab's name ends with ("Jewel_3", "ChestBox_1006(Clone)").
@@ -591,6 +650,15 @@ namespace Player
             Object.FindObjectOfType<Text_Gold>().transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<ExitButton>().transform.SetParent(screens.gamePlay_2D.transform, false);
             GamePlay.Instance.gamePlayRank.transform.SetParent(screens.gamePlay_2D.transform, false);
+            // The jewel label refreshes as the gold label does, each time the menu shows; the match clock and the score
+            // manager's own texts (each HUD's SetEnable hands it the HUD's) are on the match screen.
+            Main.Instance.text_Diamond.transform.SetParent(screens.main_UI.transform, false);
+            GamePlay.Instance.text_EndTime.transform.SetParent(screens.gamePlay_2D.transform, false);
+            GameScoreManager score = GamePlay.Instance.gameScoreManager;
+            foreach (Component text in new Component[] { score.Var_Star, score.Var_BestScore, score.Var_ClimbCount, score.Var_Gold, score.Var_Chest })
+            {
+                text.transform.SetParent(screens.gamePlay_2D.transform, false);
+            }
             // The in-place nickname field shows on the menu, outside the nickname prompt.
             Main.Instance.main_SetNickName.InputField_SetNickName_Out.transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<Main_Shop_Panel_Spinner>().transform.SetParent(Main.Instance.main_Bottom_Panel.main_Shop_Panel.Shop_Spinner.transform, false);
