@@ -324,10 +324,7 @@ namespace Player
             {
                 InGameUI_Dungeon hud = (InGameUI_Dungeon)c;
                 Engine.FillFields(hud.Button_DungeonType2_InGameStart.AddComponent<Button_DungeonType2_InGameStart>());
-                foreach (Component part in new Component[] { hud.buttonAuto, hud.getItemTextUI, hud.dungeonItemManager })
-                {
-                    part.transform.SetParent(c.transform, false);
-                }
+                Under(hud.gameObject, hud.buttonAuto, hud.getItemTextUI, hud.dungeonItemManager);
             });
             // Its release (OnPointerUp) calls GameStart, the step a tap on it takes.
             Commands.Wire(typeof(Button_DungeonType2_InGameStart), "GameStart");
@@ -388,33 +385,18 @@ namespace Player
             Engine.RegisterSetup(typeof(Main_Friend_Panel), c =>
             {
                 Main_Friend_Panel friends = (Main_Friend_Panel)c;
-                foreach (Component list in new Component[] { friends.main_Friend_Panel_ScrollViewFriendList, friends.main_Friend_Panel_ScrollViewFriendRequest,
-                    friends.main_Friend_Panel_ScrollViewFriendHistory })
-                {
-                    list.transform.SetParent(c.transform, false);
-                }
+                Under(friends.gameObject, friends.main_Friend_Panel_ScrollViewFriendList, friends.main_Friend_Panel_ScrollViewFriendRequest,
+                    friends.main_Friend_Panel_ScrollViewFriendHistory);
             });
             // The weekly board's lists and own-rank rows under the tab views that Click_TapFFA and Click_TapTeamBattle10vs10
             // switch; each row's texts under the row.
             Engine.RegisterSetup(typeof(Main_Rank_Panel), c =>
             {
                 Main_Rank_Panel board = (Main_Rank_Panel)c;
-                foreach (Component part in new Component[] { board.ScrollView_Rank, board.MyRank.transform, board.Var_NoRank.transform })
-                {
-                    part.transform.SetParent(board.FreeForAllView.transform, false);
-                }
-                foreach (Component part in new Component[] { board.ScrollView_Rank_Team, board.MyRank_Team.transform, board.Var_NoRank_Team.transform })
-                {
-                    part.transform.SetParent(board.TeamBattleView.transform, false);
-                }
-                foreach (Component text in new Component[] { board.textMyRank, board.textMyScore, board.textMyNickName })
-                {
-                    text.transform.SetParent(board.MyRank.transform, false);
-                }
-                foreach (Component text in new Component[] { board.textMyRank_Team, board.textMyScore_Team, board.textMyNickName_Team })
-                {
-                    text.transform.SetParent(board.MyRank_Team.transform, false);
-                }
+                Under(board.FreeForAllView, board.ScrollView_Rank, board.MyRank.transform, board.Var_NoRank.transform);
+                Under(board.TeamBattleView, board.ScrollView_Rank_Team, board.MyRank_Team.transform, board.Var_NoRank_Team.transform);
+                Under(board.MyRank, board.textMyRank, board.textMyScore, board.textMyNickName);
+                Under(board.MyRank_Team, board.textMyRank_Team, board.textMyScore_Team, board.textMyNickName_Team);
             });
             // The shop's panels under the tab objects that Main_Shop_Panel.Click_Shop_* switch: jewel packs (twelve, as
             // Shop_Crystal_Items) on the crystal tab, tickets and protection books on the etc. tab, the limited-time
@@ -430,13 +412,10 @@ namespace Player
                 // The chests (bought from the tab the shop opens on), the starter pack and the video multipliers
                 // (both switched by Click_Shop_Normal) on the normal tab; the jewel items on the crystal tab.
                 shop.Text_StarterPack.transform.SetParent(shop.Shop_Normal_Package.transform, false);
-                foreach (Component part in new Component[] { shop.ChestBox_1_Count, shop.ChestBox_1_Cash, shop.ChestBox_2_Count, shop.ChestBox_2_Cash,
+                Under(shop.Shop_Normal, shop.ChestBox_1_Count, shop.ChestBox_1_Cash, shop.ChestBox_2_Count, shop.ChestBox_2_Cash,
                     shop.ChestBox_3_Count, shop.ChestBox_3_Cash, shop.ChestBox_4_Cash, shop.ChestBox_5_Cash, shop.ChestBox_6_Cash, shop.Shop_Normal_Package.transform,
                     shop.VideoGold_x2.transform, shop.VideoGold_x3.transform, shop.VideoGold_x5.transform, shop.VideoMS_x2.transform, shop.VideoMS_x3.transform,
-                    shop.VideoMS_x5.transform })
-                {
-                    part.transform.SetParent(shop.Shop_Normal.transform, false);
-                }
+                    shop.VideoMS_x5.transform);
                 for (int i = 0; i < shop.GreenChestBoxs.Length; i++)
                 {
                     shop.GreenChestBoxs[i].transform.SetParent(shop.Shop_Normal.transform, false);
@@ -449,10 +428,7 @@ namespace Player
                     item.transform.SetParent(shop.Shop_Crystal.transform, false);
                 }
                 // The top bar: the balances on the base bar, mileage and a second jewel count on the mileage bar (diamond tab).
-                foreach (Component balance in new Component[] { shop.Menu_Text_Gold, shop.Menu_Text_Cash, shop.Menu_Text_MS })
-                {
-                    balance.transform.SetParent(shop.Menu_Base.transform, false);
-                }
+                Under(shop.Menu_Base, shop.Menu_Text_Gold, shop.Menu_Text_Cash, shop.Menu_Text_MS);
                 shop.Menu_Text_Mileage.transform.SetParent(shop.Menu_Mileage.transform, false);
                 shop.Menu_Text_Cash_B.transform.SetParent(shop.Menu_Mileage.transform, false);
             });
@@ -509,22 +485,8 @@ namespace Player
             }
             // Each character and each monster carries its own name tag (GameCharacter.StatusInfo, Monster.statusInfo), not the
             // scene's one shared instance.
-            Engine.RegisterSetup(typeof(GameCharacter), c =>
-            {
-                GameCharacter character = (GameCharacter)c;
-                if (!character.StatusInfo.transform.IsChildOf(c.transform))
-                {
-                    character.StatusInfo = OwnStatusInfo(c, character);
-                }
-            });
-            Engine.RegisterSetup(typeof(Monster), c =>
-            {
-                Monster monster = (Monster)c;
-                if (!monster.statusInfo.transform.IsChildOf(c.transform))
-                {
-                    monster.statusInfo = OwnStatusInfo(c, null);
-                }
-            });
+            Engine.RegisterSetup(typeof(GameCharacter), c => ((GameCharacter)c).StatusInfo = OwnStatusInfo(c, ((GameCharacter)c).StatusInfo));
+            Engine.RegisterSetup(typeof(Monster), c => ((Monster)c).statusInfo = OwnStatusInfo(c, ((Monster)c).statusInfo));
             // The pooled jewels and chests hold their kind in the inspector, the number in their prefab's name
             // (Jewel_<index>, ChestBox_<ID>).
             Engine.RegisterSetup(typeof(GroundItem_Jewel), c => ((GroundItem_Jewel)c).index = NameNumber(c));
@@ -589,14 +551,28 @@ namespace Player
             }
         }
 
-        static GameCharacterStatusInfo OwnStatusInfo(Component owner, GameCharacter character)
+        // The owner's own name tag: the one it holds if that is already under it, else a new "StatusInfo" child.
+        static GameCharacterStatusInfo OwnStatusInfo(Component owner, GameCharacterStatusInfo held)
         {
+            if (held.transform.IsChildOf(owner.transform))
+            {
+                return held;
+            }
             GameObject tag = new GameObject("StatusInfo");
             tag.transform.SetParent(owner.transform, false);
             GameCharacterStatusInfo info = tag.AddComponent<GameCharacterStatusInfo>();
-            info.gameCharacter = character;
+            info.gameCharacter = owner as GameCharacter;
             Engine.FillFields(info);
             return info;
+        }
+
+        // Puts each part under parent, as the scene nests them.
+        static void Under(GameObject parent, params Component[] parts)
+        {
+            foreach (Component part in parts)
+            {
+                part.transform.SetParent(parent.transform, false);
+            }
         }
 
         // The number a prefab's name ends with ("Jewel_3", "ChestBox_1006(Clone)").
@@ -655,10 +631,7 @@ namespace Player
             Main.Instance.text_Diamond.transform.SetParent(screens.main_UI.transform, false);
             GamePlay.Instance.text_EndTime.transform.SetParent(screens.gamePlay_2D.transform, false);
             GameScoreManager score = GamePlay.Instance.gameScoreManager;
-            foreach (Component text in new Component[] { score.Var_Star, score.Var_BestScore, score.Var_ClimbCount, score.Var_Gold, score.Var_Chest })
-            {
-                text.transform.SetParent(screens.gamePlay_2D.transform, false);
-            }
+            Under(screens.gamePlay_2D, score.Var_Star, score.Var_BestScore, score.Var_ClimbCount, score.Var_Gold, score.Var_Chest);
             // The in-place nickname field shows on the menu, outside the nickname prompt.
             Main.Instance.main_SetNickName.InputField_SetNickName_Out.transform.SetParent(screens.main_UI.transform, false);
             Object.FindObjectOfType<Main_Shop_Panel_Spinner>().transform.SetParent(Main.Instance.main_Bottom_Panel.main_Shop_Panel.Shop_Spinner.transform, false);
