@@ -200,7 +200,7 @@ public class AdsTickManager : MonoBehaviour
         {
             if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataAdsTick" + "_" + key))
             {
-                returndata = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataAdsTick" + "_" + key);
+                returndata = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataAdsTick" + "_" + key + "&encrypt=true");
             }
         }
         catch (Exception e)
