@@ -788,7 +788,8 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
 
         if (JoinRoomType == RoomType.FFA)
         {                        
-            
+            GameStart.Instance.mgSceneManager.SetLoadingView(false);
+            PhotonNetwork.Disconnect();
         }        
         else if (JoinRoomType == RoomType.Team3v3)
         {
@@ -796,7 +797,8 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
         }
         else if (JoinRoomType == RoomType.Team10v10)
         {
-            
+            GameStart.Instance.mgSceneManager.SetLoadingView(false);
+            PhotonNetwork.Disconnect();
         }
     }
 
@@ -846,6 +848,19 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
             else
             {
                 CreateRoom_Dungeon_Type1();
+            }
+        }
+        else if (JoinRoomType == RoomType.DungeonType2)
+        {
+            if (CurrentFindType == FindType.JoinName)
+            {
+                GameStart.Instance.mgSceneManager.SetLoadingView(false);
+                Main.Instance.uiPopUpManager.Show(UIPopUpManager.PopUpType.Main_RoomLimits_Panel);
+                PhotonNetwork.Disconnect();
+            }
+            else
+            {
+                FindNotRoom_DungeonType2();
             }
         }
     }
