@@ -82,7 +82,7 @@ public class CrosspromotionManager : MonoBehaviour
         {
             if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataCrosspromotion_" + key))
             {
-                result = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataCrosspromotion_" + key);
+                result = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataCrosspromotion_" + key + "&encrypt=true");
             }
         }
         catch (System.Exception e)
