@@ -242,6 +242,12 @@ public class DriftCharacter : MonoBehaviour
         return bDead;
     }
 
+    void OnDestroy()
+    {
+        moveTimer.Dispose();
+        moveTimer = Disposable.Empty;
+    }
+
     void OnDrawGizmos()
     {
         Gizmos.DrawWireCube(this.dirCubePos.position, this.dirCubeSize);
