@@ -25,6 +25,11 @@ public class FreeBoxManager : MonoBehaviour {
     {
     }
 
+    private void OnDestroy()
+    {
+        freeCoinTimer.Dispose();
+    }
+
     /// <summary>
     /// Opening states are measured from the saved time: one freeChestTime interval allows box 1,
     /// two intervals allow box 2. With 30 minutes that is 30 and 60 minutes.
@@ -180,8 +185,10 @@ public class FreeBoxManager : MonoBehaviour {
                 else
                 {
                     // When the remaining time hits zero CheckFreeBox switches the button on; it
-                    // calls SetTimer only while nothing is available, and that is where this
-                    // interval gets replaced.
+                    // calls SetTimer only while nothing is available, so this interval is
+                    // disposed here first.
+                    freeCoinTimer.Dispose();
+                    freeCoinTimer = UniRx.Disposable.Empty;
                     CheckFreeBox();
                 }
             });
