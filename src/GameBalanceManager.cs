@@ -218,9 +218,9 @@ public class GameBalanceManager : MonoBehaviour
             PlayerCount = JsonReader.Deserialize<GameBalanceData_PlayerCount>(GameStart.Instance.balanceDataManager.GetData("PlayerCount"));
             ItemBuy = JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("ItemBuy"));
             CharacterSize = JsonReader.Deserialize<GameBalanceData_CharacterSize>(GameStart.Instance.balanceDataManager.GetData("CharacterSize"));
-            // float.Parse uses the device's current culture, so the decimal separator in the data
-            // has to match it.
-            AI_Level = float.Parse(GameStart.Instance.balanceDataManager.GetData("AI_Level"));
+            // AI_Level is parsed with the invariant culture, so the data uses a dot as the decimal
+            // separator on every device.
+            AI_Level = float.Parse(GameStart.Instance.balanceDataManager.GetData("AI_Level"), System.Globalization.CultureInfo.InvariantCulture);
             #endregion
 
             #region 아웃게임 강화 능력치 밸런스
