@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -159,10 +160,10 @@ public class GameCharacterManager : MonoBehaviour
         list.Add(num7);
         list.Add(text);
         // Each skill's status is a JSON array indexed by upgrade level minus one, so upgrade
-        // levels 12 to 14 must be at least 1. float.Parse uses the current culture.
-        float item = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(12) - 1]);
-        float item2 = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(13) - 1]);
-        float item3 = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(14) - 1]);
+        // levels 12 to 14 must be at least 1. float.Parse uses the invariant culture.
+        float item = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(12) - 1], CultureInfo.InvariantCulture);
+        float item2 = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(13) - 1], CultureInfo.InvariantCulture);
+        float item3 = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(14) - 1], CultureInfo.InvariantCulture);
         list.Add(item);
         list.Add(item2);
         list.Add(item3);
