@@ -470,8 +470,8 @@ public class GameCharacter_AI : MonoBehaviour
     {
         GameObject enemy = null;
         Collider[] array = Physics.OverlapSphere(base.transform.position, attackArea);
-        // Only the first other GameCharacter in the overlap is examined. In team mode it becomes
-        // the enemy only if it is on another team. In other room types nothing is picked.
+        // The first other GameCharacter in the overlap that qualifies is picked. In team mode
+        // teammates are skipped. In other room types nothing is picked.
         foreach (Collider collider in array)
         {
             GameCharacter component = collider.GetComponent<GameCharacter>();
@@ -485,7 +485,10 @@ public class GameCharacter_AI : MonoBehaviour
                 {
                     enemy = collider.gameObject;
                 }
-                break;
+                if (enemy != null)
+                {
+                    break;
+                }
             }
         }
         // Enemy is overwritten even with null, so a failed search clears the previous target.
