@@ -78,7 +78,7 @@ public class GameSettingManager : MonoBehaviour {
         {
             if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + key))
             {
-                work = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + key);
+                work = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + key + "&encrypt=true");
             }
         }
         catch (System.Exception ex)
