@@ -14,6 +14,8 @@ public class InGame_Button_Item_X : MonoBehaviour, IPointerDownHandler, IPointer
 	public GameObject NoCountGO;
 
 	IDisposable CoolTimer = Disposable.Empty;
+	DateTime coolEndTime;
+	float coolDuration;
 
 	public enum State
 	{
@@ -116,6 +118,14 @@ public class InGame_Button_Item_X : MonoBehaviour, IPointerDownHandler, IPointer
 		CoolTimer = Disposable.Empty;
 	}
 
+	void OnEnable()
+	{
+		if (ItemState == State.CoolTime)
+		{
+			StartCoolTimer(coolEndTime, coolDuration);
+		}
+	}
+
 	public void SetCoolTime()
 	{
 		
@@ -125,6 +135,13 @@ public class InGame_Button_Item_X : MonoBehaviour, IPointerDownHandler, IPointer
 		CoolTime.fillAmount = 1;
 		float addcoolTime = float.Parse(JsonUtility.FromJson<Data_DungeonGameItem>(GameStart.Instance.balanceDataManager_v2.GetData("RaidMode_Item_" + Index)).CoolTime);
 		DateTime endTime = DateTime.UtcNow.AddSeconds(addcoolTime);
+		StartCoolTimer(endTime, addcoolTime);
+	}
+
+	private void StartCoolTimer(DateTime endTime, float addcoolTime)
+	{
+		coolEndTime = endTime;
+		coolDuration = addcoolTime;
 
 		// Any earlier cooldown is dropped first so only one update loop drives the fill.
 		CoolTimer.Dispose();
