@@ -4,6 +4,8 @@ using UnityEngine;
 
 public class InputField_SetNickName : MonoBehaviour {
 
+	private string m_PendingNickName;
+
 	public void OnEnable()
 	{
 		GetComponent<UnityEngine.UI.InputField>().text = GameStart.Instance.instantDeviceID.GetNickName();
@@ -51,6 +53,7 @@ public class InputField_SetNickName : MonoBehaviour {
 
         if (isTaf)
         {
+            m_PendingNickName = sValue;
             MiniGame.Protocol_RegistNickName.Request(Protocol_RegistNickName_Complete, sValue);
         }
         else
@@ -64,8 +67,8 @@ public class InputField_SetNickName : MonoBehaviour {
         if (rCode == DefineType.ResponseCode.Success)
         {
             MiniGame.RES_RegistNickName result = JsonFx.Json.JsonReader.Deserialize<MiniGame.RES_RegistNickName>(rDataStr);
-            // The stored nickname is taken from the field text at the time the reply arrives.
-            GameStart.Instance.instantDeviceID.SetNickName(GetComponent<UnityEngine.UI.InputField>().text);
+            // The stored nickname is the value that was sent with the request.
+            GameStart.Instance.instantDeviceID.SetNickName(m_PendingNickName);
         }
         else if(rCode == DefineType.ResponseCode.Fail)
         {
