@@ -32,7 +32,7 @@ public class InstantDeviceID : MonoBehaviour
             }
             else if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=NickName"))
             {
-                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=NickName");
+                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=NickName&encrypt=true");
                 bufferData.Add(key, value);
             }
         }
