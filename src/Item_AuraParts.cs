@@ -249,8 +249,8 @@ public class Item_AuraParts : EnhancedScrollerCellView
 
     /// <summary>
     /// Returns 0 when owned count is below the requirement, 1 when the count is enough but gold is
-    /// short, 2 when both are enough, 3 at max level. The grade checks here use gold before any
-    /// relic discount, unlike NeedGoldLvUp.
+    /// short, 2 when both are enough, 3 at max level. The gold check uses the relic-discounted
+    /// price from NeedGoldLvUp.
     /// </summary>
     public int IsBuyOK(RES_UserDatas_CharacterA itemData)
     {
@@ -288,7 +288,7 @@ public class Item_AuraParts : EnhancedScrollerCellView
         {
             result = 1;
         }
-        if (result == 1 && NeedGold <= GameStart.Instance.localDataManager.GetCoin())
+        if (result == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
         {
             result = 2;
         }
