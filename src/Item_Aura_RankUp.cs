@@ -94,7 +94,7 @@ public class Item_Aura_RankUp : EnhancedScrollerCellView
         int NeedCount = 0;
         double NeedGold = 0;
         // This lookup repeats the one in NeedGoldLvUp but applies no relic discount, so the coin
-        // check uses the table price.
+        // check reads the discounted price from NeedGoldLvUp.
         if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Lv - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Lv - 1]);
@@ -128,7 +128,7 @@ public class Item_Aura_RankUp : EnhancedScrollerCellView
         }
         // Coins are checked only after the item count passes, so a result of 2 implies 1 also
         // held.
-        if (isBuyOK == 1 && NeedGold <= GameStart.Instance.localDataManager.GetCoin())
+        if (isBuyOK == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
         {
             isBuyOK = 2;
         }
