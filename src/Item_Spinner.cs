@@ -350,7 +350,7 @@ public class Item_Spinner : EnhancedScrollerCellView
         }
 
         //  구매할 재화판별
-        if (_isBuy == 1 && _needCoin <= GameStart.Instance.localDataManager.GetCoin())
+        if (_isBuy == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
         {
             _isBuy = 2;
         }
