@@ -153,10 +153,10 @@ public class LocalizationDataManager : MonoBehaviour
             }
         }
 
-        // 그래도 data값이 null이면 버퍼데이터에 String.Empty를 저장한다
+        // 그래도 data값이 null이면 버퍼데이터에 null을 저장한다
         if (data == null)
         {
-            bufferData.Add(key, string.Empty);
+            bufferData[key] = null;
         }
 
         return data;
@@ -205,6 +205,7 @@ public class LocalizationDataManager : MonoBehaviour
             foreach (PData_LocalizationItem itemData in localData.LocalizationDataList)
             {
                 writer.Write(JsonUtility.ToJson(itemData), "LocalizationData_" + itemData.Language + itemData.Localization_Key);
+                bufferData[itemData.Language + itemData.Localization_Key] = JsonUtility.ToJson(itemData);
             }
             writer.Save();
         }
