@@ -68,7 +68,7 @@ public class LoginManager : MonoBehaviour
         }
         else if (rCode == ResponseCode.Fail)
         {
-
+            GameStart.Instance.localDataManager.SetData("FirstLogin", "1");
         }
     }
 
