@@ -464,9 +464,8 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         }
 
 
-        // The gold here is the raw table value without the relic discount, while NeedGoldLvUp
-        // applies it. So a player may be judged short of coins although the discounted price is
-        // affordable.
+        // Coins are compared with the discounted price from NeedGoldLvUp, the same price that is
+        // shown and charged.
         result = 0;
         //갯수충분 -> 1
         if (NeedCount <= int.Parse(itemData.Datas[2]))
@@ -474,7 +473,7 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
             result = 1;
         }
         //돈충분 -> 2
-        if (result == 1 && NeedGold <= GameStart.Instance.localDataManager.GetCoin())
+        if (result == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
         {
             result = 2;
         }
