@@ -66,8 +66,11 @@ public class Main_Clan_Info_Master : MonoBehaviour , IPopupShowHide
 
     public void Hide()
     {
-        // Every close sends the current fields. SendData requires clanData to be non-null.
-        SendData();
+        // Every close with clanData set sends the current fields. SendData requires clanData to be non-null.
+        if (Main.Instance.main_Bottom_Panel.main_Social.main_SocialClanJoining_Panel.clanData != null)
+        {
+            SendData();
+        }
 
         gameObject.SetActive(false);
     }
