@@ -145,8 +145,8 @@ public class Main_GameMode_Penalty : MonoBehaviour, IPopupShowHide
 
     private void SetLimit()
     {
-        LimitAttrs[0].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetAtkData().ToString();
-        LimitAttrs[1].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetDefData().ToString();
-        LimitAttrs[2].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetHPData().ToString();
+        LimitAttrs[0].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetLimitPower_Atk().ToString();
+        LimitAttrs[1].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetLimitPower_Def().ToString();
+        LimitAttrs[2].text = Main.Instance.uiPopUpManager.main_GameMode_Battle.GetLimitPower_HP().ToString();
     }
 }
