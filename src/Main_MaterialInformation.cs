@@ -39,6 +39,7 @@ public class Main_MaterialInformation : MonoBehaviour, IPopupShowHide {
     ItemCounts.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(itemData.count.ToString());
 
     GradeImages.sprite = Resources.Load<Sprite>("ChestBox/Grade_" + itemData.grade);
+    GradeImages.gameObject.SetActive(true);
     Grade_Back_Images.sprite = Resources.Load<Sprite>("ChestBox/Grade_Back_" + itemData.grade);
 
     if (itemData.cType == 1) {
