@@ -103,7 +103,7 @@ public class Main_Rank_Panel : MonoBehaviour
 
 	/// <summary>
 	/// Selects which branch of Protocol_GameRank_Complete handles a reply. It is overwritten on
-	/// every tab click, so a reply arriving after a tab switch is handled as the newer tab's data.
+	/// every tab click, and a reply arriving after a tab switch is dropped.
 	/// </summary>
 	private string callCode;
 
@@ -133,7 +133,14 @@ public class Main_Rank_Panel : MonoBehaviour
 			{
 				this.callCode
 			});
-			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(this.Protocol_GameRank_Complete), REQ_GameRank_CallType.GetRank, rInData);
+			string requestCode = this.callCode;
+			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(delegate(DefineType.ResponseCode rCode, string rDataStr)
+			{
+				if (this.callCode.Equals(requestCode))
+				{
+					this.Protocol_GameRank_Complete(rCode, rDataStr);
+				}
+			}), REQ_GameRank_CallType.GetRank, rInData);
 		}
 	}
 
@@ -155,7 +162,14 @@ public class Main_Rank_Panel : MonoBehaviour
 			{
 				this.callCode
 			});
-			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(this.Protocol_GameRank_Complete), REQ_GameRank_CallType.GetRank, rInData);
+			string requestCode = this.callCode;
+			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(delegate(DefineType.ResponseCode rCode, string rDataStr)
+			{
+				if (this.callCode.Equals(requestCode))
+				{
+					this.Protocol_GameRank_Complete(rCode, rDataStr);
+				}
+			}), REQ_GameRank_CallType.GetRank, rInData);
 		}
 	}
 
