@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using JsonFx.Json;
@@ -40,7 +41,7 @@ public class Main_RelicGet : MonoBehaviour, IPopupShowHide
             text_Name.font = GameStart.Instance.localizationDataManager.fonts[GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), "Relics_Text_" + _selectNum + "_Name").Localization_FontIndex];
             text_Normal.text = GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), "Relics_Text_" + _selectNum + "_Normal").Localization_Data;
             text_Normal.font = GameStart.Instance.localizationDataManager.fonts[GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), "Relics_Text_" + _selectNum + "_Normal").Localization_FontIndex];
-            text_Normal.text = text_Normal.text.Replace("{0}", float.Parse(relicTables[_selectNum][3]).ToString());
+            text_Normal.text = text_Normal.text.Replace("{0}", float.Parse(relicTables[_selectNum][3], CultureInfo.InvariantCulture).ToString());
             RelicGetIcon.sprite = images[_selectNum];
             // Restarts the animation from the beginning for each relic.
             RelicGetIcon.GetComponent<Animator>().Play("RelicGetIcon", -1, 0f);
