@@ -257,8 +257,8 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
         }
         else if (IsBuyOK(itemData) == 2)
         {
-            // The gold cost includes the relic discount, while IsBuyOK checked affordability
-            // against the undiscounted table cost.
+            // The gold cost includes the relic discount, the same discounted cost IsBuyOK
+            // checked affordability against.
             double needGold = NeedGoldLvUp(itemData);
             // Coin is deducted before the saved data is read. If no data is saved, the coin is
             // spent and no level is gained.
@@ -488,8 +488,8 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
         if (needCount <= int.Parse(itemData.Datas[2]))
         {
             result = 1;
-            // This compares the raw table gold with no relic discount applied.
-            if (needGold <= GameStart.Instance.localDataManager.GetCoin())   
+            // This compares the gold cost with the relic discount applied.
+            if (NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())   
             {
                 result = 2;
             }
