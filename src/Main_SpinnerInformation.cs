@@ -495,7 +495,7 @@ public class Main_SpinnerInformation : MonoBehaviour, IPopupShowHide
         }
 
         // 골드 확인
-        if (result == 1 && needCost <= GameStart.Instance.localDataManager.GetCoin())
+        if (result == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
         {
             result = 2;
         }
