@@ -45,9 +45,9 @@ public class MapLoadPosition : MonoBehaviour
             //기존 맵 오브젝트 삭제
             if (transform.childCount > 0)
             {
-                // Despawning inside the loop may detach a child and shift later indices, so one
-                // pass might skip some children.
-                for (int i = 0; i < transform.childCount; i++)
+                // Despawning inside the loop may detach a child and shift later indices, so the
+                // pass runs from the last child down.
+                for (int i = transform.childCount - 1; i >= 0; i--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(transform.GetChild(i)))
                     {
@@ -81,7 +81,7 @@ public class MapLoadPosition : MonoBehaviour
             //기존 맵 오브젝트 삭제
             if (transform.childCount > 0)
             {
-                for (int i = 0; i < transform.childCount; i++)
+                for (int i = transform.childCount - 1; i >= 0; i--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(transform.GetChild(i)))
                     {
@@ -135,7 +135,7 @@ public class MapLoadPosition : MonoBehaviour
             //기존 맵 오브젝트 삭제
             if (transform.childCount > 0)
             {
-                for (int i = 0; i < transform.childCount; i++)
+                for (int i = transform.childCount - 1; i >= 0; i--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(transform.GetChild(i)))
                     {
@@ -176,7 +176,7 @@ public class MapLoadPosition : MonoBehaviour
             //기존 맵 오브젝트 삭제
             if (transform.childCount > 0)
             {
-                for (int i = 0; i < transform.childCount; i++)
+                for (int i = transform.childCount - 1; i >= 0; i--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(transform.GetChild(i)))
                     {
