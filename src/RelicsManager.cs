@@ -33,7 +33,7 @@ public class RelicsManager : MonoBehaviour
 
         // Level 3 with a column value of 1.5 gives 4.5, and level 0 gives 0. A non-numeric cell
         // throws.
-        value = GameStart.Instance.gameLocalDataManager.GetRelicsLevel(index) * float.Parse(d[index][4]);
+        value = GameStart.Instance.gameLocalDataManager.GetRelicsLevel(index) * float.Parse(d[index][4], System.Globalization.CultureInfo.InvariantCulture);
         return value;
     }
 }
