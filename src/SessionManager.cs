@@ -45,7 +45,7 @@ public class SessionManager : MonoBehaviour
         {
             if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionType"))
             {
-                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionType");
+                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionType&encrypt=true");
             }
         }
         catch (Exception e)
@@ -85,7 +85,7 @@ public class SessionManager : MonoBehaviour
         {
             if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionID"))
             {
-                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionID");
+                value = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=SessionID&encrypt=true");
             }
         }
         catch (Exception e)
