@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using JsonFx.Json;
 using Sirenix.OdinInspector;
 
@@ -433,7 +434,7 @@ public class ChestBoxManager : MonoBehaviour
                 float percentSum = 0;
                 for (int i = 0; i < chestBalanceData.appear.Length; i++)
                 {
-                    float percent = float.Parse(chestBalanceData.appear[i][0]);
+                    float percent = float.Parse(chestBalanceData.appear[i][0], CultureInfo.InvariantCulture);
                     percentSum += percent;
                 }
 
@@ -446,7 +447,7 @@ public class ChestBoxManager : MonoBehaviour
 
                 for (int i = 0; i < chestBalanceData.appear.Length; i++)
                 {
-                    float percent = float.Parse(chestBalanceData.appear[i][0]);
+                    float percent = float.Parse(chestBalanceData.appear[i][0], CultureInfo.InvariantCulture);
                     percentSum += percent;
                     if (randomValue < percentSum)
                     {
@@ -460,8 +461,8 @@ public class ChestBoxManager : MonoBehaviour
                 opendata.cType = int.Parse(selectedItemData[1]);
                 opendata.grageMin = int.Parse(selectedItemData[2]);
                 opendata.grageMax = int.Parse(selectedItemData[3]);
-                opendata.countMin = double.Parse(selectedItemData[4]);
-                opendata.countMax = double.Parse(selectedItemData[5]);
+                opendata.countMin = double.Parse(selectedItemData[4], CultureInfo.InvariantCulture);
+                opendata.countMax = double.Parse(selectedItemData[5], CultureInfo.InvariantCulture);
                 opendata.kindMin = int.Parse(selectedItemData[6]);
                 opendata.kindMax = int.Parse(selectedItemData[7]);
 
@@ -474,7 +475,7 @@ public class ChestBoxManager : MonoBehaviour
                 {
                     // In this mode each weight is an independent chance from 0 to 1, so 0.5 passes
                     // about half the time and values of 1 or more always pass.
-                    float percent = float.Parse(chestBalanceData.appear[i][0]);
+                    float percent = float.Parse(chestBalanceData.appear[i][0], CultureInfo.InvariantCulture);
                     
                     float randomValue = UnityEngine.Random.Range(0.0f, 1.0f);
                     if (randomValue <= percent)
@@ -483,8 +484,8 @@ public class ChestBoxManager : MonoBehaviour
                         opendata.cType = int.Parse(chestBalanceData.appear[i][1]);
                         opendata.grageMin = int.Parse(chestBalanceData.appear[i][2]);
                         opendata.grageMax = int.Parse(chestBalanceData.appear[i][3]);
-                        opendata.countMin = double.Parse(chestBalanceData.appear[i][4]);
-                        opendata.countMax = double.Parse(chestBalanceData.appear[i][5]);
+                        opendata.countMin = double.Parse(chestBalanceData.appear[i][4], CultureInfo.InvariantCulture);
+                        opendata.countMax = double.Parse(chestBalanceData.appear[i][5], CultureInfo.InvariantCulture);
                         opendata.kindMin = int.Parse(chestBalanceData.appear[i][6]);
                         opendata.kindMax = int.Parse(chestBalanceData.appear[i][7]);
 

@@ -254,7 +254,7 @@ public class GameBalanceManager : MonoBehaviour
 
             OfflineGoldTimeMinut = int.Parse(GameStart.Instance.balanceDataManager.GetData("OfflineGoldTimeMinut"));
             
-            outRewardGoldRatio = float.Parse(GameStart.Instance.balanceDataManager.GetData("outRewardGoldRatio"));
+            outRewardGoldRatio = float.Parse(GameStart.Instance.balanceDataManager.GetData("outRewardGoldRatio"), System.Globalization.CultureInfo.InvariantCulture);
 
             UserExp_Req = int.Parse(GameStart.Instance.balanceDataManager.GetData("UserExp_Req"));
             UserExpSend_Status = int.Parse(GameStart.Instance.balanceDataManager.GetData("UserExpSend_Status"));
@@ -268,7 +268,7 @@ public class GameBalanceManager : MonoBehaviour
             
             Team_CrownCoolTime = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_CrownCoolTime"));
             Team_CrownCoolTime_B = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_CrownCoolTime_B"));
-            Team_ATK_Boost = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_ATK_Boost"));
+            Team_ATK_Boost = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_ATK_Boost"), System.Globalization.CultureInfo.InvariantCulture);
             Team_Time_Base = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Time_Base"));
             Team_Time_Boost = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Time_Boost"));
             Team_Time_TimeGuide = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Time_TimeGuide"));
@@ -277,11 +277,11 @@ public class GameBalanceManager : MonoBehaviour
             Team_VictoryReqCrown = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_VictoryReqCrown"));
             Team_Reward = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Reward"));
             
-            Team_DashSpeed = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_DashSpeed"));
-            Team_DashTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_DashTime"));
+            Team_DashSpeed = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_DashSpeed"), System.Globalization.CultureInfo.InvariantCulture);
+            Team_DashTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_DashTime"), System.Globalization.CultureInfo.InvariantCulture);
             Team_Heal = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Heal"));
             Team_Time_Add = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Time_Add"));
-            Team_Speed_Boost = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Speed_Boost"));
+            Team_Speed_Boost = float.Parse(GameStart.Instance.balanceDataManager.GetData("Team_Speed_Boost"), System.Globalization.CultureInfo.InvariantCulture);
             Team_StarCoolTime = int.Parse(GameStart.Instance.balanceDataManager.GetData("Team_StarCoolTime"));
             crashPush = JsonReader.Deserialize<GameBalanceData_CrashPush>(GameStart.Instance.balanceDataManager.GetData("CrashPush"));
             vs10_Time = int.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_Time"));
@@ -292,15 +292,15 @@ public class GameBalanceManager : MonoBehaviour
             vs10_Heal = int.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_Heal"));
             vs10_HealCount = int.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_HealCount"));
             vs10_HealCount_T2 = int.Parse(GameStart.Instance.balanceDataManager.GetData("HealCount_T2"));
-            vs10_DashSpeed = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DashSpeed"));
-            vs10_DashTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DashTime"));
-            vs10_DeathStarPer = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DeathStarPer"));
+            vs10_DashSpeed = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DashSpeed"), System.Globalization.CultureInfo.InvariantCulture);
+            vs10_DashTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DashTime"), System.Globalization.CultureInfo.InvariantCulture);
+            vs10_DeathStarPer = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_DeathStarPer"), System.Globalization.CultureInfo.InvariantCulture);
             PhotonBGTimeout = int.Parse(GameStart.Instance.balanceDataManager.GetData("PhotonBGTimeout"));
             Chest_Count = int.Parse(GameStart.Instance.balanceDataManager.GetData("Chest_Count"));
-            Chest_CoolTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("Chest_CoolTime"));
+            Chest_CoolTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("Chest_CoolTime"), System.Globalization.CultureInfo.InvariantCulture);
             Chest_Per = JsonReader.Deserialize<GameBalanceData_ChestPer[]>(GameStart.Instance.balanceDataManager.GetData("Chest_Per"));
             vs10_Chest_Count = int.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_Chest_Count"));
-            vs10_Chest_CoolTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_Chest_CoolTime"));
+            vs10_Chest_CoolTime = float.Parse(GameStart.Instance.balanceDataManager.GetData("vs10_Chest_CoolTime"), System.Globalization.CultureInfo.InvariantCulture);
             vs10_Chest_Per = JsonReader.Deserialize<GameBalanceData_ChestPer[]>(GameStart.Instance.balanceDataManager.GetData("vs10_Chest_Per"));
 
             // The ladder score is parsed last. A failure there also leaves loadComplete false.
@@ -322,14 +322,14 @@ public class GameBalanceManager : MonoBehaviour
         GameBalanceData_Spinner result = new GameBalanceData_Spinner();
         result.Spinner_Type = int.Parse(templateJsonArray[0]);
         result.Spinner_Grade = int.Parse(templateJsonArray[1]);
-        result.Spinner_SellCost = double.Parse(templateJsonArray[2]);
+        result.Spinner_SellCost = double.Parse(templateJsonArray[2], System.Globalization.CultureInfo.InvariantCulture);
         result.Spinner_ImageName = templateJsonArray[3];
         result.Spinner_PrefabName = templateJsonArray[4];
 
         result.MaxLv = int.Parse(templateJsonArray[5]);
         result.LvUpCount = int.Parse(templateJsonArray[6]);
-        result.LvUpGold = double.Parse(templateJsonArray[7]);
-        result.GradeUpGold = double.Parse(templateJsonArray[8]);
+        result.LvUpGold = double.Parse(templateJsonArray[7], System.Globalization.CultureInfo.InvariantCulture);
+        result.GradeUpGold = double.Parse(templateJsonArray[8], System.Globalization.CultureInfo.InvariantCulture);
 
         result.Status = new float[GameStart.Instance.staticSet.MaxStatusCount];
         result.Status_LvUp = new float[GameStart.Instance.staticSet.MaxStatusCount];
@@ -339,8 +339,8 @@ public class GameBalanceManager : MonoBehaviour
             // Status i is read from index 9 + 2i and its level-up increase from index 10 + 2i.
             // Example: with MaxStatusCount = 3, indices 9 to 14 are used, so the array needs at
             // least 15 entries.
-            result.Status[i] = float.Parse(templateJsonArray[0 + 9 + (i * 2)]);
-            result.Status_LvUp[i] = float.Parse(templateJsonArray[1 + 9 + (i * 2)]);
+            result.Status[i] = float.Parse(templateJsonArray[0 + 9 + (i * 2)], System.Globalization.CultureInfo.InvariantCulture);
+            result.Status_LvUp[i] = float.Parse(templateJsonArray[1 + 9 + (i * 2)], System.Globalization.CultureInfo.InvariantCulture);
         }
 
         return result;
@@ -391,7 +391,7 @@ public class GameBalanceManager : MonoBehaviour
 
         if (templateJsonArray.Length > grade)
         {
-            result = double.Parse(templateJsonArray[grade]);
+            result = double.Parse(templateJsonArray[grade], System.Globalization.CultureInfo.InvariantCulture);
         }
         return result;
     }

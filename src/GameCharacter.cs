@@ -2,6 +2,7 @@ using CodeStage.AntiCheat.ObscuredTypes;
 using ExitGames.Client.Photon;
 using InControl;
 using Sirenix.OdinInspector;
+using System.Globalization;
 using UniRx;
 using UnityEngine;
 
@@ -3111,11 +3112,11 @@ public class GameCharacter : Photon.PunBehaviour
     {
         for (int i = GameStart.Instance.gameBalanceManager.balanceSpinHpPer.Length - 1; i >= 0; i--)
         {
-            float balanceValue = float.Parse(GameStart.Instance.gameBalanceManager.balanceSpinHpPer[i]);
+            float balanceValue = float.Parse(GameStart.Instance.gameBalanceManager.balanceSpinHpPer[i], CultureInfo.InvariantCulture);
 
             if (balanceValue >= ((float)currentEnergy / (float)maxEnergy))
             {
-                spinPower = float.Parse(GameStart.Instance.gameBalanceManager.balanceSpinSpeed[i]);
+                spinPower = float.Parse(GameStart.Instance.gameBalanceManager.balanceSpinSpeed[i], CultureInfo.InvariantCulture);
                 break; // 루프문 빠져나가기.
             }
         }

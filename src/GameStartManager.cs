@@ -1,6 +1,7 @@
 using System;
 using static DefineType;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using MiniGame;
 using RapidGUI;
@@ -259,10 +260,9 @@ public class GameStartManager : MonoBehaviour
                 loadMapName = "Map_FFA_0";
                 GameStart.Instance.mgSceneManager.SetLoadingView(true);
                 sageList.Add("2");
-                // The map scale comes from a balance string. float.Parse uses the current culture,
-                // so a malformed entry or a comma-decimal locale can throw; that lands in the
-                // catch below.
-                float Ratio_X = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0]);
+                // The map scale comes from a balance string. float.Parse uses the invariant
+                // culture, so a malformed entry can throw; that lands in the catch below.
+                float Ratio_X = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0], CultureInfo.InvariantCulture);
                 sageList.Add("3");
                 // The FFA spawn half-width in GetRandomPosition is derived from this scale, so it
                 // must be set before any character is placed.

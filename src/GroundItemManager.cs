@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using Ludiq;
 using Bolt;
 using UniRx;
@@ -131,7 +132,7 @@ public class GroundItemManager : MonoBehaviour
         }
 
         // float.Parse throws if this balance entry is not a number.
-        srcMapScale = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0]);
+        srcMapScale = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0], CultureInfo.InvariantCulture);
 
         makedChestCount = 0;
         maxCheckCount = 0;

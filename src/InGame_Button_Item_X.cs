@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using System;
+using System.Globalization;
 using UniRx;
 using UnityEngine.UI;
 
@@ -133,7 +134,7 @@ public class InGame_Button_Item_X : MonoBehaviour, IPointerDownHandler, IPointer
 		ItemState = State.CoolTime;
 		CoolTime.gameObject.SetActive(true);
 		CoolTime.fillAmount = 1;
-		float addcoolTime = float.Parse(JsonUtility.FromJson<Data_DungeonGameItem>(GameStart.Instance.balanceDataManager_v2.GetData("RaidMode_Item_" + Index)).CoolTime);
+		float addcoolTime = float.Parse(JsonUtility.FromJson<Data_DungeonGameItem>(GameStart.Instance.balanceDataManager_v2.GetData("RaidMode_Item_" + Index)).CoolTime, CultureInfo.InvariantCulture);
 		DateTime endTime = DateTime.UtcNow.AddSeconds(addcoolTime);
 		StartCoolTimer(endTime, addcoolTime);
 	}

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using PathologicalGames;
 using JsonFx.Json;
@@ -84,7 +85,7 @@ public class ItemDropManager : MonoBehaviour
                 continue;
             }
             open.Add(item);
-            sum += float.Parse(item.Per);
+            sum += float.Parse(item.Per, CultureInfo.InvariantCulture);
         }
         if (open.Count == 0 || sum <= 0)
         {
@@ -95,7 +96,7 @@ public class ItemDropManager : MonoBehaviour
         DropTableItem pick = open[open.Count - 1];
         foreach (DropTableItem item in open)
         {
-            roll -= float.Parse(item.Per);
+            roll -= float.Parse(item.Per, CultureInfo.InvariantCulture);
             if (roll < 0)
             {
                 pick = item;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -433,7 +434,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			// ConvertDataList entries 10 to 13 act as a fractional reduction for grades D to A.
 			// For example, a cost of 1000 with a value of 0.2 gives 1000 × (1 − 0.2) = 800.
 			needGold *= 1f - Main.Instance.relicsManager.ConvertDataList[10];
@@ -441,19 +442,19 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			needGold *= 1f - Main.Instance.relicsManager.ConvertDataList[11];
 		}
 		if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			needGold *= 1f - Main.Instance.relicsManager.ConvertDataList[12];
 		}
 		if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			needGold *= 1f - Main.Instance.relicsManager.ConvertDataList[13];
 		}
 		return needGold;
@@ -475,22 +476,22 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1]);
+			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		// If no table entry matched, needCount stays 0, so the card check below passes for any
 		// count of 0 or more.
@@ -651,25 +652,25 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 			if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > level - 1)
 			{
 				needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[level - 1]);
-				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1]);
+				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			}
 			list.Add("2");
 			if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > level - 1)
 			{
 				needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[level - 1]);
-				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1]);
+				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			}
 			list.Add("3");
 			if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > level - 1)
 			{
 				needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[level - 1]);
-				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1]);
+				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			}
 			list.Add("4");
 			if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > level - 1)
 			{
 				needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[level - 1]);
-				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1]);
+				needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 			}
 			list.Add("5");
 			// A need of 0, meaning no table entry at this level, shows "-" instead of a number.

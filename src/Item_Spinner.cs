@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 using UnityEngine;
 using UnityEngine.UI;
@@ -283,7 +284,7 @@ public class Item_Spinner : EnhancedScrollerCellView
         if (_type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
 
             // Each grade has its own relic slot, 10 to 13, which scales the cost. For example, a
             // cost of 1000 with a slot value of 0.2 gives 800.
@@ -292,20 +293,20 @@ public class Item_Spinner : EnhancedScrollerCellView
         if (_type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
 
             _needCoin *= (1f - Main.Instance.relicsManager.ConvertDataList[11]);
         }
         if (_type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             _needCoin *= (1f - Main.Instance.relicsManager.ConvertDataList[12]);
         }
         if (_type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             _needCoin *= (1f - Main.Instance.relicsManager.ConvertDataList[13]);
         }
         return _needCoin;
@@ -323,22 +324,22 @@ public class Item_Spinner : EnhancedScrollerCellView
         if (_type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1]);
+            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
 
         // If the level is past the table but not exactly at max, needed count and coin both stay
@@ -498,25 +499,25 @@ public class Item_Spinner : EnhancedScrollerCellView
             if (_type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > _lv - 1)
             {
                 _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[_lv - 1]);
-                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1]);
+                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             }
             log.Add("2");
             if (_type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > _lv - 1)
             {
                 _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[_lv - 1]);
-                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1]);
+                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             }
             log.Add("3");
             if (_type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > _lv - 1)
             {
                 _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[_lv - 1]);
-                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1]);
+                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             }
             log.Add("4");
             if (_type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > _lv - 1)
             {
                 _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[_lv - 1]);
-                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1]);
+                _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
             }
             log.Add("5");
             // A needed count of 0 means there is no next level, and "-" is shown in place of a

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using TMPro;
 using UniRx;
 using UnityEngine;
@@ -444,23 +445,23 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         if (Type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
         if (Type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
 
@@ -513,26 +514,26 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         if (Type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
             NeedGold = NeedGold * (1.0f - Main.Instance.relicsManager.ConvertDataList[10]);
         }
 
         if (Type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
             NeedGold = NeedGold * (1.0f - Main.Instance.relicsManager.ConvertDataList[11]);
         }
         if (Type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
             NeedGold = NeedGold * (1.0f - Main.Instance.relicsManager.ConvertDataList[12]);
         }
         if (Type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
             NeedGold = NeedGold * (1.0f - Main.Instance.relicsManager.ConvertDataList[13]);
         }
 
@@ -551,23 +552,23 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         if (Type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
         if (Type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
         return NeedCount;
@@ -633,23 +634,23 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         if (Type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
         if (Type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1]);
+            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using JsonFx.Json;
@@ -649,7 +650,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1]);
+                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                 }
             }
             
@@ -660,7 +661,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
             
@@ -672,7 +673,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1]);              
+                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);              
                 }
             }
             
@@ -683,7 +684,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
         }
@@ -762,7 +763,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1]);
+                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                     // The relic value at index 10 + grade cuts the price, e.g. a table price of
                     // 1000 with 0.2 gives 800.
                     NeedGold *= 1 - Main.Instance.relicsManager.ConvertDataList[10]; //축적된 골드 효과 수치로 할인
@@ -776,7 +777,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                     NeedGold *= 1 - Main.Instance.relicsManager.ConvertDataList[11]; //축적된 골드 효과 수치로 할인
                 }
             }
@@ -789,7 +790,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1]);              
+                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);              
                     NeedGold *= 1 - Main.Instance.relicsManager.ConvertDataList[12]; //축적된 골드 효과 수치로 할인
                 }
             }
@@ -801,7 +802,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1]);
+                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                     NeedGold *= 1 - Main.Instance.relicsManager.ConvertDataList[13]; //축적된 골드 효과 수치로 할인
                 }
             }
@@ -828,7 +829,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1]);
+                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                 }
             }
             
@@ -839,7 +840,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
             
@@ -851,7 +852,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1]);              
+                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);              
                 }
             }
             
@@ -862,7 +863,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
         }
@@ -889,7 +890,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1]);
+                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                 }
             }
             
@@ -900,7 +901,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
             
@@ -912,7 +913,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1]);              
+                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);              
                 }
             }
             
@@ -923,7 +924,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[SelectLv - 1]);
                     NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1]);                    
+                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
         }

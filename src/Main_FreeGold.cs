@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
@@ -209,7 +210,7 @@ public class Main_FreeGold : MonoBehaviour {
 
                     if (RewardData.IsFreeGoldOK == true)
                     {
-                        GameStart.Instance.localDataManager.SetCoin(GameStart.Instance.localDataManager.GetCoin() + double.Parse(GameStart.Instance.balanceDataManager.GetData("freeRewardGold")));
+                        GameStart.Instance.localDataManager.SetCoin(GameStart.Instance.localDataManager.GetCoin() + double.Parse(GameStart.Instance.balanceDataManager.GetData("freeRewardGold"), CultureInfo.InvariantCulture));
                         Main.Instance.main_RewardGold.Show(Main_RewardGold.GetType.Free);
                         Main.Instance.main_Bottom_Panel.main_Shop_Panel.SetGoods();
                     }
@@ -537,7 +538,7 @@ public class Main_FreeGold : MonoBehaviour {
 
         // The shown amount leaves out the period-item multipliers that Complete_Video applies when
         // paying.
-        double reward2 = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold")) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(6) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(7) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(8) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(9)) / GameStart.Instance.gameBalanceManager.outRewardGoldRatio);
+        double reward2 = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold"), CultureInfo.InvariantCulture) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(6) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(7) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(8) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(9)) / GameStart.Instance.gameBalanceManager.outRewardGoldRatio);
         Button_Video_Text_Gold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(reward2);
         Button_Video_Text_Gold_B.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(reward2);
         Button_Video_Text_Gold_C.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(reward2);
@@ -618,7 +619,7 @@ public class Main_FreeGold : MonoBehaviour {
             // period-item multiplier. Upgrade slots 3 and 4 are not in the sum. The sum is cast to
             // float so the division keeps fractions. For example, movieAdsRewardGold 100, level
             // sum 15 and ratio 10 give 100 * 1.5 = 150.
-            double reward2 = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold")) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(6) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(7) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(8) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(9)) / GameStart.Instance.gameBalanceManager.outRewardGoldRatio);
+            double reward2 = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold"), CultureInfo.InvariantCulture) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(6) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(7) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(8) + GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(9)) / GameStart.Instance.gameBalanceManager.outRewardGoldRatio);
             double calcReward = reward2;
             double addCalc = 1;
 

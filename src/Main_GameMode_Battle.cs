@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
+using System.Globalization;
 
 public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 {
@@ -461,17 +462,17 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		if (CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		// A zero in the limit table means this level has no upper cap. It becomes float.MaxValue,
@@ -497,21 +498,21 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
 			
 			if(CurrentLevel_FFA > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
 			
 			if(CurrentLevel_TeamType1 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
 			
 			if(CurrentLevel_TeamType2 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		return power;
@@ -525,17 +526,17 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		if (CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		if (power == 0)
@@ -554,21 +555,21 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
 			
 			if(CurrentLevel_FFA > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
 			
 			if(CurrentLevel_TeamType1 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
 			
 			if(CurrentLevel_TeamType2 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		return power;
@@ -582,17 +583,17 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		if (CurrentGameMode == LocalDataManager.LastGameMode.FFA_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_FFA][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
-			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex]);
+			power = float.Parse(powerDataArray[CurrentLevel_TeamType2][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		if (power == 0)
@@ -611,21 +612,21 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B0_Limited"));
 			
 			if(CurrentLevel_FFA > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_FFA - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B1_Limited"));
 			
 			if(CurrentLevel_TeamType1 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType1 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 		else if (CurrentGameMode == LocalDataManager.LastGameMode.TeamBattle10vs10_Type_2)
 		{
 			string[][] powerDataArray = JsonFx.Json.JsonReader.Deserialize<string[][]>(GameStart.Instance.balanceDataManager.GetData("GameMode_B2_Limited"));
 			
 			if(CurrentLevel_TeamType2 > 0)
-				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex]);
+				power = float.Parse(powerDataArray[CurrentLevel_TeamType2 - 1][TargetStatusIndex], CultureInfo.InvariantCulture);
 		}
 
 		return power;
@@ -1048,7 +1049,7 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		int Potion2 = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(12);
 		// Potion2 - 1 is the index, so that upgrade level must be at least 1. A level of 0 gives
 		// index -1 and throws.
-		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[Potion2-1]);
+		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[Potion2-1], CultureInfo.InvariantCulture);
 		
 		float fPower = Mathf.Round( (GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].BaseStatus + ((upgradeLevel-1)*GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].LvUpStatus) + normalpotiAdd) * 100f) / 100f;
 		
@@ -1125,7 +1126,7 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		int upgradeIndex = 5;
 		int upgradeLevel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(upgradeIndex);
 		int Potion2 = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(13);
-		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[Potion2-1]);
+		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[Potion2-1], CultureInfo.InvariantCulture);
 
 		float fPower = Mathf.Round( (GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].BaseStatus + ((upgradeLevel-1)*GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].LvUpStatus) + normalpotiAdd) * 100f) / 100f;
 		
@@ -1198,7 +1199,7 @@ public class Main_GameMode_Battle : MonoBehaviour , IPopupShowHide
 		int upgradeIndex = 1;
 		int upgradeLevel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(upgradeIndex);
 		int Potion2 = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(14);
-		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[Potion2-1]);
+		float normalpotiAdd = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[Potion2-1], CultureInfo.InvariantCulture);
 
 		float fPower = Mathf.Round( (GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].BaseStatus + ((upgradeLevel-1)*GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[upgradeIndex].LvUpStatus) + normalpotiAdd) * 100f) / 100f;
 

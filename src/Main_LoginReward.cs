@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
@@ -202,7 +203,7 @@ public class Main_LoginReward : MonoBehaviour, IPopupShowHide {
 
     // Gold is the base value times the sum of upgrade levels 0–2 and 5–9 divided by
     // outRewardGoldRatio; base 100, sum 20, ratio 10 gives 200.
-    double gold = float.Parse(GameStart.Instance.balanceDataManager.GetData("LoginReward_Gold")) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) +
+    double gold = float.Parse(GameStart.Instance.balanceDataManager.GetData("LoginReward_Gold"), CultureInfo.InvariantCulture) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) +
       GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) +
       GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) +
       GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) +
@@ -296,7 +297,7 @@ public class Main_LoginReward : MonoBehaviour, IPopupShowHide {
 
         // Recomputed at grant time from current upgrade levels, so it can differ from the amount
         // shown earlier.
-        double gold = float.Parse(GameStart.Instance.balanceDataManager.GetData("LoginReward_Gold")) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) +
+        double gold = float.Parse(GameStart.Instance.balanceDataManager.GetData("LoginReward_Gold"), CultureInfo.InvariantCulture) * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) +
           GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) +
           GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) +
       GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(5) +

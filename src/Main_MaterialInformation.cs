@@ -1,4 +1,5 @@
 using JsonFx.Json;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -55,7 +56,7 @@ public class Main_MaterialInformation : MonoBehaviour, IPopupShowHide {
 
     // Sell value is count times the third field of the material's balance entry; 5 items at 20
     // each gives 100.
-    sellCost = itemData.count * double.Parse(datas[2]);
+    sellCost = itemData.count * double.Parse(datas[2], CultureInfo.InvariantCulture);
     Text_SellGold.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(sellCost);
   }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -134,7 +135,7 @@ public class Main_Relics : MonoBehaviour
             RelicsDataNum[i].text = GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), ((GameObject)RelicsDataNum[i].gameObject).GetComponent<LocalizationItem>().key).Localization_Data;
             RelicsDataNum[i].font = GameStart.Instance.localizationDataManager.fonts[GameStart.Instance.localizationDataManager.GetData(GameStart.Instance.localizationDataManager.language.ToString(), ((GameObject)RelicsDataNum[i].gameObject).GetComponent<LocalizationItem>().key).Localization_FontIndex];
             // The effect equals level times column 3. Example: level 4 with 2.5 gives "10".
-            RelicsDataNum[i].text = RelicsDataNum[i].text.Replace("{0}", (GameStart.Instance.gameLocalDataManager.GetRelicsLevel(i) * float.Parse(Data[i][3])).ToString());
+            RelicsDataNum[i].text = RelicsDataNum[i].text.Replace("{0}", (GameStart.Instance.gameLocalDataManager.GetRelicsLevel(i) * float.Parse(Data[i][3], CultureInfo.InvariantCulture)).ToString());
         }
     }
 

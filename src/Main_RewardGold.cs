@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -38,7 +39,7 @@ public class Main_RewardGold : MonoBehaviour
             // The base ad reward scales with the sum of upgrade levels 0–2 and 5–9 divided by
             // outRewardGoldRatio. Example: base 100, levels summing to 40 and a ratio of 20 give
             // 200.
-            double goldCount = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold"))
+            double goldCount = float.Parse(GameStart.Instance.balanceDataManager.GetData("movieAdsRewardGold"), CultureInfo.InvariantCulture)
                 * ((float)(GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(0) +
                 GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(1) +
                 GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(2) +

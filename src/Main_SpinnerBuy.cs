@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
@@ -454,7 +455,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 1)
@@ -462,7 +463,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 2)
@@ -470,7 +471,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 3)
@@ -478,7 +479,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
 
@@ -537,7 +538,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
                 // The float 1f - discount is widened to double, so the product can carry small
                 // float precision error.
                 needGold = needGold * (1f - Main.Instance.relicsManager.ConvertDataList[10]);
@@ -548,7 +549,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
                 needGold = needGold * (1f - Main.Instance.relicsManager.ConvertDataList[11]);
             }
         }
@@ -558,7 +559,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
                 needGold = needGold * (1f - Main.Instance.relicsManager.ConvertDataList[12]);
             }
         }
@@ -567,7 +568,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
                 needGold = needGold * (1f - Main.Instance.relicsManager.ConvertDataList[13]);
             }
         }
@@ -590,7 +591,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 1)
@@ -598,7 +599,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
 
@@ -607,7 +608,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 3)
@@ -615,7 +616,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
 
@@ -680,7 +681,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 1)
@@ -688,7 +689,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 2)
@@ -696,7 +697,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 3)
@@ -704,7 +705,7 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1]);
+                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
 

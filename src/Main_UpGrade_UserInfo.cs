@@ -1,4 +1,5 @@
 using JsonFx.Json;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -199,7 +200,7 @@ public class Main_UpGrade_UserInfo : MonoBehaviour
             else if (i == 0)
             {
                 int skillLvel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(12);
-                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[skillLvel - 1]);
+                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 0 + "_Status"))[skillLvel - 1], CultureInfo.InvariantCulture);
 
 
                 Status_Normal_Texts[i].text = (Mathf.Round((GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].BaseStatus + ((nowLevel - 1) * GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].LvUpStatus) + addStats) * 100f) / 100f).ToString();
@@ -207,14 +208,14 @@ public class Main_UpGrade_UserInfo : MonoBehaviour
             else if (i == 5)
             {
                 int skillLvel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(13);
-                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[skillLvel - 1]);
+                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 1 + "_Status"))[skillLvel - 1], CultureInfo.InvariantCulture);
 
                 Status_Normal_Texts[i].text = (Mathf.Round((GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].BaseStatus + ((nowLevel - 1) * GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].LvUpStatus) + addStats) * 100f) / 100f).ToString();
             }
             else if (i == 1)
             {
                 int skillLvel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(14);
-                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[skillLvel - 1]);
+                float addStats = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + 2 + "_Status"))[skillLvel - 1], CultureInfo.InvariantCulture);
 
                 Status_Normal_Texts[i].text = (Mathf.Round((GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].BaseStatus + ((nowLevel - 1) * GameStart.Instance.gameBalanceManager.outGameUpgradeStatus[index].LvUpStatus) + addStats) * 100f) / 100f).ToString();
             }

@@ -13,6 +13,7 @@ using Ludiq;
 using CodeStage.AntiCheat.ObscuredTypes;
 using Boomlagoon.JSON;
 using System;
+using System.Globalization;
 using UniRx;
 using TMPro;
 using JsonFx.Json;
@@ -529,7 +530,7 @@ public class MasterClientManager : Photon.PunBehaviour
                 FFA_LastMode = true;
             }
 
-            float size = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[count]);
+            float size = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[count], CultureInfo.InvariantCulture);
             GamePlay.Instance.MapPos.localScale = new Vector3(size, size, size);
         }
     }
@@ -588,7 +589,7 @@ public class MasterClientManager : Photon.PunBehaviour
                     t_hash.Add("MapSize", i.ToString());
                     PhotonNetwork.room.SetCustomProperties(t_hash);
 
-                    ChangeMapSize(float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[i]), i);
+                    ChangeMapSize(float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[i], CultureInfo.InvariantCulture), i);
                     ChangeMapSizeMessage();
                     break;
                 }
@@ -688,7 +689,7 @@ public class MasterClientManager : Photon.PunBehaviour
             mapScaleTweener = null;
         }
 
-        float size = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0]);
+        float size = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0], CultureInfo.InvariantCulture);
         GamePlay.Instance.MapPos.localScale = new Vector3(size, size, size);
     }
 

@@ -6,6 +6,7 @@ using Game021.GamePlay;
 using Sirenix.OdinInspector;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using TMPro;
 using UniRx;
 using UnityEngine;
@@ -109,15 +110,15 @@ public class Monster : Photon.PunBehaviour
         IsAttack_Normal_2 = false;
         IsAttack_Skill_0 = false;
         IsAttack_Skill_1 = false;
-        if (float.Parse(balanceData.Mob_CoolTime_0) > 0)
+        if (float.Parse(balanceData.Mob_CoolTime_0, CultureInfo.InvariantCulture) > 0)
             StartCoroutine("AttackCoolTime", AttackType.Normal_0);
-        if (float.Parse(balanceData.Mob_CoolTime_1) > 0)
+        if (float.Parse(balanceData.Mob_CoolTime_1, CultureInfo.InvariantCulture) > 0)
             StartCoroutine("AttackCoolTime", AttackType.Normal_1);
-        if (float.Parse(balanceData.Mob_CoolTime_2) > 0)
+        if (float.Parse(balanceData.Mob_CoolTime_2, CultureInfo.InvariantCulture) > 0)
             StartCoroutine("AttackCoolTime", AttackType.Normal_2);
-        if (float.Parse(balanceData.Mob_Skill_CoolTime_0) > 0)
+        if (float.Parse(balanceData.Mob_Skill_CoolTime_0, CultureInfo.InvariantCulture) > 0)
             StartCoroutine("AttackCoolTime", AttackType.Skill_0);
-        if (float.Parse(balanceData.Mob_Skill_CoolTime_1) > 0)
+        if (float.Parse(balanceData.Mob_Skill_CoolTime_1, CultureInfo.InvariantCulture) > 0)
             StartCoroutine("AttackCoolTime", AttackType.Skill_1);
 
         ShowAnim();
@@ -150,13 +151,13 @@ public class Monster : Photon.PunBehaviour
         /// 여기에 몬스터 밸런스 데이터 넣기.
         balanceData = JsonUtility.FromJson<Data_Monster>(GameStart.Instance.balanceDataManager_v2.GetData(monID));
 
-        CurrentAttack = (int)(float.Parse(balanceData.Mob_Atk) + ((float.Parse(balanceData.Mob_AtkLvUp)) * CurrentLevel));
-        CurrentSkillAttack = (int)(CurrentAttack * float.Parse(balanceData.Mob_SkillAtk_0));
-        CurrentDefence = (int)(float.Parse(balanceData.Mob_Def) + ((float.Parse(balanceData.Mob_DefLvUp)) * CurrentLevel));
-        CurrentHP = (int)(float.Parse(balanceData.Mob_Hp) + ((float.Parse(balanceData.Mob_HpLvUp)) * CurrentLevel));
-        CurrentSpeed = float.Parse(balanceData.Mob_Mov);
-        CurrentAttackPush = float.Parse(balanceData.Mob_Push_0);
-        CurrentDefeatPush = float.Parse(balanceData.Mob_PushRes);
+        CurrentAttack = (int)(float.Parse(balanceData.Mob_Atk, CultureInfo.InvariantCulture) + ((float.Parse(balanceData.Mob_AtkLvUp, CultureInfo.InvariantCulture)) * CurrentLevel));
+        CurrentSkillAttack = (int)(CurrentAttack * float.Parse(balanceData.Mob_SkillAtk_0, CultureInfo.InvariantCulture));
+        CurrentDefence = (int)(float.Parse(balanceData.Mob_Def, CultureInfo.InvariantCulture) + ((float.Parse(balanceData.Mob_DefLvUp, CultureInfo.InvariantCulture)) * CurrentLevel));
+        CurrentHP = (int)(float.Parse(balanceData.Mob_Hp, CultureInfo.InvariantCulture) + ((float.Parse(balanceData.Mob_HpLvUp, CultureInfo.InvariantCulture)) * CurrentLevel));
+        CurrentSpeed = float.Parse(balanceData.Mob_Mov, CultureInfo.InvariantCulture);
+        CurrentAttackPush = float.Parse(balanceData.Mob_Push_0, CultureInfo.InvariantCulture);
+        CurrentDefeatPush = float.Parse(balanceData.Mob_PushRes, CultureInfo.InvariantCulture);
 
         statusInfo.Name.text = "Lv. " + CurrentLevel;
 
@@ -164,13 +165,13 @@ public class Monster : Photon.PunBehaviour
         {
             if(PhotonNetwork.room.PlayerCount == 1)
             {
-                CurrentAttack = (int)(CurrentAttack * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User1_MobAtkPer));
-                CurrentHP = (int)(CurrentHP * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User1_MobHpPer));
+                CurrentAttack = (int)(CurrentAttack * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User1_MobAtkPer, CultureInfo.InvariantCulture));
+                CurrentHP = (int)(CurrentHP * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User1_MobHpPer, CultureInfo.InvariantCulture));
             }
             else if(PhotonNetwork.room.PlayerCount == 2)
             {
-                CurrentAttack = (int)(CurrentAttack * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User2_MobAtkPer));
-                CurrentHP = (int)(CurrentHP * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User2_MobHpPer));
+                CurrentAttack = (int)(CurrentAttack * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User2_MobAtkPer, CultureInfo.InvariantCulture));
+                CurrentHP = (int)(CurrentHP * float.Parse(Main.Instance.uiPopUpManager.main_Dungeon_Type_2.dataDungeonStageLevel.User2_MobHpPer, CultureInfo.InvariantCulture));
             }
         }
 
@@ -200,7 +201,7 @@ public class Monster : Photon.PunBehaviour
     {
         dir = new Vector3(dir.x, 0, dir.z);
         float pushTime = GameStart.Instance.gameBalanceManager.crashPush.PushTime;
-        transform.DOMove(transform.position - dir.normalized * float.Parse(balanceData.Mob_PushRes), pushTime);
+        transform.DOMove(transform.position - dir.normalized * float.Parse(balanceData.Mob_PushRes, CultureInfo.InvariantCulture), pushTime);
     }
 
     public void AddDamage(int damage)
@@ -295,10 +296,10 @@ public class Monster : Photon.PunBehaviour
     public float CalcExp()
     {
         //Mob_Exp + (Mob_ExpLvUp * 몬스터 레벨)
-        float retValue = float.Parse(balanceData.Mob_Exp) + (float.Parse(balanceData.Mob_ExpLvUp) * CurrentLevel);
-        if(retValue > float.Parse(balanceData.Mob_ExpLimit))
+        float retValue = float.Parse(balanceData.Mob_Exp, CultureInfo.InvariantCulture) + (float.Parse(balanceData.Mob_ExpLvUp, CultureInfo.InvariantCulture) * CurrentLevel);
+        if(retValue > float.Parse(balanceData.Mob_ExpLimit, CultureInfo.InvariantCulture))
         {
-            retValue = float.Parse(balanceData.Mob_ExpLimit);
+            retValue = float.Parse(balanceData.Mob_ExpLimit, CultureInfo.InvariantCulture);
         }
 
         return retValue;
@@ -422,13 +423,13 @@ public class Monster : Photon.PunBehaviour
                             if (currentAttackType == AttackType.Normal_0)
                             {
                                 hit.gameObject.GetComponent<GameCharacter>().AddDamage(this.gameObject.name, CurrentAttack);
-                                hit.gameObject.GetComponent<GameCharacter>().CollisionOther((hit.transform.position - this.mTransform.position).normalized * float.Parse(balanceData.Mob_Push_0));
+                                hit.gameObject.GetComponent<GameCharacter>().CollisionOther((hit.transform.position - this.mTransform.position).normalized * float.Parse(balanceData.Mob_Push_0, CultureInfo.InvariantCulture));
                             }
                             // 스킬1
                             if (currentAttackType == AttackType.Skill_0)
                             {
                                 hit.gameObject.GetComponent<GameCharacter>().AddDamage(this.gameObject.name, CurrentSkillAttack);
-                                hit.gameObject.GetComponent<GameCharacter>().CollisionOther((hit.transform.position - this.mTransform.position).normalized * float.Parse(balanceData.Mob_SkillPush_0));
+                                hit.gameObject.GetComponent<GameCharacter>().CollisionOther((hit.transform.position - this.mTransform.position).normalized * float.Parse(balanceData.Mob_SkillPush_0, CultureInfo.InvariantCulture));
                             }
 
                         }
@@ -837,23 +838,23 @@ public class Monster : Photon.PunBehaviour
         float time = 0f;
         if (selType == AttackType.Normal_0)
         {
-            time = float.Parse(balanceData.Mob_CoolTime_0);
+            time = float.Parse(balanceData.Mob_CoolTime_0, CultureInfo.InvariantCulture);
         }
         else if (selType == AttackType.Normal_1)
         {
-            time = float.Parse(balanceData.Mob_CoolTime_1);
+            time = float.Parse(balanceData.Mob_CoolTime_1, CultureInfo.InvariantCulture);
         }
         else if (selType == AttackType.Normal_2)
         {
-            time = float.Parse(balanceData.Mob_CoolTime_2);
+            time = float.Parse(balanceData.Mob_CoolTime_2, CultureInfo.InvariantCulture);
         }
         else if (selType == AttackType.Skill_0)
         {
-            time = float.Parse(balanceData.Mob_Skill_CoolTime_0);
+            time = float.Parse(balanceData.Mob_Skill_CoolTime_0, CultureInfo.InvariantCulture);
         }
         else if (selType == AttackType.Skill_1)
         {
-            time = float.Parse(balanceData.Mob_Skill_CoolTime_1);
+            time = float.Parse(balanceData.Mob_Skill_CoolTime_1, CultureInfo.InvariantCulture);
         }
 
         yield return new WaitForSeconds(time);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using CodeStage.AntiCheat.ObscuredTypes;
 using UniRx;
 using UnityEngine;
@@ -74,7 +75,7 @@ public class PassiveUpGradeItem : MonoBehaviour
 
         int currentLevel = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(upgradeIndex);
         // Success chance as a 0..1 fraction for the current level.
-        float per = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Per"))[currentLevel - 1]);
+        float per = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Per"))[currentLevel - 1], CultureInfo.InvariantCulture);
        
         int MagicEssenceCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_MagicEs"))[currentLevel - 1]);
 
@@ -145,8 +146,8 @@ public class PassiveUpGradeItem : MonoBehaviour
     {
         int maxLevel = 500;
         int level = GameStart.Instance.gameLocalDataManager.GetUpgradeLevel(upgradeIndex);
-        float per = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_"+(upgradeIndex-12) +"_Per"))[level - 1]);
-        float currentVo = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Status"))[level - 1]);
+        float per = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_"+(upgradeIndex-12) +"_Per"))[level - 1], CultureInfo.InvariantCulture);
+        float currentVo = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Status"))[level - 1], CultureInfo.InvariantCulture);
 
 
         // All three buttons are hidden first so exactly one ends up visible.
@@ -178,7 +179,7 @@ public class PassiveUpGradeItem : MonoBehaviour
             }
 
             // Stat value at the next level, used only for the displayed gain.
-            float LevelUpIncreaseValue = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Status"))[level]);
+            float LevelUpIncreaseValue = float.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("P_Skill_" + (upgradeIndex - 12) + "_Status"))[level], CultureInfo.InvariantCulture);
 
             Text_Gold_Enable.text = GameStart.Instance.localizationDataManager.NumberToCommaNumber(MagicEssenceCount);
 
