@@ -463,8 +463,8 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 	/// <summary>
 	/// Returns the upgrade state: 0 means not enough cards, 1 means enough cards but not enough
 	/// coin, 2 means both are enough, and 3 means max level. Datas[2] holds the card count and
-	/// Datas[3] the level. The gold compared here is the plain table value, without the relic
-	/// factor.
+	/// Datas[3] the level. The gold compared here is the price after the relic factor, from
+	/// NeedGoldLvUp.
 	/// </summary>
 	public int IsBuyOK(RES_UserDatas_CharacterA itemData)
 	{
@@ -502,7 +502,7 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		}
 		// Coin is only checked once the card requirement is met, so state 2 always implies state 1
 		// held first.
-		if (result == 1 && needGold <= (double)GameStart.Instance.localDataManager.GetCoin())
+		if (result == 1 && NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin())
 		{
 			result = 2;
 		}

@@ -548,8 +548,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
         }
         else if (IsBuyOK(itemData) == 2)
         {
-            // The charge is the discounted price, while IsBuyOK checks the undiscounted table
-            // price.
+            // The charge is the discounted price, the same price IsBuyOK checks.
             double needGold = NeedGoldLvUp(itemData);
             GameStart.Instance.localDataManager.SetCoin(GameStart.Instance.localDataManager.GetCoin() - needGold);
 
@@ -699,7 +698,7 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
 
         if (ret == 1)
         {
-            if (NeedGold <= GameStart.Instance.localDataManager.GetCoin()) //코인 조건 만족
+            if (NeedGoldLvUp(itemData) <= GameStart.Instance.localDataManager.GetCoin()) //코인 조건 만족
             {
                 ret = 2;
             }
