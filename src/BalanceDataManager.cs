@@ -134,7 +134,7 @@ public class BalanceDataManager : MonoBehaviour {
             {
                 if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataBalance_" + key))
                 {
-                    result = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataBalance_" + key);
+                    result = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=" + "DataBalance_" + key + "&encrypt=true");
                     bufferData.Add(key, result); //버퍼에 넣음
                 }
             }

@@ -174,7 +174,7 @@ public class BalanceDataManager_v2 : MonoBehaviour
             {
                 if (ES2.Exists("LocalData_Balance_v2_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataBalance_" + key))
                 {
-                    value = ES2.Load<string>("LocalData_Balance_v2_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataBalance_" + key);
+                    value = ES2.Load<string>("LocalData_Balance_v2_" + GameStart.Instance.appSwitch.AppID + ".es?tag=DataBalance_" + key + "&encrypt=true");
                     bufferData.Add(key, value);
                 }
             }

@@ -265,7 +265,7 @@ public class GameLocalDataManager : MonoBehaviour
             {
                 if (ES2.Exists(path))
                 {
-                    s = ES2.Load<string>(path);
+                    s = ES2.Load<string>(path + "&encrypt=true");
                     // Only values that exist are cached, so a missing key goes back to the disk
                     // and to PlayerPrefs on every call.
                     bufferData.Add(key, s);
@@ -313,7 +313,7 @@ public class GameLocalDataManager : MonoBehaviour
         GameStart.Instance.localDataManager.SetPlayerPref_String("GameSaveData_" + GameStart.Instance.appSwitch.AppID 
                                                                       + "GameData_" + GameStart.Instance.instantDeviceID.GetDeviceID() + "_"+ key, data);
 
-        // Writes are encrypted while reads use the path without the encrypt flag.
+        // Writes are encrypted, and reads add the same encrypt flag.
         string path = "GameSaveData_" + GameStart.Instance.appSwitch.AppID + ".es?" 
                                                                                             + "tag=" + "GameData_" + GameStart.Instance.instantDeviceID.GetDeviceID() + "_"
                                                                                             + key + "&encrypt=true";

@@ -97,7 +97,7 @@ public class InstantDeviceID : MonoBehaviour
             }
             else if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=UniqueID"))
             {
-                value = ES2.Load<int>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=UniqueID");
+                value = ES2.Load<int>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=UniqueID&encrypt=true");
                 bufferData.Add(key, value.ToString());
 
             }
@@ -168,7 +168,7 @@ public class InstantDeviceID : MonoBehaviour
                 {
                     if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=RealDeviceID"))
                     {
-                        realDeviceID = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=RealDeviceID");
+                        realDeviceID = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=RealDeviceID&encrypt=true");
                         bufferData.Add(key, realDeviceID);
                     }
                 }
@@ -272,7 +272,7 @@ public class InstantDeviceID : MonoBehaviour
                     if (ES2.Exists("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=InstantDeviceID"))
                     {
 
-                        deviceID = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=InstantDeviceID");
+                        deviceID = ES2.Load<string>("LocalData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=InstantDeviceID&encrypt=true");
                         bufferData.Add(key, deviceID);
                     }
                 }

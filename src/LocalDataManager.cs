@@ -992,7 +992,7 @@ public class LocalDataManager : MonoBehaviour
 				// existing values.
 				if (ES2.Exists ("SaveData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=GameData_" + GameStart.Instance.instantDeviceID.GetDeviceID () + "_" + key))
 				{
-					data = ES2.Load<string> ("SaveData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=GameData_" + GameStart.Instance.instantDeviceID.GetDeviceID () + "_" + key);
+					data = ES2.Load<string> ("SaveData_" + GameStart.Instance.appSwitch.AppID + ".es?tag=GameData_" + GameStart.Instance.instantDeviceID.GetDeviceID () + "_" + key + "&encrypt=true");
 					bufferData.Add (key, data);
 				}
 			}
