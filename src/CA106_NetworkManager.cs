@@ -800,6 +800,11 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
             GameStart.Instance.mgSceneManager.SetLoadingView(false);
             PhotonNetwork.Disconnect();
         }
+        else if (JoinRoomType == RoomType.DungeonType1 || JoinRoomType == RoomType.DungeonType2)
+        {
+            GameStart.Instance.mgSceneManager.SetLoadingView(false);
+            PhotonNetwork.Disconnect();
+        }
     }
 
     public virtual void OnPhotonJoinRoomFailed()
