@@ -225,6 +225,10 @@ public class JobsDungeonTests : GameSession
         Assert.Equal(70, GameStart.Instance.localDataManager.GetJewel());
         Assert.Equal(2, (int)GamePlay.Instance.gamePlayDatas.Dungeon_ResurrectionCount);
         Assert.False(revive.gameObject.activeSelf);
+        // The heal's cooldown, stopped while the popup hid the HUD, runs on after the revive.
+        float fill = heal.CoolTime.fillAmount;
+        StepUntil(() => heal.CoolTime.fillAmount < fill);
+        Assert.Equal(InGame_Button_Item_X.State.CoolTime, heal.ItemState);
         Assert.Empty(Engine.Exceptions);
     }
 }

@@ -57,6 +57,15 @@ public class JobsItemTests : GameSession
         Assert.Equal("Lv 2", info.Lv.text);
         Assert.Equal("2", Saved(REQ_UserDatas_DataType.Character_A).Single(i => i.Datas[0] == "Spinner_80000").Datas[2]);
 
+        // Relic 10 at level 20 takes 20% off grade-D level-ups: 170 coins pay for the 200 listed.
+        game.gameLocalDataManager.SetRelicsLevel(10, 20);
+        Main.Instance.relicsManager.SetDatas();
+        game.localDataManager.SetCoin(170);
+        info.Click_LvUp();
+        StepUntil(() => true);
+        Assert.Equal("Lv 3", info.Lv.text);
+        Assert.Equal(10, Math.Round(game.localDataManager.GetCoin()));
+
         // Lock: kept locally, sent when the popup closes.
         info.Click_Lock();
         Assert.True(info.Button_Lock_on.activeSelf);

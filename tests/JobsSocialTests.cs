@@ -106,6 +106,14 @@ public class JobsSocialTests : GameSession
 
         Assert.Equal("Zed9", game.instantDeviceID.GetNickName());
         Assert.Equal("Zed9", MyAccount(game).NickName);
+
+        // A longer name is cut to nine characters, and the cut name is the one kept.
+        field.ActivateInputField();
+        field.text = "Zed9Zed9Zed9";
+        field.DeactivateInputField();
+        StepUntil(() => true);
+        Assert.Equal("Zed9Zed9Z", game.instantDeviceID.GetNickName());
+        Assert.Equal("Zed9Zed9Z", MyAccount(game).NickName);
         Assert.Empty(Engine.Exceptions);
     }
 
