@@ -1,4 +1,4 @@
-// Chest and upgrade jobs (J38-J45), each run from the main menu as a player reaches it, against
+// Chest and upgrade jobs, each run from the main menu as a player reaches it, against
 // the test's own game server stand-in.
 using System;
 using System.Linq;
@@ -25,7 +25,7 @@ public class JobsChestUpgradeTests : GameSession
         return server.State.Users.Values.Single();
     }
 
-    // J38: the chests of a finished round open in the result popup; their coins go on top of the
+    // The chests of a finished round open in the result popup; their coins go on top of the
     // round's gold, their items into the saved lists and up to the server, and OK leads on to the
     // round's result panels.
     [Fact]
@@ -86,7 +86,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Equal(5, Assert.Single(JsonFx.Json.JsonReader.Deserialize<ChestBox_ReturnItemData[]>(Account(server).Data(REQ_UserDatas_DataType.Material))).count);
     }
 
-    // J39: a weighted chest (type 1) yields exactly one reward row, with its count and item from the
+    // A weighted chest (type 1) yields exactly one reward row, with its count and item from the
     // balance tables; an independent-chance chest (type 0) yields one row per row that passed.
     [Fact]
     public void ChestRollsFollowTheBalanceTables()
@@ -106,7 +106,7 @@ public class JobsChestUpgradeTests : GameSession
         }
     }
 
-    // J40: once two free-chest intervals have passed the free box shows ready; tapping it claims two
+    // Once two free-chest intervals have passed the free box shows ready; tapping it claims two
     // chests 1010 from the server, opens them in the shop result popup and restarts the countdown.
     [Fact]
     public void FreeChestOpensOnceItsTimeHasCome()
@@ -135,7 +135,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J41: a full chest meter puts a chest into a main-menu slot (the server registers it); the
+    // A full chest meter puts a chest into a main-menu slot (the server registers it); the
     // player starts its countdown, then opens it early for jewels and sees its contents.
     [Fact]
     public void SlotChestIsRegisteredStartedAndOpenedForJewels()
@@ -180,7 +180,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J42: a green chest is bought for jewels within the server's daily limit and opened at once.
+    // A green chest is bought for jewels within the server's daily limit and opened at once.
     [Fact]
     public void GreenChestIsBoughtForJewelsWithinTheDailyLimit()
     {
@@ -204,7 +204,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J44: the upgrade tab opens on the stat page with the player's gold and summed level; each
+    // The upgrade tab opens on the stat page with the player's gold and summed level; each
     // tab shows alone, and closing the tab bar's page uploads the upgrade levels.
     [Fact]
     public void UpgradeScreenOpensItsTabsAndSavesOnClose()
@@ -237,7 +237,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J45: a stat row levels up for its gold price (Gold_Var0 + (LV/Var1)^Var2 / (LV/Var1)^Var3),
+    // A stat row levels up for its gold price (Gold_Var0 + (LV/Var1)^Var2 / (LV/Var1)^Var3),
     // and a passive row for magic essence with its chance; short of currency the shop is offered.
     [Fact]
     public void StatAndPassiveRowsLevelUpForTheirPrice()
@@ -277,7 +277,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J43, the part reachable without a full match: as master of an FFA room the ground items
+    // The part of a match reachable without playing it: as master of an FFA room the ground items
     // spawn a chest on the map; the local player's spinner touching it collects its ID for the
     // game-over chests, and the master destroys it.
     [Fact]
@@ -316,7 +316,7 @@ public class JobsChestUpgradeTests : GameSession
         Assert.True(box == null || !box.gameObject.activeSelf, "the master did not remove the collected chest");
         Assert.Empty(Engine.Exceptions);
     }
-    // J71, J21: the exit button unlocks five seconds after each match starts, so a second match can be
+    // The exit button unlocks five seconds after each match starts, so a second match can be
     // left as the first; the menu's idle coins stop while a match runs; every spinner wears its own name tag.
     [Fact]
     public void EveryMatchCanBeExitedAndEarnsNoIdleCoins()

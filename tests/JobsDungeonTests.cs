@@ -1,4 +1,4 @@
-// Jobs J73 and J75-J80 (jobs.md): the stage list, the two dungeon types, extra entries, the drop
+// Dungeon jobs: the stage list, the two dungeon types, extra entries, the drop
 // list, the dungeon HUD and monsters; each from the program's start through the game's own code as
 // the scene wires it, with the Player's stand-in for the Bolt graphs (stubs/Player/Graphs.cs).
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ public class JobsDungeonTests : GameSession
         Assert.False(monster.gameObject.activeSelf);
     }
 
-    // J75: three type-1 runs, each left early after a kill that leaves drops on the ground: every room starts with no
+    // Three type-1 runs, each left early after a kill that leaves drops on the ground: every room starts with no
     // drop of the last one and one map, every join spends one entry, and a left run's clock stops with it.
     [Fact]
     public void DungeonType1RunsLeftEarlyLeaveNoDropMapOrClockBehind()
@@ -62,7 +62,7 @@ public class JobsDungeonTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J75, J79, J80: dungeon type 1 from the battle menu: the auto-pickup item is bought, joining spends an entry
+    // Dungeon type 1 from the battle menu: the auto-pickup item is bought, joining spends an entry
     // and the graphs run the room: the level's spawn prefab, the HUD clock and the stage level's monsters. A
     // monster run into until dead drops loot that flies to the character; at time end a boss comes, and its
     // death clears the level and ends the run, crediting the loot.
@@ -100,7 +100,7 @@ public class JobsDungeonTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J76: dungeon type 2: creating a room spends a shared entry and the graphs open the room with the host's
+    // Dungeon type 2: creating a room spends a shared entry and the graphs open the room with the host's
     // start button; the button counts down and a boss of the type-2 map comes with the play clock.
     [Fact]
     public void DungeonType2CreateStartsWithTheHudButtonAndSpawnsTheBoss()
@@ -142,7 +142,7 @@ public class JobsDungeonTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J77: with no entries left, joining opens the extra-entry popup priced from the stage table;
+    // With no entries left, joining opens the extra-entry popup priced from the stage table;
     // buying refills the entries on the server and takes the jewels.
     [Fact]
     public void BuyingExtraEntriesRefillsThemForJewels()
@@ -167,7 +167,7 @@ public class JobsDungeonTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J78: the drop-list button lists the level's drops in the "Ui_DropSort" order.
+    // The drop-list button lists the level's drops in the "Ui_DropSort" order.
     [Fact]
     public void DropListShowsTheLevelsDropsInSortOrder()
     {
@@ -183,7 +183,7 @@ public class JobsDungeonTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J79: a heal item picked in the dungeon popup is paid for on joining; in the room the HUD shows
+    // A heal item picked in the dungeon popup is paid for on joining; in the room the HUD shows
     // its uses, the heal button spends one and cools down; auto flips and is stored; the revive
     // popup charges its price and counts the revive.
     [Fact]

@@ -1,4 +1,4 @@
-// Item jobs (J46-J53): spinners, auras, rank-ups, rerolls, disassembly, materials, equipment and
+// Item jobs: spinners, auras, rank-ups, rerolls, disassembly, materials, equipment and
 // the menu preview, each pressed from the main menu as a player reaches it.
 using System;
 using System.Linq;
@@ -31,7 +31,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J46_SpinnerSelectLevelUpAndLock()
+    public void SpinnerSelectLevelUpAndLock()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_A,
@@ -112,7 +112,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J47_AuraSelectLevelUpLockAndDisassemble()
+    public void AuraSelectLevelUpLockAndDisassemble()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_B,
@@ -156,7 +156,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J48_AuraRankUpWithSacrifice()
+    public void AuraRankUpWithSacrifice()
     {
         GameStart game = Launch();
         // Levels 9 + 9 read the table's last entries, a sure roll (100%).
@@ -195,7 +195,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J49_RerollASpinnerForMagicEssence()
+    public void RerollASpinnerForMagicEssence()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_A,
@@ -231,7 +231,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J50_DisassembleValueCountsGradeLevelCopiesAndTheRelicBonus()
+    public void DisassembleValueCountsGradeLevelCopiesAndTheRelicBonus()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_A,
@@ -253,7 +253,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J51_MaterialsShowAndSell()
+    public void MaterialsShowAndSell()
     {
         GameStart game = Launch();
         game.localDataManager.SetUserDatas(REQ_UserDatas_DataType.Material.ToString(), JsonWriter.Serialize(new[]
@@ -287,7 +287,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J52_PickASpinnerForTheBattleMode()
+    public void PickASpinnerForTheBattleMode()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_A,
@@ -318,7 +318,7 @@ public class JobsItemTests : GameSession
     }
 
     [Fact]
-    public void J53_MenuPreviewFollowsTheSelectedSpinnerAndAura()
+    public void MenuPreviewFollowsTheSelectedSpinnerAndAura()
     {
         GameStart game = Launch();
         Save(REQ_UserDatas_DataType.Character_A,

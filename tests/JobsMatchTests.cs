@@ -1,4 +1,4 @@
-// Jobs J66-J68 (jobs.md): an online match with AI fill-ins, the master client's host logic, and
+// Match jobs: an online match with AI fill-ins, the master client's host logic, and
 // ground items with their pickups; each from the program's start through the game's own code.
 // The engine stand-in has no physics: where the game rests on a collision, the test calls the
 // game's own trigger message on the touched object, as the physics would.
@@ -48,7 +48,7 @@ public class JobsMatchTests : GameSession
         Assert.False(Ais().Contains(a) || Ais().Contains(b), "the dead AIs were not removed");
     }
 
-    // J66: the battle-mode list's FFA or Team 10v10 start opens the battle popup on that mode, and
+    // The battle-mode list's FFA or Team 10v10 start opens the battle popup on that mode, and
     // creating a room starts the match: the player's spinner on the map with the mode's HUD, and
     // the master fills the room with AIs named after other players (PlayerCount.AI 4 counts the
     // player).
@@ -93,7 +93,7 @@ public class JobsMatchTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J66: the 3v3 button joins a 3v3 room and searches for players; the match starts only when six
+    // The 3v3 button joins a 3v3 room and searches for players; the match starts only when six
     // real players are in the room (no AI fill-in), which this single client never reaches.
     [Fact]
     public void TeamBattle3vs3WaitsForSixPlayers()
@@ -113,7 +113,7 @@ public class JobsMatchTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J67: the master counts each death in the room and tops the room back up with AIs every 10 s;
+    // The master counts each death in the room and tops the room back up with AIs every 10 s;
     // from three deaths on (MapSizePlayerDeath[1]) it closes the room, stores the ring stage and
     // shrinks the map, here straight to its last size, where no AIs are added.
     [Fact]
@@ -144,7 +144,7 @@ public class JobsMatchTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J68: the master's ground items fill the map to the balance counts; the player picking up a
+    // The master's ground items fill the map to the balance counts; the player picking up a
     // jewel gains its gold, a star point adds a star, and a heal kit heals and is removed by the
     // master, each lowering its count (triggers called as the physics would).
     [Fact]

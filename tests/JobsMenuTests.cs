@@ -1,4 +1,4 @@
-// Menu jobs (jobs.md J19-J30): tabs and the back key, offline and idle income, free gold and
+// Menu jobs: tabs and the back key, offline and idle income, free gold and
 // rewarded videos, the login reward, notices, rating, reward popups, push reminders, the player
 // level and the menu shortcuts, each started from the launched game as a player reaches it.
 using System;
@@ -35,7 +35,7 @@ public class JobsMenuTests : GameSession
         return server.State.Users.Values.Single();
     }
 
-    // J19: each bottom tab shows its panel alone; the back key closes the newest popup, then the
+    // Each bottom tab shows its panel alone; the back key closes the newest popup, then the
     // open tab, then asks to exit.
     [Fact]
     public void TabsShowOnePanelAndTheBackKeyClosesOneLayerAPress()
@@ -75,7 +75,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J20: back after half an hour away, the offline income for those minutes is credited and shown,
+    // Back after half an hour away, the offline income for those minutes is credited and shown,
     // and the jewel subscription's daily jewels arrive as a gift.
     [Fact]
     public void ResumingAfterTimeAwayCreditsTheOfflineGoldAndTheSubscriptionJewels()
@@ -105,7 +105,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J21: on the main menu coins trickle in every 0.8 s; a tab switch banks them; leaving the menu stops them.
+    // On the main menu coins trickle in every 0.8 s; a tab switch banks them; leaving the menu stops them.
     [Fact]
     public void IdleCoinsAccrueOnTheMenuAndAreBankedOnATabSwitch()
     {
@@ -130,7 +130,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J22: the shop's free gold pays once, then cools down.
+    // The shop's free gold pays once, then cools down.
     [Fact]
     public void FreeGoldFromTheShopPaysAndCoolsDown()
     {
@@ -152,7 +152,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J23: a burst allows three gold videos (movieAds), then the button cools down.
+    // A burst allows three gold videos (movieAds), then the button cools down.
     [Fact]
     public void GoldVideosPayUntilTheBurstIsSpent()
     {
@@ -175,7 +175,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J23 fault: the jewel video checked a cap kind that AdsTickManager does not keep, so it never played.
+    // A fault: the jewel video checked a cap kind that AdsTickManager does not keep, so it never played.
     [Fact]
     public void TheJewelVideoPaysJewels()
     {
@@ -191,7 +191,7 @@ public class JobsMenuTests : GameSession
         Assert.Equal("<b>5</b>", Main.Instance.main_RewardGold.Text_RewardGold.text);
     }
 
-    // J24: in the afternoon slot (12-18 h local) the reward is taken once.
+    // In the afternoon slot (12-18 h local) the reward is taken once.
     [Fact]
     public void TheOpenLoginRewardSlotIsTakenOnce()
     {
@@ -227,7 +227,7 @@ public class JobsMenuTests : GameSession
         }
     }
 
-    // J25: a notice from the login reply shows on the next launch until "not today" is ticked; a
+    // A notice from the login reply shows on the next launch until "not today" is ticked; a
     // stored cross-promotion shows once and its download button opens the store.
     [Fact]
     public void NoticesAndTheCrossPromotionShowOnTheNextLaunch()
@@ -261,7 +261,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J26 (its entry is after a match): on a tenth play the rating question shows; four stars lead
+    // The rating question comes after a match: on a tenth play it shows; four stars lead
     // to the store page, and then neither question comes back.
     [Fact]
     public void AGoodRatingLeadsToTheStorePage()
@@ -289,7 +289,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J27: the reward popup shows the magic essence video's amount with the essence icon.
+    // The reward popup shows the magic essence video's amount with the essence icon.
     [Fact]
     public void TheRewardPopupShowsTheEssenceAmountWithItsIcon()
     {
@@ -310,7 +310,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J28: leaving the app while a chest counts down schedules its reminder; coming back cancels it.
+    // Leaving the app while a chest counts down schedules its reminder; coming back cancels it.
     [Fact]
     public void AChestCountingDownIsRemindedWhileAway()
     {
@@ -336,7 +336,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J29: XP saved by an older version is turned into the level and percent on launch.
+    // XP saved by an older version is turned into the level and percent on launch.
     [Fact]
     public void SavedXpGivesTheLevelAndItsPercentOnLaunch()
     {
@@ -355,7 +355,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J30: the menu shortcuts open their panels and pages.
+    // The menu shortcuts open their panels and pages.
     [Fact]
     public void MenuShortcutsOpenTheirPanelsAndPages()
     {
@@ -375,7 +375,7 @@ public class JobsMenuTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J17: a request that cannot reach the server shows the network-lost overlay; its button
+    // A request that cannot reach the server shows the network-lost overlay; its button
     // sends the request again and hides it.
     [Fact]
     public void AFailedRequestShowsTheOverlayAndItsButtonRetries()

@@ -10,7 +10,7 @@ using Xunit;
 
 public class JobsOperatorTests : GameSession
 {
-    // J25: the operator's notice and cross-promotion reach the game at login: the notice shows at
+    // The operator's notice and cross-promotion reach the game at login: the notice shows at
     // once, the cross-promotion on the next start, where "not today" keeps the notice away.
     [Fact]
     public void OperatorsNoticeAndCrossPromotionShow()
@@ -33,7 +33,7 @@ public class JobsOperatorTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J83: an account the operator marked banned gets the ban popup at login.
+    // An account the operator marked banned gets the ban popup at login.
     [Fact]
     public void BannedAccountSeesTheBanPopup()
     {
@@ -47,7 +47,7 @@ public class JobsOperatorTests : GameSession
         Assert.True(Main.Instance.uiPopUpManager.main_BanUser.gameObject.activeSelf, "the ban popup did not show");
     }
 
-    // J58: a note written to the clan reads as typed when the clan tab is opened again.
+    // A note written to the clan reads as typed when the clan tab is opened again.
     [Fact]
     public void ClanNoteReadsAsTypedAfterReopening()
     {
@@ -75,7 +75,7 @@ public class JobsOperatorTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J32 (server side): a jewel receipt the store never issued, as the editor build sends, credits nothing.
+    // Server side: a jewel receipt the store never issued, as the editor build sends, credits nothing.
     [Fact]
     public void UnapprovedReceiptGetsNoJewels()
     {

@@ -1,4 +1,4 @@
-// Jobs J62-J65 and J81-J84 (jobs.md): leaderboards, MVP registration, choosing a battle mode and
+// Rank and mode jobs: leaderboards, MVP registration, choosing a battle mode and
 // making its room, sound settings, the settings panel and logout, quit and ban, game phases;
 // each from the program's start through the game's own code, as the scene wires it.
 using System.Collections.Generic;
@@ -32,7 +32,7 @@ public class JobsRankModeTests : GameSession
         return scroller.GetComponentsInChildren<RankItem>().Select(r => r.Text_rank.text + " " + r.Text_nickName.text + " " + r.Text_score.text).ToArray();
     }
 
-    // J62: the rank panel opens on the FFA tab, asks the server for this week's MVP board and shows
+    // The rank panel opens on the FFA tab, asks the server for this week's MVP board and shows
     // the player's own rank and the list; the team tab does the same for its board.
     [Fact]
     public void WeeklyMvpBoardShowsTheListAndTheOwnRank()
@@ -55,7 +55,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J63: each spec board opens from its own button and ranks the players by what they saved.
+    // Each spec board opens from its own button and ranks the players by what they saved.
     [Fact]
     public void SpecBoardsRankThePlayersFromTheirButtons()
     {
@@ -81,7 +81,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J64: an MVP of an online FFA match registers its score on this week's board.
+    // An MVP of an online FFA match registers its score on this week's board.
     [Fact]
     public void MvpOfAnOnlineFfaMatchRegistersItsScore()
     {
@@ -100,7 +100,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J65: the start button reopens the last mode's battle popup; creating a room at a level the
+    // The start button reopens the last mode's battle popup; creating a room at a level the
     // player's stats fit makes the Photon room and shows the mode's in-game UI.
     [Fact]
     public void StartButtonCreatesTheLastModesRoom()
@@ -120,7 +120,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J65: a level above the player's stats is refused with the low-status popup.
+    // A level above the player's stats is refused with the low-status popup.
     [Fact]
     public void ALevelAboveThePlayersStatsIsRefused()
     {
@@ -136,7 +136,7 @@ public class JobsRankModeTests : GameSession
         Assert.Equal(1, GameStart.Instance.localDataManager.GetModeLevel(LocalDataManager.LastGameMode.FFA_Type_1));
     }
 
-    // J81: sound off silences the effects and is kept for the next launch.
+    // Sound off silences the effects and is kept for the next launch.
     [Fact]
     public void SoundOffSilencesEffectsAcrossLaunches()
     {
@@ -165,7 +165,7 @@ public class JobsRankModeTests : GameSession
         Assert.False((bool)GameStart.Instance.gameSettingManager.IsBGM);
     }
 
-    // J82: the settings panel shows the player's name and the Google sign-in while signed out;
+    // The settings panel shows the player's name and the Google sign-in while signed out;
     // logging out through its confirmation wipes the session and quits.
     [Fact]
     public void SettingsPanelShowsTheIdAndLogOutQuits()
@@ -186,7 +186,7 @@ public class JobsRankModeTests : GameSession
         Assert.Equal("Guest", GameStart.Instance.sessionManager.GetSessionType());
     }
 
-    // J83: the back key's exit panel quits; a banned login shows the ban popup, whose OK quits.
+    // The back key's exit panel quits; a banned login shows the ban popup, whose OK quits.
     [Fact]
     public void ExitAndBanQuit()
     {
@@ -206,7 +206,7 @@ public class JobsRankModeTests : GameSession
         Assert.True(Engine.QuitRequested);
     }
 
-    // J84: a started match is in play; the pause button and resume move the phase.
+    // A started match is in play; the pause button and resume move the phase.
     [Fact]
     public void MatchPhasesFollowStartPauseAndResume()
     {
@@ -225,7 +225,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J62: with no weekly rows yet, the rank tab asks the server for the overall board; the reply
+    // With no weekly rows yet, the rank tab asks the server for the overall board; the reply
     // shows the list and the player's rank on the rank button.
     [Fact]
     public void RankTabShowsTheOverallBoardOnline()
@@ -244,7 +244,7 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J65: the battle popup shows the server's entry count (balance Bt_000000: five a day), and
+    // The battle popup shows the server's entry count (balance Bt_000000: five a day), and
     // the level arrows reach the top level 6.
     [Fact]
     public void BattlePopupShowsEntriesAndReachesLevelSix()

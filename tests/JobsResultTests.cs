@@ -1,4 +1,4 @@
-// Jobs J69-J72 and J74 (jobs.md): the team score, clock and result; in-match messages and the
+// Result jobs: the team score, clock and result; in-match messages and the
 // pickup feed; ending a match and its results; pause and going back to the menu; screenshot
 // sharing. Each match is started from the main menu as a player starts it (quick start → mode
 // popup → create room), through the game's own code.
@@ -25,7 +25,7 @@ public class JobsResultTests : GameSession
         StartMatch(LocalDataManager.LastGameMode.FFA_Type_1, () => GamePlay.Instance.inGameUI_FreeForAll.gameObject.activeSelf);
     }
 
-    // J69: in a 10v10 match a star the player picks up counts for the red team on the HUD; when the
+    // In a 10v10 match a star the player picks up counts for the red team on the HUD; when the
     // round clock (balance vs10_Time) runs out the team totals decide: red wins, the victory mark
     // shows and the match ends with the result panel.
     [Fact]
@@ -52,7 +52,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J70: joining shows "<nick> joined" for three seconds; a dungeon drop the player picks up is
+    // Joining shows "<nick> joined" for three seconds; a dungeon drop the player picks up is
     // credited to the round and listed in the pickup feed.
     [Fact]
     public void JoinMessageAndPickupFeed()
@@ -80,7 +80,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J71: leaving a match by the exit button ends it: after the game-over delay the room is left
+    // Leaving a match by the exit button ends it: after the game-over delay the room is left
     // and the result panel shows the coins; its main-menu button goes back to the menu.
     [Fact]
     public void ExitEndsTheMatchWithTheResultPanel()
@@ -105,7 +105,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J72: the pause button opens the pause menu over the match, resume closes it, and home goes
+    // The pause button opens the pause menu over the match, resume closes it, and home goes
     // back to the main menu with the match HUD hidden.
     [Fact]
     public void PauseResumeAndHome()
@@ -131,7 +131,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J74: the screenshot is captured, the share popup shows it, and sharing hands the app's name
+    // The screenshot is captured, the share popup shows it, and sharing hands the app's name
     // and store link to the share sheet; the popup closes when the share is done.
     [Fact]
     public void CaptureShowAndShareTheScreenshot()
@@ -172,7 +172,7 @@ public class JobsResultTests : GameSession
         Engine.StepSeconds(3.1f);
     }
 
-    // J29: the player's kill (its collision, as the physics reports it) reads "<killer> defeated
+    // The player's kill (its collision, as the physics reports it) reads "<killer> defeated
     // <killed>"; at game over each kill gives ExpKillUser (10) XP, sent to the server, and back on
     // the menu the XP bar shows it and the level-up plays past a threshold (100 XP for level 2).
     [Fact]
@@ -205,7 +205,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J71: a round without a chest keeps its gold: the jewel's gold is saved when the result shows.
+    // A round without a chest keeps its gold: the jewel's gold is saved when the result shows.
     [Fact]
     public void ARoundWithoutAChestKeepsItsGold()
     {
@@ -221,7 +221,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J72: home from the pause menu leaves the room, so the next match starts.
+    // Home from the pause menu leaves the room, so the next match starts.
     [Fact]
     public void ASecondMatchStartsAfterHome()
     {
@@ -239,7 +239,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J69: a crown a player drops (TeamBattleManager.SpawnCrown) is picked up by the one touching
+    // A crown a player drops (TeamBattleManager.SpawnCrown) is picked up by the one touching
     // it: the player carries it, the red team's total rises on the crown board, the crown goes.
     [Fact]
     public void APickedUpCrownCountsForTheTeam()
@@ -258,7 +258,7 @@ public class JobsResultTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J36: each return to the menu after a match counts toward the shop offer; at the count the
+    // Each return to the menu after a match counts toward the shop offer; at the count the
     // offer pops up over the menu.
     [Fact]
     public void TheShopOfferPopsUpAfterEnoughMatches()

@@ -1,4 +1,4 @@
-// The shop jobs (jobs.md J31-J37), each started from the main menu as a player reaches it.
+// The shop jobs, each started from the main menu as a player reaches it.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -22,9 +22,9 @@ public class JobsShopTests : GameSession
         return Shop;
     }
 
-    // J31: the shop opens on the normal tab with the player's balances and the store prices.
+    // The shop opens on the normal tab with the player's balances and the store prices.
     [Fact]
-    public void J31_ShopOpensWithBalancesPricesAndTabs()
+    public void ShopOpensWithBalancesPricesAndTabs()
     {
         Main_Shop_Panel shop = OpenShop();
 
@@ -42,9 +42,9 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J32: an unpaid purchase shows the purchase error and credits nothing.
+    // An unpaid purchase shows the purchase error and credits nothing.
     [Fact]
-    public void J32_UnpaidJewelPurchaseShowsTheError()
+    public void UnpaidJewelPurchaseShowsTheError()
     {
         Main_Shop_Panel shop = OpenShop();
         Engine.Platform = RuntimePlatform.Android;
@@ -61,9 +61,9 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J32: a paid sale pack goes receipt → BuyJewel → server, credits the jewels and ends the sale.
+    // A paid sale pack goes receipt → BuyJewel → server, credits the jewels and ends the sale.
     [Fact]
-    public void J32_PaidSaleJewelPurchaseCreditsJewelsAndEndsTheSale()
+    public void PaidSaleJewelPurchaseCreditsJewelsAndEndsTheSale()
     {
         Main_Shop_Panel shop = OpenShop();
         shop.Click_Shop_Crystal();
@@ -82,9 +82,9 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J33: a paid starter pack credits the pack's gold, takes the offer off the shop and opens chest 1200.
+    // A paid starter pack credits the pack's gold, takes the offer off the shop and opens chest 1200.
     [Fact]
-    public void J33_PaidStarterPackOpensItsChest()
+    public void PaidStarterPackOpensItsChest()
     {
         Main_Shop_Panel shop = OpenShop();
         ChestPopup();
@@ -106,10 +106,10 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J34: the limited-time tab reads the counts from the server; a paid beginner pack is
+    // The limited-time tab reads the counts from the server; a paid beginner pack is
     // bought through DurationItem and sold out after.
     [Fact]
-    public void J34_PaidBeginnerPackIsGrantedAndSoldOut()
+    public void PaidBeginnerPackIsGrantedAndSoldOut()
     {
         Main_Shop_Panel shop = OpenShop();
         ChestPopup();
@@ -132,9 +132,9 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J35: a paid 30-day gold x3 pass shows as owned with its days left.
+    // A paid 30-day gold x3 pass shows as owned with its days left.
     [Fact]
-    public void J35_PaidPassShowsOwned()
+    public void PaidPassShowsOwned()
     {
         Main_Shop_Panel shop = OpenShop();
         shop.Click_Shop_Etc();
@@ -151,10 +151,10 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J36: at the popup threshold the promotion check loads the limited-time counts and offers
+    // At the popup threshold the promotion check loads the limited-time counts and offers
     // one bundle the player can still buy; the counter starts over.
     [Fact]
-    public void J36_PromotionPopupOffersABundleAtTheThreshold()
+    public void PromotionPopupOffersABundleAtTheThreshold()
     {
         OpenShop();
         UIPopUpManager popups = Main.Instance.uiPopUpManager;
@@ -173,9 +173,9 @@ public class JobsShopTests : GameSession
         Assert.Empty(server.ErrorLogs);
     }
 
-    // J37: a protection book bought for jewels in the Etc tab is deducted, credited and synced.
+    // A protection book bought for jewels in the Etc tab is deducted, credited and synced.
     [Fact]
-    public void J37_ProtectionBookBoughtWithJewels()
+    public void ProtectionBookBoughtWithJewels()
     {
         Main_Shop_Panel shop = OpenShop();
         Game.localDataManager.SetJewel(120);

@@ -1,4 +1,4 @@
-// Social and relic jobs (J54-J61), each run from the main menu as the player reaches it.
+// Social and relic jobs, each run from the main menu as the player reaches it.
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -26,7 +26,7 @@ public class JobsSocialTests : GameSession
         return user;
     }
 
-    // J54: the free pull on the relic tab asks the server, rolls one relic, shows it and syncs the levels.
+    // The free pull on the relic tab asks the server, rolls one relic, shows it and syncs the levels.
     [Fact]
     public void FreeRelicPullRaisesOneRelicAndShowsIt()
     {
@@ -48,7 +48,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J55: relic levels become bonuses when the relic tab closes; the XP relic (14) scales XP gained.
+    // Relic levels become bonuses when the relic tab closes; the XP relic (14) scales XP gained.
     [Fact]
     public void XpRelicScalesXpAfterTheRelicTabCloses()
     {
@@ -66,7 +66,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J61: a gift waiting on the server lights the mail button at login; pressing it credits the
+    // A gift waiting on the server lights the mail button at login; pressing it credits the
     // gold, shows the popup and clears the badge.
     [Fact]
     public void GiftMailCreditsGoldAndClearsTheBadge()
@@ -92,7 +92,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J14: the menu's nickname field renames in place: a new name typed into it is registered on leaving it.
+    // The menu's nickname field renames in place: a new name typed into it is registered on leaving it.
     [Fact]
     public void NicknameTypedIntoTheMenuFieldIsRegistered()
     {
@@ -117,7 +117,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J16: a detected cheat is reported with the device's id, and the game quits three seconds later.
+    // A detected cheat is reported with the device's id, and the game quits three seconds later.
     [Fact]
     public void DetectedCheatIsReportedAndTheGameQuits()
     {
@@ -131,7 +131,7 @@ public class JobsSocialTests : GameSession
         Assert.True(Engine.QuitRequested);
     }
 
-    // J56: add a friend by nickname, accept an incoming request, and see the new friend listed.
+    // Add a friend by nickname, accept an incoming request, and see the new friend listed.
     [Fact]
     public void FriendRequestsGoOutByNameAndAcceptedOnesJoinTheList()
     {
@@ -174,7 +174,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J57: players met in a match are kept as recent players; adding one from the friend panel's
+    // Players met in a match are kept as recent players; adding one from the friend panel's
     // history tab or from the in-game popup sends the request and drops them from the list.
     [Fact]
     public void RecentPlayersCanBeAddedFromHistoryAndInGamePopup()
@@ -261,7 +261,7 @@ public class JobsSocialTests : GameSession
         b.Friends.Add(a.UniqueID);
     }
 
-    // J58: friend presence and private chat over Photon Chat: a friend's status question is
+    // Friend presence and private chat over Photon Chat: a friend's status question is
     // answered, and a friend's message shows as a toast.
     [Fact]
     public void FriendPresenceIsAnsweredAndFriendMessagesShow()
@@ -293,7 +293,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J60: a player without a clan picks one from the list and joins (members, and the clan chat
+    // A player without a clan picks one from the list and joins (members, and the clan chat
     // channel), leaves it, then founds a clan of their own for gold.
     [Fact]
     public void JoinAClanFromTheListLeaveItAndFoundOne()
@@ -376,7 +376,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J59: a friend who opens a room tells their friends over chat; the friend row then offers Join,
+    // A friend who opens a room tells their friends over chat; the friend row then offers Join,
     // which starts the game joining that room by name. A friend's party-room invitation pops up,
     // and Yes answers with this player's nickname.
     [Fact]
@@ -407,7 +407,7 @@ public class JobsSocialTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J59 (party room): an invitation from a friend shows at the menu; Yes sends back who joins.
+    // Party room: an invitation from a friend shows at the menu; Yes sends back who joins.
     [Fact]
     public void PartyInvitationFromAFriendIsAcceptedWithThisPlayersNickname()
     {

@@ -1,11 +1,11 @@
-// The game's own classes written for the gaps (issue 5), each through the game code that calls it.
+// The game's own classes written for the gaps, each through the game code that calls it.
 using MiniGame;
 using UnityEngine;
 using Xunit;
 
 public class OwnClassTests
 {
-    // J3/J5: the bundled tables are ProtocolUtil-encoded JSON; the first launch decodes them, grants
+    // The bundled tables are ProtocolUtil-encoded JSON; the first launch decodes them, grants
     // the table's default gold once, and GameBalanceManager reads array values with JsonHelper.
     [Fact]
     public void FirstLaunchDecodesBundledTablesAndGrantsDefaultGoldOnce()
@@ -31,7 +31,7 @@ public class OwnClassTests
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J69: at the end of the 3v3 clock equal crowns send the match to overtime, and equal crowns
+    // At the end of the 3v3 clock equal crowns send the match to overtime, and equal crowns
     // at the end of overtime are a draw that completes the match.
     [Fact]
     public void TeamClockTieGoesToOvertimeThenDraw()
@@ -69,7 +69,7 @@ public class OwnClassTests
         }
     }
 
-    // J66: a 10v10 character joins the smaller team, red on a tie.
+    // A 10v10 character joins the smaller team, red on a tie.
     [Fact]
     public void TenVersusTenCharacterJoinsTheSmallerTeam()
     {
@@ -96,7 +96,7 @@ public class OwnClassTests
         return collider;
     }
 
-    // J80/J71: a dungeon drop is rolled from the stage's table by weight, an entry stops dropping
+    // A dungeon drop is rolled from the stage's table by weight, an entry stops dropping
     // at its per-round limit until the limit is reset, and a table of "0" drops nothing.
     [Fact]
     public void DungeonDropsFollowTheStageTableAndItsLimits()
@@ -131,7 +131,7 @@ public class OwnClassTests
         Assert.Equal(jewels + drop.Count, gs.localDataManager.GetJewel());
     }
 
-    // J12: the daily reward is asked for once per UTC day; a failed reply leaves it to ask again.
+    // The daily reward is asked for once per UTC day; a failed reply leaves it to ask again.
     // (Like the notice days it stores only the day of the month, so a launch on the same date a
     // month later is skipped: the CheckDaily slip in slips.md; not asserted here.)
     [Fact]

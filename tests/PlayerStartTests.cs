@@ -1,4 +1,4 @@
-// Tests of the start (issue 8): the Player's own scene registry, from the splash scene to Main.ManagedStart.
+// Tests of the start: the Player's own scene registry, from the splash scene to Main.ManagedStart.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Plugin stand-ins (issue 4) checked through the game's own callers: UniRx timers, Easy Save 2
+// Plugin stand-ins checked through the game's own callers: UniRx timers, Easy Save 2
 // files, DOTween tweens and JsonFx on the protocol classes.
 using JsonFx.Json;
 using MiniGame;
@@ -7,7 +7,7 @@ using Xunit;
 
 public class PluginTests
 {
-    // J70: an in-match message hides 3 s after the latest Show; a new Show restarts the UniRx timer.
+    // An in-match message hides 3 s after the latest Show; a new Show restarts the UniRx timer.
     [Fact]
     public void InGameMessageHidesThreeSecondsAfterTheLatestShow()
     {
@@ -29,7 +29,7 @@ public class PluginTests
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J3/J6: device id, coins and nickname written through ES2 are read back by a fresh launch over
+    // Device id, coins and nickname written through ES2 are read back by a fresh launch over
     // the same data folder, and the start-up grant of default gold does not run twice.
     // (slips.md "check": values are saved with &encrypt=true and loaded without it; the ES2
     // stand-in decrypts either way, so this test does not judge that slip.)
@@ -53,7 +53,7 @@ public class PluginTests
         Assert.Empty(Engine.Exceptions);
     }
 
-    // J66: the dash ring fills over the cooldown (DOTween.To with OnUpdate) and the button unlocks
+    // The dash ring fills over the cooldown (DOTween.To with OnUpdate) and the button unlocks
     // only on the tween's OnComplete; a press during the cooldown does nothing.
     [Fact]
     public void DashButtonUnlocksWhenTheCooldownTweenCompletes()

@@ -1,4 +1,4 @@
-// Tests of the server link (issue 9): the game, started as the Player starts it, talks through its
+// Tests of the server link: the game, started as the Player starts it, talks through its
 // own Protocol_* classes and NetworkManager to the game server stand-in (stubs/GameServer).
 using System;
 using System.Linq;
@@ -51,7 +51,7 @@ public class ServerProtocolTests : GameSession
         Assert.True(Main.Instance.main_SetNickName.Text_DuplicateNickname.activeSelf, "the taken name was not reported as a duplicate");
     }
 
-    // J10/J15: gold earned since the last upload stays on the same device at the next login; a
+    // Gold earned since the last upload stays on the same device at the next login; a
     // device the account comes to from another restores the server's copy.
     [Fact]
     public void SavedUserDataStaysOnItsDeviceAndASecondDeviceRestoresIt()

@@ -55,7 +55,7 @@ namespace Player
             return 0;
         }
 
-        // ---- issue 9: the game server stand-in ----
+        // ---- the game server stand-in ----
         // The game server stand-in (stubs/GameServer) on 127.0.0.1, keeping its accounts beside the save
         // data; GAME_SERVER_URL points the game's ServerURL and error-log URL at it before the first
         // scene loads. Set already (another Player's server), it is used and no server starts here.

@@ -371,7 +371,7 @@ namespace Player
                     spawn.Boss_SpawnList_Monsters = type2 ? new GameObject[0] : new[] { Group(0f) };
                 }
             });
-            // ---- issue 13: what the menu, upgrade, relic, social and match jobs read from the scenes ----
+            // ---- what the menu, upgrade, relic, social and match jobs read from the scenes ----
             // The match screen starts hidden under the menu: only a match start turns it on, and each reset off again.
             Engine.RegisterSetup(typeof(GameStartManager), c => ((GameStartManager)c).gamePlay_2D.SetActive(false));
             // Panels a script holds sit under the tab that shows them (built alone they would be roots that never hide).
