@@ -113,8 +113,7 @@ public class GameLocalDataManager : MonoBehaviour
 
     public void ClearLevel(int level)
     {
-        // GetData returns "NoData" rather than null when nothing is stored, so in practice the
-        // null branch is not taken on a first run.
+        // localDataManager.GetData returns null when nothing is stored, as before the first clear.
         string getClearData = GameStart.Instance.localDataManager.GetData("ClearLevel");
         
         if (getClearData == null)
