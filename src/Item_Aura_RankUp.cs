@@ -93,30 +93,23 @@ public class Item_Aura_RankUp : EnhancedScrollerCellView
         int grade = int.Parse(itemData.Datas[1]); //item grade
         int Lv = int.Parse(itemData.Datas[3]);  //items level
         int NeedCount = 0;
-        double NeedGold = 0;
-        // This lookup repeats the one in NeedGoldLvUp but applies no relic discount, so the coin
-        // check reads the discounted price from NeedGoldLvUp.
         if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Lv - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Lv - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Lv - 1], CultureInfo.InvariantCulture);
 
         }
         if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Lv - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Lv - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Lv - 1], CultureInfo.InvariantCulture);
         }
         if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Lv - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Lv - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Lv - 1], CultureInfo.InvariantCulture);
 
         }
         if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Lv - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Lv - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Lv - 1], CultureInfo.InvariantCulture);
         }
 
         isBuyOK = 0;

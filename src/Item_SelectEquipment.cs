@@ -472,26 +472,21 @@ public class Item_SelectEquipment : EnhancedUI.EnhancedScroller.EnhancedScroller
 		int grade = int.Parse(itemData.Datas[1]);
 		int level = int.Parse(itemData.Datas[3]);
 		int needCount = 0;
-		double needGold = 0.0;
 		if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > level - 1)
 		{
 			needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[level - 1]);
-			needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[level - 1], CultureInfo.InvariantCulture);
 		}
 		// If no table entry matched, needCount stays 0, so the card check below passes for any
 		// count of 0 or more.

@@ -319,27 +319,22 @@ public class Item_Spinner : EnhancedScrollerCellView
         int _type = Int32.Parse(itemData.Datas[1]);
         int _lv = Int32.Parse(itemData.Datas[3]);
         int _needCount = 0;
-        double _needCoin = 0;
 
         if (_type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
         if (_type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > _lv - 1)
         {
             _needCount = Int32.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[_lv - 1]);
-            _needCoin = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[_lv - 1], CultureInfo.InvariantCulture);
         }
 
         // If the level is past the table but not exactly at max, needed count and coin both stay

@@ -438,30 +438,25 @@ public class Main_AuraInformation : MonoBehaviour, IPopupShowHide
         int Type = int.Parse(itemData.Datas[1]);
         int Level = int.Parse(itemData.Datas[3]);
         int NeedCount = 0;
-        double NeedGold = 0;
 
         // The per-level tables are indexed by Level - 1, so level 1 reads entry 0. When the level
-        // runs past the table, NeedCount stays 0 and NeedGold stays 0.
+        // runs past the table, NeedCount stays 0.
         if (Type == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
         if (Type == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
         if (Type == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount")).Length > Level - 1)
         {
             NeedCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[Level - 1]);
-            NeedGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[Level - 1], CultureInfo.InvariantCulture);
         }
 
 

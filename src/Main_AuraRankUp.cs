@@ -639,17 +639,14 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
         int SelectLv = int.Parse(itemData.Datas[3]); //Lv
 
         int NeedCount = 0;
-        double NeedGold = 0f;
         {
             if (SelectGrade == 0)
             {
-                // Level L reads entry L - 1; past the end NeedCount and NeedGold stay 0.
+                // Level L reads entry L - 1; past the end NeedCount stays 0.
                 if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount")).Length > SelectLv - 1)
                 {
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpCount"))[SelectLv - 1]);
-                    NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_D_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);
                 }
             }
             
@@ -659,8 +656,6 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                 {                
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpCount"))[SelectLv - 1]);
-                    NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_C_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
             
@@ -671,8 +666,6 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                  
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpCount"))[SelectLv - 1]);
-                    NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_B_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);              
                 }
             }
             
@@ -682,8 +675,6 @@ public class Main_AuraRankUp : MonoBehaviour, IPopupShowHide
                 {
                     NeedCount = int.Parse(JsonHelper.getJsonArray<string>(
                         GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpCount"))[SelectLv - 1]);
-                    NeedGold = double.Parse(JsonHelper.getJsonArray<string>(
-                        GameStart.Instance.balanceDataManager.GetData("Aura_A_LvUpGold"))[SelectLv - 1], CultureInfo.InvariantCulture);                    
                 }
             }
         }

@@ -446,16 +446,14 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
         int Rank = int.Parse(itemData.Datas[1]);
         int userLv = int.Parse(itemData.Datas[3]);
         int needCount = 0;
-        double needGold = 0;
 
         if (Rank == 0)
         {
-            // Past the end of the table, needCount and needGold stay 0. Any owned count then
+            // Past the end of the table, needCount stays 0 and the gold is 0. Any owned count then
             // passes, so the result would become 2 unless the max-level check below sets 3.
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 1)
@@ -463,7 +461,6 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 2)
@@ -471,7 +468,6 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
         if (Rank == 3)
@@ -479,7 +475,6 @@ public class Main_SpinnerBuy : MonoBehaviour, IPopupShowHide
             if (JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > userLv - 1)
             {
                 needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[userLv - 1]);
-                needGold = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[userLv - 1], CultureInfo.InvariantCulture);
             }
         }
 

@@ -456,33 +456,28 @@ public class Main_SpinnerInformation : MonoBehaviour, IPopupShowHide
         int currentLv = int.Parse(itemData.Datas[3]);
 
         int needCount = 0;
-        double needCost = 0;
 
         // Level L reads entry L - 1, and the length check keeps the index in range. Past the
-        // table, or for a grade outside 0 to 3, needCount and needCost stay 0, so both checks
+        // table, or for a grade outside 0 to 3, needCount and the gold stay 0, so both checks
         // below pass.
         if (grade == 0 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount")).Length > currentLv - 1)
         {
             needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpCount"))[currentLv - 1]);
-            needCost = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_D_LvUpGold"))[currentLv - 1], CultureInfo.InvariantCulture);
         }
         
         if (grade == 1 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount")).Length > currentLv - 1)
         {
             needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpCount"))[currentLv - 1]);
-            needCost = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_C_LvUpGold"))[currentLv - 1], CultureInfo.InvariantCulture);
         }
         
         if (grade == 2 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount")).Length > currentLv - 1)
         {
             needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpCount"))[currentLv - 1]);
-            needCost = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_B_LvUpGold"))[currentLv - 1], CultureInfo.InvariantCulture);
         }
         
         if (grade == 3 && JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount")).Length > currentLv - 1)
         {
             needCount = int.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpCount"))[currentLv - 1]);
-            needCost = double.Parse(JsonHelper.getJsonArray<string>(GameStart.Instance.balanceDataManager.GetData("Spinner_A_LvUpGold"))[currentLv - 1], CultureInfo.InvariantCulture);
         }
 
         ///// 구매 조건 확인
