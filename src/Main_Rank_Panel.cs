@@ -133,14 +133,7 @@ public class Main_Rank_Panel : MonoBehaviour
 			{
 				this.callCode
 			});
-			string requestCode = this.callCode;
-			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(delegate(DefineType.ResponseCode rCode, string rDataStr)
-			{
-				if (this.callCode.Equals(requestCode))
-				{
-					this.Protocol_GameRank_Complete(rCode, rDataStr);
-				}
-			}), REQ_GameRank_CallType.GetRank, rInData);
+			Protocol_GameRank.Request(this.ReplyWhileTabSelected(this.callCode), REQ_GameRank_CallType.GetRank, rInData);
 		}
 	}
 
@@ -162,15 +155,23 @@ public class Main_Rank_Panel : MonoBehaviour
 			{
 				this.callCode
 			});
-			string requestCode = this.callCode;
-			Protocol_GameRank.Request(new Action<DefineType.ResponseCode, string>(delegate(DefineType.ResponseCode rCode, string rDataStr)
-			{
-				if (this.callCode.Equals(requestCode))
-				{
-					this.Protocol_GameRank_Complete(rCode, rDataStr);
-				}
-			}), REQ_GameRank_CallType.GetRank, rInData);
+			Protocol_GameRank.Request(this.ReplyWhileTabSelected(this.callCode), REQ_GameRank_CallType.GetRank, rInData);
 		}
+	}
+
+	/// <summary>
+	/// The reply handler for a tab's request: it passes the reply on only while callCode is still
+	/// that tab's code, so a reply arriving after a tab switch is dropped.
+	/// </summary>
+	private Action<DefineType.ResponseCode, string> ReplyWhileTabSelected(string requestCode)
+	{
+		return delegate(DefineType.ResponseCode rCode, string rDataStr)
+		{
+			if (this.callCode.Equals(requestCode))
+			{
+				this.Protocol_GameRank_Complete(rCode, rDataStr);
+			}
+		};
 	}
 
 	/// <summary>
