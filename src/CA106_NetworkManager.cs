@@ -795,12 +795,7 @@ public class CA106_NetworkManager : Photon.MonoBehaviour
         {
             GamePlay.Instance.teamBattleManager.CheckPoupClose_Force();
         }
-        else if (JoinRoomType == RoomType.Team10v10)
-        {
-            GameStart.Instance.mgSceneManager.SetLoadingView(false);
-            PhotonNetwork.Disconnect();
-        }
-        else if (JoinRoomType == RoomType.DungeonType1 || JoinRoomType == RoomType.DungeonType2)
+        else if (JoinRoomType == RoomType.Team10v10 || JoinRoomType == RoomType.DungeonType1 || JoinRoomType == RoomType.DungeonType2)
         {
             GameStart.Instance.mgSceneManager.SetLoadingView(false);
             PhotonNetwork.Disconnect();
