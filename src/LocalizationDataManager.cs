@@ -204,8 +204,9 @@ public class LocalizationDataManager : MonoBehaviour
         {
             foreach (PData_LocalizationItem itemData in localData.LocalizationDataList)
             {
-                writer.Write(JsonUtility.ToJson(itemData), "LocalizationData_" + itemData.Language + itemData.Localization_Key);
-                bufferData[itemData.Language + itemData.Localization_Key] = JsonUtility.ToJson(itemData);
+                string json = JsonUtility.ToJson(itemData);
+                writer.Write(json, "LocalizationData_" + itemData.Language + itemData.Localization_Key);
+                bufferData[itemData.Language + itemData.Localization_Key] = json;
             }
             writer.Save();
         }
