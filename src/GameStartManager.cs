@@ -919,7 +919,7 @@ public class GameStartManager : MonoBehaviour
             // Six jewel anchors are walked, so JewelPos must hold at least six entries.
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     // Only objects the pool reports as spawned are despawned. Other children under
                     // the anchors are left alone.
@@ -930,7 +930,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {
@@ -985,7 +985,7 @@ public class GameStartManager : MonoBehaviour
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                     {
@@ -994,7 +994,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {
@@ -1048,7 +1048,7 @@ public class GameStartManager : MonoBehaviour
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                     {
@@ -1057,7 +1057,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {
@@ -1128,7 +1128,7 @@ public class GameStartManager : MonoBehaviour
 
         for (int i = 0; i < 6; i++)
         {
-            for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+            for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                 {
@@ -1137,7 +1137,7 @@ public class GameStartManager : MonoBehaviour
             }
         }
 
-        for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+        for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
         {
             if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
             {
@@ -1148,7 +1148,7 @@ public class GameStartManager : MonoBehaviour
 
         // Dungeon drops are pooled under GameDropItemPos and have to be returned to the pool
         // before the next run.
-        for (int i = 0; i < GamePlay.Instance.GameDropItemPos.childCount; i++)
+        for (int i = GamePlay.Instance.GameDropItemPos.childCount - 1; i >= 0; i--)
         {
             if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.GameDropItemPos.GetChild(i)))
             {
@@ -1199,7 +1199,7 @@ public class GameStartManager : MonoBehaviour
 
         for (int i = 0; i < 6; i++)
         {
-            for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+            for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                 {
@@ -1208,7 +1208,7 @@ public class GameStartManager : MonoBehaviour
             }
         }
 
-        for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+        for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
         {
             if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
             {
@@ -1217,7 +1217,7 @@ public class GameStartManager : MonoBehaviour
         }
 
 
-        for (int i = 0; i < GamePlay.Instance.GameDropItemPos.childCount; i++)
+        for (int i = GamePlay.Instance.GameDropItemPos.childCount - 1; i >= 0; i--)
         {
             if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.GameDropItemPos.GetChild(i)))
             {
@@ -1377,7 +1377,7 @@ public class GameStartManager : MonoBehaviour
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                     {
@@ -1386,7 +1386,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {
@@ -1437,7 +1437,7 @@ public class GameStartManager : MonoBehaviour
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                     {
@@ -1446,7 +1446,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {
@@ -1500,7 +1500,7 @@ public class GameStartManager : MonoBehaviour
 
             for (int i = 0; i < 6; i++)
             {
-                for (int j = 0; j < GamePlay.Instance.groundItemManager.JewelPos[i].childCount; j++)
+                for (int j = GamePlay.Instance.groundItemManager.JewelPos[i].childCount - 1; j >= 0; j--)
                 {
                     if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.JewelPos[i].GetChild(j)))
                     {
@@ -1509,7 +1509,7 @@ public class GameStartManager : MonoBehaviour
                 }
             }
 
-            for (int i = 0; i < GamePlay.Instance.groundItemManager.StarPointPos.childCount; i++)
+            for (int i = GamePlay.Instance.groundItemManager.StarPointPos.childCount - 1; i >= 0; i--)
             {
                 if (PoolManager.Pools["GamePlayPoolManager"].IsSpawned(GamePlay.Instance.groundItemManager.StarPointPos.GetChild(i)))
                 {

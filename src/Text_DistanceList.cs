@@ -20,8 +20,9 @@ public class Text_DistanceList : MonoBehaviour {
 
 	public void Reset()
 	{
-		// Despawning may leave children parented here, so only pooled ones are despawned.
-		for(int i=0; i<transform.childCount; i++)
+		// Only pooled children are despawned. A despawn moves the child to the pool's group, so the
+		// pass runs from the last child down.
+		for(int i=transform.childCount-1; i>=0; i--)
 		{
 			Transform t = transform.GetChild(i);
 

@@ -81,7 +81,7 @@ namespace PathologicalGames
             return inst;
         }
 
-        // Deactivates the instance where it is and keeps it for the next Spawn of its prefab (which moves it to the group).
+        // Deactivates the instance, moves it back under the group and keeps it for the next Spawn of its prefab.
         public void Despawn(Transform instance)
         {
             if (instance == null || !spawned.Remove(instance))
@@ -90,6 +90,7 @@ namespace PathologicalGames
                 return;
             }
             instance.gameObject.SetActive(false);
+            instance.SetParent(transform);
             string prefabName = prefabNames[instance];
             if (!despawned.TryGetValue(prefabName, out List<Transform> free))
             {
