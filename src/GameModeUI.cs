@@ -17,6 +17,9 @@ public class GameModeUI : MonoBehaviour
 		// Wraps below index 0 to 1, so only room types 0 and 1 are ever cycled through.
 		if (songIndex < 0) songIndex = 1;
 		GamePlay.Instance.ca106_NetworkManager.JoinRoomType = (CA106_NetworkManager.RoomType)songIndex;
+		// Room types 0 and 1 (FFA, Team10v10) are saved as last game modes 0 and 1, so SetMode
+		// keeps the choice.
+		GameStart.Instance.localDataManager.SetLastPlayGameMode((LocalDataManager.LastGameMode)songIndex);
 
 		SetMode();
 	}
@@ -28,13 +31,13 @@ public class GameModeUI : MonoBehaviour
 		// types.
 		if (songIndex > 1) songIndex = 0;
 		GamePlay.Instance.ca106_NetworkManager.JoinRoomType = (CA106_NetworkManager.RoomType)songIndex;
+		GameStart.Instance.localDataManager.SetLastPlayGameMode((LocalDataManager.LastGameMode)songIndex);
 
 		SetMode();
 	}
 
 	/// <summary>
-	/// The saved last game mode overrides whatever room type the arrow buttons just picked, so
-	/// cycling only sticks when no saved mode matches.
+	/// The saved last game mode sets the room type; the arrow buttons save their pick first.
 	/// </summary>
 	public void SetMode()
 	{

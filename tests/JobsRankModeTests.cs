@@ -120,6 +120,24 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
+    // The mode arrows switch the room type, and the start button then opens the picked mode.
+    [Fact]
+    public void ModeArrowsPickTheModeTheStartButtonOpens()
+    {
+        Launch();
+        GameModeUI modes = Main.Instance.gameModeUI;
+
+        modes.Click_RightButton();
+        Assert.Equal(CA106_NetworkManager.RoomType.Team10v10, GamePlay.Instance.ca106_NetworkManager.JoinRoomType);
+        Assert.True(modes.TeamBattle.activeSelf && !modes.FreeForAll.activeSelf);
+        Main.Instance.Button_QuickStart.Click_Button();
+        Assert.Equal(LocalDataManager.LastGameMode.TeamBattle10vs10_Type_1, Main.Instance.uiPopUpManager.main_GameMode_Battle.CurrentGameMode);
+
+        modes.Click_LefeButton();
+        Assert.Equal(CA106_NetworkManager.RoomType.FFA, GamePlay.Instance.ca106_NetworkManager.JoinRoomType);
+        Assert.True(modes.FreeForAll.activeSelf && !modes.TeamBattle.activeSelf);
+    }
+
     // A level above the player's stats is refused with the low-status popup.
     [Fact]
     public void ALevelAboveThePlayersStatsIsRefused()
