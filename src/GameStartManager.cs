@@ -261,7 +261,8 @@ public class GameStartManager : MonoBehaviour
                 GameStart.Instance.mgSceneManager.SetLoadingView(true);
                 sageList.Add("2");
                 // The map scale comes from a balance string. float.Parse uses the invariant
-                // culture, so a malformed entry can throw; that lands in the catch below.
+                // culture, so a malformed entry can throw; the catch below then closes the loading
+                // view.
                 float Ratio_X = float.Parse(GameStart.Instance.gameBalanceManager.MapSizeChange[0], CultureInfo.InvariantCulture);
                 sageList.Add("3");
                 // The FFA spawn half-width in GetRandomPosition is derived from this scale, so it
@@ -337,6 +338,8 @@ public class GameStartManager : MonoBehaviour
         catch (Exception e)
         {
             CA106ErrorManager.Instance.SendLog(CA106ErrorManager.ErrorTitle.GameStartManager, e.ToString(), sageList);
+
+            GameStart.Instance.mgSceneManager.SetLoadingView(false);
         }
     }
 
@@ -471,6 +474,7 @@ public class GameStartManager : MonoBehaviour
                 }
                 else if (rCode == ResponseCode.Fail)
                 {
+                    GameStart.Instance.mgSceneManager.SetLoadingView(false);
                 }
             }
             catch (Exception e)
@@ -514,7 +518,7 @@ public class GameStartManager : MonoBehaviour
                 }
                 else if (rCode == ResponseCode.Fail)
                 {
-
+                    GameStart.Instance.mgSceneManager.SetLoadingView(false);
                 }
             }
             catch (Exception e)

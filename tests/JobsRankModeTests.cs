@@ -120,6 +120,28 @@ public class JobsRankModeTests : GameSession
         Assert.Empty(Engine.Exceptions);
     }
 
+    // A start that fails, on a map-size entry that does not parse or on a failed ghost-play
+    // reply, closes the loading view and leaves the player on the menu.
+    [Fact]
+    public void AFailedStartClosesTheLoadingView()
+    {
+        GameStart game = Launch();
+        GameObject loading = (GameObject)typeof(MGSceneManager).GetField("LoadingView", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(game.mgSceneManager);
+        game.gameBalanceManager.MapSizeChange[0] = "1,5x";
+        Main.Instance.Button_QuickStart.Click_Button();
+        // The popup's heart request is answered first, so no reply closes the loading view.
+        StepUntil(() => !game.networkManager.IsNetwork);
+        Main.Instance.uiPopUpManager.main_GameMode_Battle.Click_CreateRoom();
+        Main.Instance.uiPopUpManager.main_GameMode_CreateRoom.Click_CreateRoom();
+        StepUntil(() => server.ErrorLogs.Any(l => l.Contains("FormatException")));
+        Assert.False(loading.activeSelf);
+        Assert.False(PhotonNetwork.inRoom);
+
+        game.mgSceneManager.SetLoadingView(true);
+        GamePlay.Instance.gameStartManager.Protocol_GetGhostPlay_Complete(DefineType.ResponseCode.Fail, string.Empty);
+        Assert.False(loading.activeSelf);
+    }
+
     // The mode arrows switch the room type, and the start button then opens the picked mode.
     [Fact]
     public void ModeArrowsPickTheModeTheStartButtonOpens()
