@@ -30,8 +30,8 @@ public class Item_Dove : MonoBehaviour {
 		// Character object with BuyGold.
 		costData = JsonReader.Deserialize<ItemJSONData>(GameStart.Instance.balanceDataManager.GetData("Character_" + id));
 		Text_ItemBuyDiamond.text = costData.Character.BuyGold + " X";
-		// Only the currently selected character is drawn at full color. Every other one is dimmed
-		// and shows the lock.
+		// Only the currently selected character is drawn at full color. Every other one is dimmed,
+		// and stays unlocked so that a tap can select it.
 		if(GameStart.Instance.localDataManager.SelectCharacterItem() == id){
 			img.color = new Color(1f, 1f, 1f, 1f);
 			Checked.SetActive(true);
@@ -40,7 +40,7 @@ public class Item_Dove : MonoBehaviour {
 			// 색 변경
 			img.color = new Color32(100, 100, 100, 255);
 			Checked.SetActive(false);
-			Locked.SetActive(true);
+			Locked.SetActive(false);
 		}
 	}
 
