@@ -89,6 +89,9 @@ public class Main_ModeCreate : MonoBehaviour, IPopupShowHide
         makingRoomWaitings[0].gameObject.SetActive(false);
         makingRoomWaitings[1].gameObject.SetActive(false);
         makingRoomWaitings[2].gameObject.SetActive(false);
+        // The invited seats' names are cleared too, so CheckJoinRoom finds those seats free again.
+        Names[1].text = string.Empty;
+        Names[2].text = string.Empty;
 
         InviteNames.Add(GameStart.Instance.instantDeviceID.GetNickName());           
         // Activate before GetFriends, which does nothing while the popup is inactive.

@@ -56,7 +56,7 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
         Main.Instance.ca106_ChatManager.ReConnect();
         Observable.Timer(TimeSpan.FromSeconds(5f)).Subscribe(_ =>
         {
-            Main.Instance.uiPopUpManager.main_ModeCreate.GetFriends();
+            GetFriends();
             GameStart.Instance.mgSceneManager.SetLoadingView(false);
         });
     }
@@ -69,7 +69,7 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
     }
     public void Start()
     {
-        scrollView_Delegate = new ScrollView_MakingRoomFriends_Delegate();
+        scrollView_Delegate = new ScrollView_MakingRoomFriends_Delegate() { popup = this };
         ScrollView.Delegate = scrollView_Delegate;
     }
     public void Show()
@@ -81,6 +81,9 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
         makingRoomWaitings[0].gameObject.SetActive(false);
         makingRoomWaitings[1].gameObject.SetActive(false);
         makingRoomWaitings[2].gameObject.SetActive(false);
+        // The invited seats' names are cleared too, so CheckJoinRoom finds those seats free again.
+        Names[1].text = string.Empty;
+        Names[2].text = string.Empty;
 
         InviteNames.Add(GameStart.Instance.instantDeviceID.GetNickName());
         // GetFriends returns early unless the popup is active in the hierarchy.
@@ -374,9 +377,12 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
 
     class ScrollView_MakingRoomFriends_Delegate : EnhancedUI.EnhancedScroller.IEnhancedScrollerDelegate
     {
+        // The join popup that owns the scroller; the cells show its own friend list.
+        public Main_ModeJoin popup;
+
         public int GetNumberOfCells(EnhancedScroller scroller)
         {
-            return Main.Instance.uiPopUpManager.main_ModeCreate.memberList.Count;
+            return popup.memberList.Count;
         }
 
         public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
@@ -387,19 +393,19 @@ public class Main_ModeJoin : MonoBehaviour, IPopupShowHide
 
         public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
         {
-            Item_FriendModeCreate cellView = scroller.GetCellView(Main.Instance.uiPopUpManager.main_ModeCreate.cellViewPrefab) as Item_FriendModeCreate;
+            Item_FriendModeCreate cellView = scroller.GetCellView(popup.cellViewPrefab) as Item_FriendModeCreate;
             cellView.name = "Cell " + (dataIndex).ToString();
             cellView.SetItem(
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].memberIndex,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].level,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].Name,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].mvpCount,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].ClanName,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].roomName,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].roomOpenTime,
+                popup.memberList[dataIndex].memberIndex,
+                popup.memberList[dataIndex].level,
+                popup.memberList[dataIndex].Name,
+                popup.memberList[dataIndex].mvpCount,
+                popup.memberList[dataIndex].ClanName,
+                popup.memberList[dataIndex].roomName,
+                popup.memberList[dataIndex].roomOpenTime,
                 false,
                 false,
-                Main.Instance.uiPopUpManager.main_ModeCreate.memberList[dataIndex].roomType
+                popup.memberList[dataIndex].roomType
                 );
 
             return cellView;
